@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+namespace ZALDELIX
+{
+    /// <summary>
+    /// Only 0 and 1 are defined. Content first is the default.
+    /// </summary>
+    [Guid("EC923051-5A17-11E7-B72E-BC5FF42AC839")]
+    public enum ZcDrawMLeaderOrderType : int {
+        zcDrawContentFirst = 0,
+        zcDrawLeaderFirst = 1,
+    }
+}
