@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using HaspCheck;
-using Spire.Xls;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 
 namespace Tower_foundation
 {

@@ -31,7 +31,7 @@ namespace Tower_foundation
             // column.
             this.dataGridView_Dxlsqdsj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(this.dataGridView_Tu_RowPostPaint);
             StreamReader readfile;
-            readfile = new StreamReader(BusinessLogic.ProgramPath + "C_XCMS.txt", Encoding.UTF8);
+            readfile = new StreamReader(BL.ProgramPath + "C_XCMS.txt", Encoding.UTF8);
 
             int Dx_hs; string[] values;
             // Runs of whitespace become single commas, so fields may be separated by any mix of
@@ -71,7 +71,7 @@ namespace Tower_foundation
             StreamWriter writefile;
             // With no encoding given, StreamWriter writes UTF-8, which matches the UTF-8 read on
             // load.
-            writefile = new StreamWriter(BusinessLogic.ProgramPath + "C_XCMS.txt");
+            writefile = new StreamWriter(BL.ProgramPath + "C_XCMS.txt");
             try
             {
                 // The header and the row count are fixed at five rows of three fields. This keeps
@@ -99,7 +99,7 @@ namespace Tower_foundation
             // The other boxes are cleared so that only one grade stays ticked.
             if ((bool)this.dataGridView_Dxlsqdsj.Rows[0].Cells[3].EditedFormattedValue)
             {
-                BusinessLogic.Dxlsqdsj = "4.8级";
+                BL.Dxlsqdsj = "4.8级";
                 this.dataGridView_Dxlsqdsj.Rows[1].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[2].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[3].Cells[3].Value = false;
@@ -107,7 +107,7 @@ namespace Tower_foundation
             }
             if ((bool)this.dataGridView_Dxlsqdsj.Rows[1].Cells[3].EditedFormattedValue)
             {
-                BusinessLogic.Dxlsqdsj = "5.8级";
+                BL.Dxlsqdsj = "5.8级";
                 this.dataGridView_Dxlsqdsj.Rows[0].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[2].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[3].Cells[3].Value = false;
@@ -115,7 +115,7 @@ namespace Tower_foundation
             }
             if ((bool)this.dataGridView_Dxlsqdsj.Rows[2].Cells[3].EditedFormattedValue)
             {
-                BusinessLogic.Dxlsqdsj = "6.8级";
+                BL.Dxlsqdsj = "6.8级";
                 this.dataGridView_Dxlsqdsj.Rows[0].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[1].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[3].Cells[3].Value = false;
@@ -123,7 +123,7 @@ namespace Tower_foundation
             }
             if ((bool)this.dataGridView_Dxlsqdsj.Rows[3].Cells[3].EditedFormattedValue)
             {
-                BusinessLogic.Dxlsqdsj = "8.8级";
+                BL.Dxlsqdsj = "8.8级";
                 this.dataGridView_Dxlsqdsj.Rows[0].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[1].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[2].Cells[3].Value = false;
@@ -131,7 +131,7 @@ namespace Tower_foundation
             }
             if ((bool)this.dataGridView_Dxlsqdsj.Rows[4].Cells[3].EditedFormattedValue)
             {
-                BusinessLogic.Dxlsqdsj = "10.9级";
+                BL.Dxlsqdsj = "10.9级";
                 this.dataGridView_Dxlsqdsj.Rows[0].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[1].Cells[3].Value = false;
                 this.dataGridView_Dxlsqdsj.Rows[2].Cells[3].Value = false;

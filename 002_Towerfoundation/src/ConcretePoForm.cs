@@ -21,7 +21,7 @@ namespace Tower_foundation
             CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridView_Hntpz.DefaultCellStyle = CellStyle;
             dataGridView_Hntpz.RowHeadersVisible = false;
-            StreamReader sr = new StreamReader(BusinessLogic.ProgramPath + "C_B7410.txt", System.Text.Encoding.UTF8);
+            StreamReader sr = new StreamReader(BL.ProgramPath + "C_B7410.txt", System.Text.Encoding.UTF8);
            
             int row, col;
             // The first line holds the row and column counts; runs of whitespace become one comma
@@ -66,7 +66,7 @@ namespace Tower_foundation
         private void Hntpz_sure_Click(object sender, EventArgs e)
         {
             // Opening replaces the whole file, written as UTF-8 to match the reader.
-            StreamWriter sw = new StreamWriter(BusinessLogic.ProgramPath + "C_B7410.txt");
+            StreamWriter sw = new StreamWriter(BL.ProgramPath + "C_B7410.txt");
             try
             {         
                 // These counts and this heading are fixed, so the grid must hold 3 rows of 6

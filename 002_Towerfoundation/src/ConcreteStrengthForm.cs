@@ -43,7 +43,7 @@ namespace Tower_foundation
 
 			dataGridView_Tusjz.RowHeadersVisible = false;//隐藏行标
 			dataGridView_Tusjz.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));//fonts
-			string ss = BusinessLogic.ProgramPath + "C_B3018.txt";
+			string ss = BL.ProgramPath + "C_B3018.txt";
 			StreamReader sr = new StreamReader(ss, System.Text.Encoding.UTF8);//列出当前混凝土强度设计值相关数据
 			int I_hang, I_lie;//I_hang，I_lie数组最大行，列      
 			string[] a = System.Text.RegularExpressions.Regex.Replace(sr.ReadLine().Trim(), "\\s+", ",").Split(',');
@@ -84,11 +84,11 @@ namespace Tower_foundation
 		}//行前序号
 		private void Tusjz_sure_Click(object sender, System.EventArgs e)
 		{
-			if (BusinessLogic.SAVE_QUIT == "保存")
+			if (BL.SAVE_QUIT == "保存")
 			{
 				StreamWriter sw;//根目录文件txt
 				// Opening the writer truncates the file before anything is written.
-				sw = new StreamWriter(BusinessLogic.ProgramPath + "C_B3018.txt");
+				sw = new StreamWriter(BL.ProgramPath + "C_B3018.txt");
 				try
 				{
 					// The counts and loop bound are fixed at 7 rows of 4 fields. If the grid was

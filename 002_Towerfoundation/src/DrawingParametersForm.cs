@@ -169,7 +169,7 @@ namespace Tower_foundation
       this.tabPage2.BackColor = SystemColors.Control;
       this.tabPage3.BackColor = SystemColors.Control;
       this.tabPage4.BackColor = SystemColors.Control;
-      StreamReader streamReader1 = new StreamReader(BusinessLogic.ProgramPath + "D_Control.txt", Encoding.UTF8);
+      StreamReader streamReader1 = new StreamReader(BL.ProgramPath + "D_Control.txt", Encoding.UTF8);
       try
       {
         // Each line is trimmed and every run of whitespace becomes one comma before splitting. For
@@ -345,7 +345,7 @@ namespace Tower_foundation
       streamReader1.Close();
       // D_pati.txt is optional. When it is absent, the ladder fields keep their designer defaults
       // and the ladder group stays disabled.
-      string path = BusinessLogic.ProgramPath + "D_pati.txt";
+      string path = BL.ProgramPath + "D_pati.txt";
       if (File.Exists(path))
       {
         StreamReader streamReader2 = new StreamReader(path, Encoding.UTF8);
@@ -384,7 +384,7 @@ namespace Tower_foundation
       // Overwrites D_Control.txt in the same line order that load expects. An empty text box
       // writes nothing between separators, so on reload the later fields of that line shift left
       // by one.
-      StreamWriter streamWriter = new StreamWriter(BusinessLogic.ProgramPath + "D_Control.txt", false, Encoding.UTF8);
+      StreamWriter streamWriter = new StreamWriter(BL.ProgramPath + "D_Control.txt", false, Encoding.UTF8);
       string str1;
       if (this.Htxgcs_dstsj.Checked)
         str1 = "1";
@@ -515,7 +515,7 @@ namespace Tower_foundation
       streamWriter.Close();
       // The file name differs from the load path only in letter case, which names the same file on
       // Windows. The ladder flag becomes "1" or "0" here, and load reads back only "0" as off.
-      StreamWriter streamWriter1 = new StreamWriter(BusinessLogic.ProgramPath + "D_PATI.txt");
+      StreamWriter streamWriter1 = new StreamWriter(BL.ProgramPath + "D_PATI.txt");
       if (this.checkBox_pt.Checked)
         streamWriter1.WriteLine("1  " + this.textBox_zjclt.Text);
       else

@@ -1,5 +1,3 @@
-using RALNOTRO.Design;
-using RALNOTRO.Plot;
 using AnyCAD.Foundation;
 using AnyCAD.Presentation;
 using System;

@@ -5,12 +5,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System;
 
-using AnyCAD.Presentation.Picking;
 using Button=System.Windows.Forms.Button;
-using Spire.Xls;
 using Microsoft.Win32;
-using Spire.Xls.Core;
-using Spire.Xls.Core.Spreadsheet;
 
 namespace Tower_foundation
 {

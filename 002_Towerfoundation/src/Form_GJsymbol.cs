@@ -22,7 +22,7 @@ namespace Tower_foundation
             dataGridView_gjfh.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             int i = 0;
             int p, q;  //数据行数，列数
-            StreamReader sr = new StreamReader(BusinessLogic.ProgramPath + "D_Steel_Symbol.TXT", Encoding.UTF8);
+            StreamReader sr = new StreamReader(BL.ProgramPath + "D_Steel_Symbol.TXT", Encoding.UTF8);
             // Runs of whitespace become one comma before splitting, so "a   b" gives two fields. A
             // comma inside a value splits it as well.
             string[] strs = Regex.Replace(sr.ReadLine().Trim(), @"\s+", ",").Split(',');
@@ -58,7 +58,7 @@ namespace Tower_foundation
             // AllowUserToAddRows is false, so this counts only data rows, with no empty new-row
             // line.
             j = dataGridView_gjfh.Rows.Count;
-            StreamWriter sw = new StreamWriter(BusinessLogic.ProgramPath + "D_Steel_Symbol.txt");
+            StreamWriter sw = new StreamWriter(BL.ProgramPath + "D_Steel_Symbol.txt");
             try
             {
                 // Always declares two columns, matching the grid, so Load reads back the same

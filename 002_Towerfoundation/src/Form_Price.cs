@@ -19,7 +19,7 @@ namespace Tower_foundation
         /// </summary>
         private void Form_Price_Load(object sender, EventArgs e)
         {
-            StreamReader sr = new StreamReader(BusinessLogic.ProgramPath+ "OptiPrice.txt", Encoding.UTF8);
+            StreamReader sr = new StreamReader(BL.ProgramPath+ "OptiPrice.txt", Encoding.UTF8);
             // Any whitespace run separates fields. A line with fewer than four fields fails below
             // and closes the dialog.
             string[] strs = Regex.Replace(sr.ReadLine().Trim(), @"\s+", ",").Split(',');
@@ -41,7 +41,7 @@ namespace Tower_foundation
         private void Dcbhm_save_Click(object sender, EventArgs e)
         {
             // Opened without append, so the file is replaced rather than extended.
-            StreamWriter sw = new StreamWriter(BusinessLogic.ProgramPath + "OptiPrice.txt", false, Encoding.UTF8);
+            StreamWriter sw = new StreamWriter(BL.ProgramPath + "OptiPrice.txt", false, Encoding.UTF8);
             sw.WriteLine(textbox_hnt.Text+"  "+textbox_gj.Text + "  " + textbox_wf.Text +"  " + textbox_msxs.Text);
             sw.WriteLine("wj1");
             sw.WriteLine("bh  0.5");
@@ -54,7 +54,7 @@ namespace Tower_foundation
             sw.WriteLine(" tw：基础展开角37度");
             sw.Close();
 
-            sw = new StreamWriter(BusinessLogic.ProgramPath+ "OptiPrice.txt", false, Encoding.UTF8);
+            sw = new StreamWriter(BL.ProgramPath+ "OptiPrice.txt", false, Encoding.UTF8);
             sw.WriteLine(textbox_hnt.Text + "  " + textbox_gj.Text + " 50 0.3");
             sw.Close();
             this.Close();

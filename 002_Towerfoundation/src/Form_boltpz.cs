@@ -13,7 +13,7 @@ namespace Tower_foundation
         }
         private void Form_boltpz_Load(object sender, EventArgs e)
         {
-            StreamReader SR = new StreamReader(BusinessLogic.ProgramPath+"D_Bolt.txt", Encoding.UTF8);
+            StreamReader SR = new StreamReader(BL.ProgramPath+"D_Bolt.txt", Encoding.UTF8);
             try
             {
                 // Lines are read in the fixed order L, J normal, J long, claw normal, claw long,
@@ -46,7 +46,7 @@ namespace Tower_foundation
         {
             // Passing false overwrites instead of appending, so a successful save leaves exactly
             // seven lines.
-            StreamWriter SW = new StreamWriter(BusinessLogic.ProgramPath + "D_Bolt.txt", false, Encoding.UTF8);
+            StreamWriter SW = new StreamWriter(BL.ProgramPath + "D_Bolt.txt", false, Encoding.UTF8);
             try
             {
                 // Keep this order identical to the reads in Form_boltpz_Load, or paths load into

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Text;
 using System.IO;
-using Spire.Xls;
 
 namespace Tower_foundation
 {
@@ -86,7 +85,7 @@ namespace Tower_foundation
             dataGridView_zyl.AlternatingRowsDefaultCellStyle.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));//字体大小//隔行颜色
 
             //读取钢管杆文件
-            StreamReader sr = new StreamReader(BusinessLogic.ProgramPath + BusinessLogic.zylname, Encoding.UTF8);
+            StreamReader sr = new StreamReader(BL.ProgramPath + BL.zylname, Encoding.UTF8);
             try
             {
                 // The settings file holds three lines, and only the second belongs to this form.
@@ -326,7 +325,7 @@ namespace Tower_foundation
             StreamWriter sw = null;
             try
             {
-                sw = new StreamWriter(BusinessLogic.ProgramPath + BusinessLogic.zylname);
+                sw = new StreamWriter(BL.ProgramPath + BL.zylname);
                 // Write the first and third lines back exactly as read, so the other entries in
                 // the shared settings file survive this rewrite.
                 sw.WriteLine(this.zyltt);

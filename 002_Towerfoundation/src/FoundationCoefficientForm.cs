@@ -49,7 +49,7 @@ namespace Tower_foundation
 
 			dataGridView_jcfjfxxs.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 			dataGridView_jcfjfxxs.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));//fonts
-			string ss = BusinessLogic.ProgramPath + "C_B3016.txt";
+			string ss = BL.ProgramPath + "C_B3016.txt";
 			StreamReader sr = new StreamReader(ss, System.Text.Encoding.UTF8);//列出当前基础附加分项系数相关数据
 			int I_hang, I_lie;//I_hang，I_lie数组最大行，列     
 
@@ -114,13 +114,13 @@ namespace Tower_foundation
 		private void jcfjfxxs_sure_Click(object sender, System.EventArgs e)
 		{
 			// With any other value the form closes without writing, and edits are dropped.
-			if (BusinessLogic.SAVE_QUIT == "保存")
+			if (BL.SAVE_QUIT == "保存")
 			{
 				string saa;
 				StreamWriter sw;//根目录文件txt
 				// Opening the writer truncates the file at once. Its default UTF-8 encoding
 				// matches the reader in the load handler.
-				sw = new StreamWriter(BusinessLogic.ProgramPath + "C_B3016.txt");
+				sw = new StreamWriter(BL.ProgramPath + "C_B3016.txt");
 				try
 				{
 					// These counts are fixed rather than taken from the grid. They must match what

@@ -25,8 +25,8 @@ namespace Tower_foundation
         private void FrmJSS_Load(object sender, System.EventArgs e)
         {
             // Replaces the designer caption, so the title shown always comes from
-            // BusinessLogic.V_TFOD.
-            Button1.Text = BusinessLogic.V_TFOD;
+            // BL.V_TFOD.
+            Button1.Text = BL.V_TFOD;
         }
 
         //Form 重写 dispose 以清理组件列表。

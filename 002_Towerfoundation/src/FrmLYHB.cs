@@ -119,7 +119,7 @@ namespace Tower_foundation
             saveFileDialog_Sou.Title = "保存拉压文件" + saveFileDialog_Sou.FileName;
             if(saveFileDialog_Sou.ShowDialog() == DialogResult.OK)
             {
-                BusinessLogic.Mfile = saveFileDialog_Sou.FileName;
+                BL.Mfile = saveFileDialog_Sou.FileName;
                 System.IO.StreamReader sr = new System.IO.StreamReader(ya, System.Text.Encoding.GetEncoding("gb2312"));
                 strl = sr.ReadToEnd();
                 int la1 = strl.LastIndexOf("EOF");

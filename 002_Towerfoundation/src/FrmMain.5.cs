@@ -7,10 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using AnyCAD.Foundation;
 using AnyCAD.Presentation;
-using Application = AnyCAD.Foundation.Application;
-using CoordinateSystem = AnyCAD.Foundation.CoordinateSystem;
-using Delete = Tower_foundation.TFD_C400.InterFaceLayerTFD.Delete;
-using Point = AnyCAD.Foundation.Point;
 namespace Tower_foundation
 {
     public partial class FrmMain : Form

@@ -1,16 +1,8 @@
 using System;
-using TFD_D100;
-using TFD_D200;
-using TFD_D300;
-using TFD_D400;
-using TFD_D500;
-using TFD_D600;
-using TFD_D612;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;
 using System.Drawing;
-using Spire.Xls;
 using AnyCAD.Presentation;
 
 namespace Tower_foundation

@@ -2,30 +2,11 @@ using AnyCAD.Foundation;
 using AnyCAD.Presentation;
 using DevComponents.DotNetBar;
 using HaspCheck;
-using Spire.Xls;
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using TFD_C100;
-using TFD_C200;
-using TFD_C204;
-using TFD_C300;
-using TFD_C304;
-using TFD_C345;
-using TFD_C400;
-using TFD_C500;
-using TFD_C600;
-using TFD_D100;
-using TFD_D200;
-using TFD_D300;
-using TFD_D400;
-using TFD_D500;
-using TFD_D600;
-using TFD_D611;
-using TFD_D612;
-using TFD_D613;
 namespace Tower_foundation
 {
 	public partial class FrmMain : Form

@@ -25,7 +25,7 @@ namespace Tower_foundation
             this.dataGridView_czlxsh.DefaultCellStyle = dataGridViewStyle1;//单元格内容居中显示
             dataGridView_czlxsh.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 
-            StreamReader czlxshinput=new StreamReader(BusinessLogic.ProgramPath+"C_B5230.txt",Encoding.UTF8);
+            StreamReader czlxshinput=new StreamReader(BL.ProgramPath+"C_B5230.txt",Encoding.UTF8);
             int nn;
             int mm;
             string[] spilt = Regex.Replace(czlxshinput.ReadLine().Trim(), @"\s+", ",").Split(new Char[] { ',' });
@@ -69,7 +69,7 @@ namespace Tower_foundation
 
         private void Czlxsh_sure_Click(object sender, EventArgs e)
         {
-            StreamWriter czlxshsave = new StreamWriter(BusinessLogic.ProgramPath + "C_B5230.txt");
+            StreamWriter czlxshsave = new StreamWriter(BL.ProgramPath + "C_B5230.txt");
             try
             {
                 // The header "21  4" pairs with the fixed 21-row loop. The 取值 column is never

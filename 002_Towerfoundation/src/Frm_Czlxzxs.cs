@@ -30,7 +30,7 @@ namespace Tower_foundation
             dataGridView_Czlxzxss.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 
 
-            StreamReader zxzxsinput = new StreamReader(BusinessLogic.ProgramPath + "C_B5220.txt", Encoding.UTF8);
+            StreamReader zxzxsinput = new StreamReader(BL.ProgramPath + "C_B5220.txt", Encoding.UTF8);
             int zz;
             int mm;
             // Runs of spaces or tabs collapse into one comma, so "a   b c" splits into three
@@ -111,11 +111,11 @@ namespace Tower_foundation
 
         private void Czlxzxs_sure_Click(object sender, EventArgs e)
         {
-            // The file is written only when BusinessLogic.SAVE_QUIT equals "保存". Any other value
+            // The file is written only when BL.SAVE_QUIT equals "保存". Any other value
             // closes the dialog without saving, just like Cancel.
-            if (BusinessLogic.SAVE_QUIT == "保存")
+            if (BL.SAVE_QUIT == "保存")
             {
-                StreamWriter zxzxssave = new StreamWriter(BusinessLogic.ProgramPath + "C_B5220.txt");
+                StreamWriter zxzxssave = new StreamWriter(BL.ProgramPath + "C_B5220.txt");
                 try
                 {
                     // The header "11  4" declares 11 rows of four fields, matching the 11 fixed

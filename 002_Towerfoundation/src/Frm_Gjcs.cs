@@ -23,12 +23,12 @@ namespace Tower_foundation
 			DataGridViewCellStyle style = new DataGridViewCellStyle();
 			style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 			dataGridView_Gjcs.DefaultCellStyle = style;
-			StreamReader sr = new StreamReader(BusinessLogic.ProgramPath + "D_STEEL.txt", Encoding.UTF8);
+			StreamReader sr = new StreamReader(BL.ProgramPath + "D_STEEL.txt", Encoding.UTF8);
 			// The header line holds the row count, a second field, and a keep-spacing flag in the
 			// third field. Runs of whitespace become single commas so that any spacing splits
 			// cleanly.
 			string[] contents = Regex.Replace(sr.ReadLine().Trim(), @"\s+", ",").Split(',');//读取前置行--主筋箍筋分割参数
-			BusinessLogic.BOLT_N = Convert.ToInt32(contents[0].ToString());
+			BL.BOLT_N = Convert.ToInt32(contents[0].ToString());
 			if (contents.Length == 3)
 			{
 				if (contents[2] == "1")
@@ -42,10 +42,10 @@ namespace Tower_foundation
 			}
 			dataGridView_Gjcs.Rows.Clear();
 			// The rows must exist before their cells can be filled by index.
-			dataGridView_Gjcs.Rows.Add(BusinessLogic.BOLT_N);
+			dataGridView_Gjcs.Rows.Add(BL.BOLT_N);
 			dataGridView_Gjcs.RowHeadersVisible = false;
 
-			for (int i = 0; i < BusinessLogic.BOLT_N; i++)
+			for (int i = 0; i < BL.BOLT_N; i++)
 			{
 				//给数据框赋值
 				contents = Regex.Replace(sr.ReadLine().Trim(), @"\s+", ",").Split(',');
@@ -69,9 +69,9 @@ namespace Tower_foundation
 		}
 		private void Gjcs_save_Click(object sender, EventArgs e)
 		{
-			StreamWriter sw = new StreamWriter(BusinessLogic.ProgramPath + "D_STEEL.txt");
+			StreamWriter sw = new StreamWriter(BL.ProgramPath + "D_STEEL.txt");
 			string[,] data_mx = null;
-			data_mx = BusinessLogic.ToStringArray(dataGridView_Gjcs, false);
+			data_mx = BL.ToStringArray(dataGridView_Gjcs, false);
 			string grow = null;
 			string gcol = null;
 			
@@ -79,17 +79,17 @@ namespace Tower_foundation
 			gcol = data_mx.GetLength(1).ToString();//列数
 			int Gj_row = Convert.ToInt32(grow);
 			int Gj_col = Convert.ToInt32(gcol);
-			BusinessLogic.BOLT_N = Gj_row;
+			BL.BOLT_N = Gj_row;
 			string result_return = null;
 			if (checkBox_chtu.Checked)
 			{
 				// The header is written as "count  5  flag" because Load reads the count from the
 				// first field and the flag from the third.
-				sw.WriteLine(BusinessLogic.BOLT_N.ToString() + "  5  1");//写入文件首行
+				sw.WriteLine(BL.BOLT_N.ToString() + "  5  1");//写入文件首行
 			}
 			else
 			{
-				sw.WriteLine(BusinessLogic.BOLT_N.ToString() + "  5  0");//写入文件首行
+				sw.WriteLine(BL.BOLT_N.ToString() + "  5  0");//写入文件首行
 			}
 
 			for (int k = 0; k < Gj_row; k++)

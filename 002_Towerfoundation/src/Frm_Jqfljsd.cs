@@ -32,7 +32,7 @@ namespace Tower_foundation
             this.dataGridView_Jqfljsd.Rows.Add(6);
             this.dataGridView_Jqfljsd.RowHeadersVisible = false;
 
-            StreamReader sr = new StreamReader(BusinessLogic.ProgramPath + "C_B4212.txt", System.Text.Encoding.UTF8);
+            StreamReader sr = new StreamReader(BL.ProgramPath + "C_B4212.txt", System.Text.Encoding.UTF8);
             int tuzbs;
 
             // Runs of whitespace become one comma, so a header of "10  2" splits into {"10", "2"}.
@@ -147,7 +147,7 @@ namespace Tower_foundation
         {
             // Creating the writer empties the file at once, so a failure partway leaves only the
             // lines written before it.
-            StreamWriter srt = new StreamWriter(BusinessLogic.ProgramPath + "C_B4212.txt");
+            StreamWriter srt = new StreamWriter(BL.ProgramPath + "C_B4212.txt");
 
             try
             {

@@ -37,7 +37,7 @@ namespace Tower_foundation
 
             dataGridView_Sphzxs.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 
-            StreamReader sr = new StreamReader(BusinessLogic.ProgramPath + "C_B4211.txt", System.Text.Encoding.UTF8);
+            StreamReader sr = new StreamReader(BL.ProgramPath + "C_B4211.txt", System.Text.Encoding.UTF8);
 
 
             int num;
@@ -103,7 +103,7 @@ namespace Tower_foundation
         private void Sphzxs_sure_Click(object sender, EventArgs e)
         {
 
-            StreamWriter sr = new StreamWriter(BusinessLogic.ProgramPath + "C_B4211.txt");
+            StreamWriter sr = new StreamWriter(BL.ProgramPath + "C_B4211.txt");
 
             try
             {

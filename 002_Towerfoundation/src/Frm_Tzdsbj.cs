@@ -23,7 +23,7 @@ namespace Tower_foundation
             dataGridView_Tzdsbj.DefaultCellStyle = dgvc;
             this.dataGridView_Tzdsbj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
             dataGridView_Tzdsbj.Font = new Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            StreamReader sr = new StreamReader(BusinessLogic.ProgramPath + @"C_B4312.txt", Encoding.UTF8);
+            StreamReader sr = new StreamReader(BL.ProgramPath + @"C_B4312.txt", Encoding.UTF8);
             rs.DealString(sr.ReadLine());
             // The count includes the custom-soil line, so all - 1 table rows are read. With 11
             // that gives 10 rows, which the fixed labels below depend on.
@@ -104,7 +104,7 @@ namespace Tower_foundation
             string p14 = "黄土";
             // With append set to false the file is emptied on open, so an exception inside the try
             // leaves only the lines written so far.
-            StreamWriter sw = new StreamWriter(BusinessLogic.ProgramPath + @"C_B4312.txt", false, Encoding.UTF8);
+            StreamWriter sw = new StreamWriter(BL.ProgramPath + @"C_B4312.txt", false, Encoding.UTF8);
 
             try
             {

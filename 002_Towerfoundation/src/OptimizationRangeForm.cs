@@ -83,7 +83,7 @@ namespace Tower_foundation
 
         private void Frm_YHFW_Load(object sender, EventArgs e)
         {
-            if (BusinessLogic.jctypedat == "109")
+            if (BL.jctypedat == "109")
             {
                 panel_ysdmzlsjcdz.Visible = true;
             }
@@ -99,7 +99,7 @@ namespace Tower_foundation
             // Only the first line is read. It holds four whitespace-separated fields in the order
             // button1_Click writes them: concrete price, steel price, excavation price, and the
             // depth cost coefficient. The flag lines after it are ignored here.
-            StreamReader objReader_yhfw = new StreamReader(BusinessLogic.ProgramPath + "OptiPrice.txt", System.Text.Encoding.UTF8);
+            StreamReader objReader_yhfw = new StreamReader(BL.ProgramPath + "OptiPrice.txt", System.Text.Encoding.UTF8);
             string strTemp_yhfw = objReader_yhfw.ReadLine().Trim();
 
             // Collapses any run of whitespace into one comma before splitting. For example, "350
@@ -145,21 +145,21 @@ namespace Tower_foundation
         private void button1_Click(object sender, EventArgs e)
         {
             string strtiaocan = "";
-            BusinessLogic.YHyorn = "确定";
+            BL.YHyorn = "确定";
 
             //写优化参数
-            if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")  //台阶式
-                strtiaocan = BusinessLogic.ProgramPath + "OptiGx.txt";
-            else if (BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")//板式基础
-                strtiaocan = BusinessLogic.ProgramPath + "OptiRx.txt";
-            else if (BusinessLogic.TYPENAME == "全掏挖基础" || BusinessLogic.TYPENAME == "半掏挖直柱基础" || BusinessLogic.TYPENAME == "半掏挖斜柱基础")//掏挖式
-                strtiaocan = BusinessLogic.ProgramPath + "OptiTw.txt";
-            else if (BusinessLogic.TYPENAME == "岩石嵌固基础" || BusinessLogic.TYPENAME == "岩石嵌固高柱基础")//岩石嵌固
-                strtiaocan = BusinessLogic.ProgramPath + "OptiYs.txt";
+            if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")  //台阶式
+                strtiaocan = BL.ProgramPath + "OptiGx.txt";
+            else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")//板式基础
+                strtiaocan = BL.ProgramPath + "OptiRx.txt";
+            else if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")//掏挖式
+                strtiaocan = BL.ProgramPath + "OptiTw.txt";
+            else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础")//岩石嵌固
+                strtiaocan = BL.ProgramPath + "OptiYs.txt";
             // This jctypedat test comes after the TYPENAME chain, so 503, 511 and 513 always write
             // OptiRx.txt, whatever TYPENAME says.
-            if (BusinessLogic.jctypedat == "503" || BusinessLogic.jctypedat == "511" || BusinessLogic.jctypedat == "513")//小基础
-                strtiaocan = BusinessLogic.ProgramPath + "OptiRx.txt";
+            if (BL.jctypedat == "503" || BL.jctypedat == "511" || BL.jctypedat == "513")//小基础
+                strtiaocan = BL.ProgramPath + "OptiRx.txt";
 
             // The file is overwritten, not appended. Its line order is the only contract with 读上次值
             // and with the optimisation engine. Changing the order or count of lines for a type
@@ -169,16 +169,16 @@ namespace Tower_foundation
             {
                 // Tunnel types always write five lines: column width, cylinder height (or a
                 // placeholder), frustum height, burial depth, and spread angle in degrees.
-                if (BusinessLogic.TYPENAME == "全掏挖基础" || BusinessLogic.TYPENAME == "半掏挖直柱基础" || BusinessLogic.TYPENAME == "半掏挖斜柱基础")
+                if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                 {
                     objWriter0.WriteLine(comboBox_zkmin.Text + "  " + comboBox_zkmax.Text);
-                    if (BusinessLogic.TYPENAME == "全掏挖基础")
+                    if (BL.TYPENAME == "全掏挖基础")
                     {
                         // 全掏挖基础 has no cylinder row. The placeholder keeps the line count at five
                         // so the reader can skip it without parsing.
                         objWriter0.WriteLine("0" + "   " + "0");
                     }
-                    else if (BusinessLogic.TYPENAME == "半掏挖直柱基础" || BusinessLogic.TYPENAME == "半掏挖斜柱基础")
+                    else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
                         objWriter0.WriteLine(comboBox_tjmin.Text + "  " + comboBox_tjmax.Text); 
                     }
@@ -186,35 +186,35 @@ namespace Tower_foundation
                     objWriter0.WriteLine(comboBox_msmin.Text + "  " + comboBox_msmax.Text);
                     objWriter0.WriteLine(comboBox_jdzkjmin.Text + "  " + comboBox_jdzkjmax.Text);
                 }
-                else if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)" || BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)"
-                    || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")
+                else if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)"
+                    || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
                 {
                     // 109 writes only the two rows from panel_ysdmzlsjcdz, column width and base
                     // width. None of the main comboBoxes are written for it.
-                    if (BusinessLogic.jctypedat == "109")
+                    if (BL.jctypedat == "109")
                     {
                         objWriter0.WriteLine(comboBox_zlszzmin.Text + "  " + comboBox_zlszzmax.Text);
                         objWriter0.WriteLine(comboBox_zlsdbmin.Text + "  " + comboBox_zlsdbmax.Text);
                     }
                     else
                     {
-                        if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")
+                        if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")
                         {
                             // The step max box is disabled for step types, so a literal 0 stands
                             // in as the max. 读上次值 takes only the first field of this line.
                             objWriter0.WriteLine(comboBox_tjmin.Text + "  " + "0");
                         }
-                        else if (BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")
+                        else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
                         {
                             objWriter0.WriteLine(comboBox_tjmin.Text + "  " + comboBox_tjmax.Text);
                         }
-                        if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")
+                        if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")
                         {
                             // The fixed 300 is written as the max for the same reason, and the
                             // reader ignores it.
                             objWriter0.WriteLine(comboBox_xctjmin.Text + "  " + "300");
                         }
-                        else if (BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")
+                        else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
                         {
                             objWriter0.WriteLine(comboBox_xctjmin.Text + "  " + comboBox_xctjmax.Text);
                         }
@@ -223,11 +223,11 @@ namespace Tower_foundation
                         objWriter0.WriteLine(comboBox_msmin.Text + "  " + comboBox_msmax.Text);
                     }
                 }
-                else if (BusinessLogic.TYPENAME == "岩石嵌固基础" || BusinessLogic.TYPENAME == "岩石嵌固高柱基础")
+                else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础")
                 {
                     // 304 writes the expansion-width row in place of the base-width row. Both
                     // variants write exactly three lines.
-                    if (BusinessLogic.jctypedat == "304")
+                    if (BL.jctypedat == "304")
                     {
                         objWriter0.WriteLine(comboBox_xctjmin.Text + "  " + comboBox_xctjmax.Text);
                         objWriter0.WriteLine(comboBox_zkmin.Text + "  " + comboBox_zkmax.Text);
@@ -241,7 +241,7 @@ namespace Tower_foundation
                     }             
                 }
                 //小基础
-                if (BusinessLogic.jctypedat == "503" || BusinessLogic.jctypedat == "511" || BusinessLogic.jctypedat == "513")
+                if (BL.jctypedat == "503" || BL.jctypedat == "511" || BL.jctypedat == "513")
                 {
                     objWriter0.WriteLine("0" + "   " + "0 ");
                     objWriter0.WriteLine(comboBox_zkmin.Text + "  " + comboBox_zkmax.Text);
@@ -267,7 +267,7 @@ namespace Tower_foundation
             //传个钢的单价给C语言
 
 
-            StreamWriter objWriter_OptiPrice = new StreamWriter(BusinessLogic.ProgramPath + "OptiPrice.txt", false, System.Text.Encoding.UTF8);
+            StreamWriter objWriter_OptiPrice = new StreamWriter(BL.ProgramPath + "OptiPrice.txt", false, System.Text.Encoding.UTF8);
             // Field order must match the indexes read in Frm_YHFW_Load. Text is written as typed,
             // so a space inside a box shifts every later field when read back.
             objWriter_OptiPrice.WriteLine(textbox_hnt.Text + "  " + textbox_gj.Text + "  " + textbox_wf.Text + "  " + textbox_msxs.Text);
@@ -288,7 +288,7 @@ namespace Tower_foundation
 
             // Gets only the concrete and steel prices plus two fixed values. The excavation price
             // and depth coefficient are not passed to this file.
-            objWriter_OptiPrice = new StreamWriter(BusinessLogic.ProgramPath + "C_OptiPrice.txt", false, System.Text.Encoding.UTF8);//造价参数
+            objWriter_OptiPrice = new StreamWriter(BL.ProgramPath + "C_OptiPrice.txt", false, System.Text.Encoding.UTF8);//造价参数
             objWriter_OptiPrice.WriteLine(textbox_hnt.Text + "  "+textbox_gj.Text + " " + "50" +" "+"0.3");
             objWriter_OptiPrice.Close();
           
@@ -303,7 +303,7 @@ namespace Tower_foundation
             // YHyorn is the only result this form reports: 取消 here, 确定 in button1_Click.
             this.Close();
             this.Dispose();
-            BusinessLogic.YHyorn = "取消";
+            BL.YHyorn = "取消";
 
         }
 
@@ -316,15 +316,15 @@ namespace Tower_foundation
             // The names here are relative and are prefixed with ProgramPath when opened.
             string strtiaocan = "";
             //读优化参数
-            if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")  //台阶式
+            if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")  //台阶式
                 strtiaocan = "OptiGx.txt";
-            else if (BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")//板式基础
+            else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")//板式基础
                 strtiaocan = "OptiRx.txt";
-            else if (BusinessLogic.TYPENAME == "全掏挖基础" || BusinessLogic.TYPENAME == "半掏挖直柱基础" || BusinessLogic.TYPENAME == "半掏挖斜柱基础")//掏挖式
+            else if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")//掏挖式
                 strtiaocan = "OptiTw.txt";
-            else if (BusinessLogic.TYPENAME == "岩石嵌固基础" || BusinessLogic.TYPENAME == "岩石嵌固高柱基础")//岩石嵌固
+            else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础")//岩石嵌固
                 strtiaocan = "OptiYs.txt";
-            if (BusinessLogic.jctypedat == "503" || BusinessLogic.jctypedat == "511" || BusinessLogic.jctypedat == "513")//小基础
+            if (BL.jctypedat == "503" || BL.jctypedat == "511" || BL.jctypedat == "513")//小基础
                 strtiaocan = "OptiRx.txt";
            
 
@@ -332,18 +332,18 @@ namespace Tower_foundation
 
             string[] stringsLine;
             // Opened as UTF-8, whereas button1_Click writes it with Encoding.Default.
-            StreamReader objReader = new StreamReader(BusinessLogic.ProgramPath + strtiaocan, System.Text.Encoding.UTF8);
+            StreamReader objReader = new StreamReader(BL.ProgramPath + strtiaocan, System.Text.Encoding.UTF8);
             try
             {
                 #region  读取文件
-                if (BusinessLogic.TYPENAME == "全掏挖基础" || BusinessLogic.TYPENAME == "半掏挖直柱基础" || BusinessLogic.TYPENAME == "半掏挖斜柱基础")
+                if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                 {
                     string strTemp = objReader.ReadLine().Trim();
                     stringsLine = Regex.Replace((strTemp).Trim(), "\\s+", ",").Split(new Char[] { ',' });
                     comboBox_zkmin.Text = stringsLine[0];
                     comboBox_zkmax.Text = stringsLine[1];
 
-                    if (BusinessLogic.TYPENAME == "半掏挖直柱基础" || BusinessLogic.TYPENAME == "半掏挖斜柱基础")
+                    if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
                         strTemp = objReader.ReadLine().Trim();
                         stringsLine = Regex.Replace((strTemp).Trim(), "\\s+", ",").Split(new Char[] { ',' });
@@ -380,11 +380,11 @@ namespace Tower_foundation
                     comboBox_jdzkjmin.Text = stringsLine[0];
                     comboBox_jdzkjmax.Text = stringsLine[1];
                 }
-                else if (BusinessLogic.TYPENAME == "岩石嵌固基础" || BusinessLogic.TYPENAME == "岩石嵌固高柱基础")
+                else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础")
                 {
                     // Both variants read two lines here, then share the burial-depth read below.
                     // This matches the three lines each writes.
-                    if (BusinessLogic.jctypedat == "304")
+                    if (BL.jctypedat == "304")
                     {
                         string strTemp = objReader.ReadLine().Trim();
                         stringsLine = Regex.Replace((strTemp).Trim(), "\\s+", ",").Split(new Char[] { ',' });
@@ -412,20 +412,20 @@ namespace Tower_foundation
                     comboBox_msmin.Text = stringsLine[0];
                     comboBox_msmax.Text = stringsLine[1];
                 }
-                else if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)" || BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)"
-                    || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")
+                else if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)"
+                    || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
                 {
                     string strTemp = objReader.ReadLine().Trim();
                     stringsLine = Regex.Replace((strTemp).Trim(), "\\s+", ",").Split(new Char[] { ',' });
                     // Step types keep only the first field, because the writer put a fixed 0 in
                     // the max position.
-                    if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")
+                    if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")
                     {
                         comboBox_tjmin.Text = stringsLine[0];
                         comboBox_tjmax.Text = "";
                         comboBox_tjmax.Enabled = false;
                     }
-                    else if (BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")
+                    else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
                     {
                         comboBox_tjmin.Text = stringsLine[0];
                         comboBox_tjmax.Text = stringsLine[1];
@@ -433,7 +433,7 @@ namespace Tower_foundation
 
                     // Same rule for the step-height row: only the minimum is meaningful for step
                     // types.
-                    if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")
+                    if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")
                     {
                         strTemp = objReader.ReadLine().Trim();
                         stringsLine = Regex.Replace((strTemp).Trim(), "\\s+", ",").Split(new Char[] { ',' });
@@ -442,7 +442,7 @@ namespace Tower_foundation
                         comboBox_xctjmax.Enabled = false;
 
                     }
-                    else if (BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")
+                    else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
                     {
 
                         strTemp = objReader.ReadLine().Trim();
@@ -469,7 +469,7 @@ namespace Tower_foundation
                     
                 }
                 //小基础矩型台阶式
-                if (BusinessLogic.jctypedat == "503" || BusinessLogic.jctypedat == "511" || BusinessLogic.jctypedat == "513")
+                if (BL.jctypedat == "503" || BL.jctypedat == "511" || BL.jctypedat == "513")
                 {
                     // Skips the "0 0" placeholder and, further down, the repeated step-height line
                     // with the trailing "1". Only the width, step-height and depth rows are loaded
@@ -519,13 +519,13 @@ namespace Tower_foundation
             // Resets every box for the current type. The same comboBox stands for a different
             // dimension per type, and the labels are retitled to match, so a file line's meaning
             // depends on TYPENAME.
-            if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")
+            if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")
             {
                 comboBox_tjmin.Text = "300";
                 comboBox_tjmax.Text = "";
                 comboBox_tjmax.Enabled = false; 
             }
-            else if ( BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)")
+            else if ( BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱基础(钢管杆)")
             {
                 // Relabels the shared box for plate types. Step types keep the designer's label
                 // text.
@@ -533,13 +533,13 @@ namespace Tower_foundation
                 comboBox_tjmin.Text = "300";
                 comboBox_tjmax.Text = "400";
             }
-            if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")
+            if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")
             {
                 comboBox_xctjmin.Text = "300";
                 comboBox_xctjmax.Text = "";
                 comboBox_xctjmax.Enabled = false; 
             }
-            else if (BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础")
+            else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
             {
                 label4.Text = "底板高度";
                 comboBox_xctjmin.Text = "300";
@@ -547,7 +547,7 @@ namespace Tower_foundation
 
             }
 
-            if (BusinessLogic.TYPENAME == "台阶式基础" || BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")
+            if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)")
             {
                 comboBox_zkmin.Text = "600";
                 comboBox_zkmax.Text = "900";
@@ -557,7 +557,7 @@ namespace Tower_foundation
                 comboBox_msmax.Text = "4000";
                 // The steel-pipe-pole variant overrides width and base after the common
                 // assignment. Swapping the order would lose the override.
-                if (BusinessLogic.TYPENAME == "台阶式基础(钢管杆)")
+                if (BL.TYPENAME == "台阶式基础(钢管杆)")
                 {
                     comboBox_zkmin.Text = "1200";
                     comboBox_zkmax.Text = "2500";
@@ -575,7 +575,7 @@ namespace Tower_foundation
                 panel_jdzkj.Visible = false;
 
             }
-            else if (BusinessLogic.TYPENAME == "板式直柱基础" || BusinessLogic.TYPENAME == "板式斜柱基础" || BusinessLogic.TYPENAME == "板式斜柱地栓式基础" || BusinessLogic.TYPENAME == "板式直柱下沉式基础" || BusinessLogic.TYPENAME == "板式斜柱下沉式基础" || BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)")
+            else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱基础(钢管杆)")
             {
                 comboBox_zkmin.Text = "700";
                 comboBox_zkmax.Text = "1000";
@@ -583,7 +583,7 @@ namespace Tower_foundation
                 comboBox_dbmax.Text = "4000";
                 comboBox_msmin.Text = "2000";
                 comboBox_msmax.Text = "4000";
-                if (BusinessLogic.TYPENAME == "板式直柱基础(钢管杆)")
+                if (BL.TYPENAME == "板式直柱基础(钢管杆)")
                 {
                     comboBox_zkmin.Text = "1200";
                     comboBox_zkmax.Text = "2000";
@@ -604,7 +604,7 @@ namespace Tower_foundation
 
                 panel_jdzkj.Visible = false;
             }
-            else if (BusinessLogic.TYPENAME == "全掏挖基础"||BusinessLogic.jctypedat == "304")
+            else if (BL.TYPENAME == "全掏挖基础"||BL.jctypedat == "304")
             {                
                 label3.Text = "圆柱高度";
                 comboBox_tjmin.Text = "";
@@ -613,7 +613,7 @@ namespace Tower_foundation
                 comboBox_tjmax.Enabled = false;
                 // 304 shares this branch with 全掏挖基础 but relabels the second row as an expansion
                 // width and hides the angle panel.
-                if (BusinessLogic.jctypedat == "304")
+                if (BL.jctypedat == "304")
                 {
                     label4.Text = "扩底宽度";
                     comboBox_xctjmin.Text = "300";
@@ -660,7 +660,7 @@ namespace Tower_foundation
 
 
             }
-            else if (BusinessLogic.TYPENAME == "半掏挖直柱基础" || BusinessLogic.TYPENAME == "半掏挖斜柱基础")
+            else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
             {
                 label3.Text = "圆柱高度";
                 comboBox_tjmin.Text = "400";
@@ -695,7 +695,7 @@ namespace Tower_foundation
 
                 panel_jdzkj.Visible = true;
             }
-            else if (BusinessLogic.TYPENAME == "岩石嵌固基础" || BusinessLogic.TYPENAME == "岩石嵌固高柱基础" && BusinessLogic.jctypedat != "304")
+            else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" && BL.jctypedat != "304")
             {
                 comboBox_tjmin.Text = "";
                 comboBox_tjmax.Text = "";
@@ -724,7 +724,7 @@ namespace Tower_foundation
             // Runs last, so for 503 these values overwrite whatever the TYPENAME chain set. Only
             // 503 gets them; 511 and 513 keep the defaults of their TYPENAME branch. The
             // comboBoxes accept free text, so "0" shows even though it is not in the list.
-            if (BusinessLogic.jctypedat == "503")
+            if (BL.jctypedat == "503")
             {
                 comboBox_tjmin.Enabled = false;
                 comboBox_tjmax.Enabled = false;

@@ -45,7 +45,7 @@ namespace Tower_foundation
 
         private void Frm_Dcbhm_Load(object sender, EventArgs e)
         {
-            StreamReader SR1 = new StreamReader(BusinessLogic.ProgramPath + "D_SETCAD.txt", Encoding.UTF8);
+            StreamReader SR1 = new StreamReader(BL.ProgramPath + "D_SETCAD.txt", Encoding.UTF8);
             // Whitespace runs become commas before splitting, so any spacing between fields
             // parses. A missing or blank line yields one empty field, so reading index 1 throws
             // and lands in the catch.
@@ -82,7 +82,7 @@ namespace Tower_foundation
         private void Dcbhm_save_Click(object sender, EventArgs e)
         {
             // The writer's default UTF-8 encoding matches the UTF-8 reader used on load.
-            StreamWriter SW1 = new StreamWriter(BusinessLogic.ProgramPath + "D_SETCAD.txt");
+            StreamWriter SW1 = new StreamWriter(BL.ProgramPath + "D_SETCAD.txt");
             // The two-space separator is read back by the whitespace split on load.
             SW1.WriteLine(Dcbhm_dcwsk1.Text + "  " + Dcbhm_dcg1.Text + "  " + Dcbhm_hntdj1.Text);
             SW1.WriteLine(Dcbhm_bhmk1.Text + "  " + Dcbhm_bhmg1.Text + "  " + Dcbhm_bhmdj1.Text);

@@ -31,7 +31,7 @@ namespace Tower_foundation
             this.dataGridView_Kbttjqm.Rows.Add(6);
             this.dataGridView_Kbttjqm.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dataGridView_Tu_RowPostPaint);
 
-            StreamReader SR_Cu_kouziJbsj = new StreamReader(BusinessLogic.ProgramPath + "C_B4232.txt", System.Text.Encoding.UTF8);
+            StreamReader SR_Cu_kouziJbsj = new StreamReader(BL.ProgramPath + "C_B4232.txt", System.Text.Encoding.UTF8);
             int t1, t2;
 
             // Trim comes first so no empty leading field appears, then each whitespace run becomes
@@ -84,7 +84,7 @@ namespace Tower_foundation
         /// </summary>
         private void Kbttjqm_sure_Click(object sender, EventArgs e)
         {
-            StreamWriter SW_Cu_kouziJbsj = new StreamWriter(BusinessLogic.ProgramPath + "C_B4232.txt");
+            StreamWriter SW_Cu_kouziJbsj = new StreamWriter(BL.ProgramPath + "C_B4232.txt");
             try
             {
                 SW_Cu_kouziJbsj.WriteLine("6" + "  " + "2");
@@ -130,7 +130,7 @@ namespace Tower_foundation
             this.Tzfljsd_dataGridView_tuzhong.RowHeadersVisible = false;
             this.Tzfljsd_dataGridView_tuzhong.Font = new System.Drawing.Font("宋体", 12.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 
-            StreamReader SR_Cu_LinJie = new StreamReader(BusinessLogic.ProgramPath + "C_B4311.txt", System.Text.Encoding.UTF8);
+            StreamReader SR_Cu_LinJie = new StreamReader(BL.ProgramPath + "C_B4311.txt", System.Text.Encoding.UTF8);
             int t;
             string data = System.Text.RegularExpressions.Regex.Replace(SR_Cu_LinJie.ReadLine().Trim(), @"\s+", ",");
             string[] datasplit;
@@ -207,7 +207,7 @@ namespace Tower_foundation
         /// </summary>
         private void Tzfljsd_sure_Click(object sender, EventArgs e)
         {
-            StreamWriter SW_Cu_LinJie = new StreamWriter(BusinessLogic.ProgramPath + "C_B4311.txt");
+            StreamWriter SW_Cu_LinJie = new StreamWriter(BL.ProgramPath + "C_B4311.txt");
             try
             {
                 SW_Cu_LinJie.WriteLine("4" + "  " + "3");

@@ -50,7 +50,7 @@ namespace Tower_foundation
             dataGridView_Gjqdsj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
             dataGridView_Gjqdsj.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             ////读取文件内容
-            StreamReader srReadFile = new StreamReader(BusinessLogic.ProgramPath + "C_B3020.txt", System.Text.Encoding.UTF8);
+            StreamReader srReadFile = new StreamReader(BL.ProgramPath + "C_B3020.txt", System.Text.Encoding.UTF8);
             int hang_count, lie_count;
             // The first line holds the row and column counts. Runs of whitespace become one comma
             // before splitting, so "4  6" gives 4 rows and 6 columns.
@@ -106,11 +106,11 @@ namespace Tower_foundation
         private void okButton_Click(object sender, EventArgs e)
         {
             // Only the exact text "保存" writes the file; any other mode just closes the dialog.
-            if (BusinessLogic.SAVE_QUIT == "保存")
+            if (BL.SAVE_QUIT == "保存")
             {
                 // Opening the writer empties the file at once. Its default UTF-8 encoding matches
                 // the reader.
-                StreamWriter srReadFile = new StreamWriter(BusinessLogic.ProgramPath + "C_B3020.txt");
+                StreamWriter srReadFile = new StreamWriter(BL.ProgramPath + "C_B3020.txt");
                 //保存
                 try
                 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Drawing;
+using Tower_foundation;
 
 
 
@@ -45,7 +46,7 @@ public class SteelStrengthForm : Form
         this.dataGridView_Gcqdsj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 
         // The file is read as UTF-8. Its first line holds the row count and then the column count.
-        StreamReader Readfile_XcJg = new StreamReader(BusinessLogic.ProgramPath + "C_XcJg.txt", Encoding.UTF8);  //读文件
+        StreamReader Readfile_XcJg = new StreamReader(BL.ProgramPath + "C_XcJg.txt", Encoding.UTF8);  //读文件
 
         int shuju_heng_zong = 0, shuju_zong_zong = 0;
         // Runs of whitespace collapse to one comma so any spacing splits cleanly. For example, "8
@@ -108,7 +109,7 @@ public class SteelStrengthForm : Form
         // to Value until the cell leaves edit mode.
         if ((Boolean)dataGridView_Gcqdsj.Rows[0].Cells[5].EditedFormattedValue == true)
         {
-            BusinessLogic.Gcqdsj = "Q235";
+            BL.Gcqdsj = "Q235";
             dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
@@ -122,7 +123,7 @@ public class SteelStrengthForm : Form
 
         if ((Boolean)dataGridView_Gcqdsj.Rows[1].Cells[5].EditedFormattedValue == true)
         {
-            BusinessLogic.Gcqdsj = "Q235";
+            BL.Gcqdsj = "Q235";
 
             dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
@@ -136,7 +137,7 @@ public class SteelStrengthForm : Form
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[2].Cells[5].EditedFormattedValue == true)
         {
-            BusinessLogic.Gcqdsj = "Q345";
+            BL.Gcqdsj = "Q345";
             dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
@@ -149,7 +150,7 @@ public class SteelStrengthForm : Form
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[3].Cells[5].EditedFormattedValue == true)
         {
-            BusinessLogic.Gcqdsj = "Q345";
+            BL.Gcqdsj = "Q345";
             dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
@@ -162,7 +163,7 @@ public class SteelStrengthForm : Form
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[4].Cells[5].EditedFormattedValue == true)
         {
-            BusinessLogic.Gcqdsj = "Q390";
+            BL.Gcqdsj = "Q390";
             dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
@@ -175,7 +176,7 @@ public class SteelStrengthForm : Form
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[5].Cells[5].EditedFormattedValue == true)
         {
-            BusinessLogic.Gcqdsj = "Q390";
+            BL.Gcqdsj = "Q390";
             dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
@@ -188,7 +189,7 @@ public class SteelStrengthForm : Form
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[6].Cells[5].EditedFormattedValue == true)
         {
-            BusinessLogic.Gcqdsj = "Q420";
+            BL.Gcqdsj = "Q420";
             dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
@@ -201,7 +202,7 @@ public class SteelStrengthForm : Form
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[7].Cells[5].EditedFormattedValue == true)
         {
-            BusinessLogic.Gcqdsj = "Q420";
+            BL.Gcqdsj = "Q420";
             dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
             dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
@@ -219,7 +220,7 @@ public class SteelStrengthForm : Form
 
         // StreamWriter with no encoding argument writes UTF-8, which matches what the load step
         // reads.
-        StreamWriter Readfile_Gcqdsj = new StreamWriter(BusinessLogic.ProgramPath + "C_XcJg.txt");  //写文件
+        StreamWriter Readfile_Gcqdsj = new StreamWriter(BL.ProgramPath + "C_XcJg.txt");  //写文件
 
 
         try

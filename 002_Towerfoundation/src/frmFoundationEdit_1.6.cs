@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using HaspCheck;
-using TFD_C100;
 using otl;
 using System.IO;
-using Spire.Xls;
 using System.Data.OleDb;
 using System.Drawing.Drawing2D;
-using Publicadded;
 
 namespace Tower_foundation
 {

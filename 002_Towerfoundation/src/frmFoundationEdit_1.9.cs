@@ -5,11 +5,9 @@ using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;//Marshal的命名空间
 using System.IO;
-using Spire.Xls;   //dll引用
 using System.Diagnostics;
 using System.Data.OleDb;
 using System.Text.RegularExpressions;
-using AnyCAD.Interface;
 using DevComponents.DotNetBar;
 using otl;
 

@@ -3,7 +3,6 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DevComponents.DotNetBar.SuperGrid;
 using System.Text;
 using DevComponents.DotNetBar;
 using AnyCAD.Foundation;

@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Tower_foundation;
 

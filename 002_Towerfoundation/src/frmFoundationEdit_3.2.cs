@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.IO;
-using Spire.Xls;
 
 namespace Tower_foundation
 {
@@ -317,37 +316,6 @@ namespace Tower_foundation
 
 
 
-        #region 隐藏
-
-        private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.DataGridView dataGridView1;
-
-        private System.Windows.Forms.TextBox textBox3;
-        internal System.Windows.Forms.DataGridView DataGridView3;
-        private System.Windows.Forms.TextBox textBox4;
-        private System.Windows.Forms.TextBox textBox5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn foundation_no;
-        private System.Windows.Forms.DataGridViewTextBoxColumn tower_no;
-        private System.Windows.Forms.DataGridViewTextBoxColumn tower_no1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn geology_no;
-        private System.Windows.Forms.DataGridViewTextBoxColumn foundation_hnt;
-        private System.Windows.Forms.DataGridViewTextBoxColumn foundation_gc;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn xuanze;
-        private System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
-        private System.Windows.Forms.DataGridViewButtonColumn dat;
-        #endregion
-        /// <summary>
-        /// File-name prefix, read from tower_message_xx in button4_Click1. It keeps its last value
-        /// between clicks.
-        /// </summary>
-        string b;
     }
 
 

@@ -2,12 +2,9 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using Spire.Xls;
 using System.Data.Odbc;
 using System.Drawing.Imaging;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.AdvTree;
 
 namespace Tower_foundation
 {

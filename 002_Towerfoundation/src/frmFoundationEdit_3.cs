@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
-using Excel_report;
 
 namespace Tower_foundation
 {
@@ -64,6 +63,10 @@ namespace Tower_foundation
         private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
 
+        /// <summary>
+        /// File-name prefix, read from tower_message_xx in button4_Click1. It keeps its last value
+        /// between clicks.
+        /// </summary>
         private string b = "";
         ReadStr ds = new ReadStr();
 

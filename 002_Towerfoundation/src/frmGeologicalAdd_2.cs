@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Spire.Xls;
 
 
 namespace Tower_foundation

@@ -7,21 +7,6 @@ namespace Tower_foundation
 {
     public partial class frmGeologicalEdit_1 : Form
     {
-        private IContainer components;
-        private CheckBox checkBox6;
-        private GroupBox groupBox8;
-        private CheckBox checkBox7;
-        private ComboBox geology_cszjdzs;
-        private ComboBox geology_cszjdzhTextBox;
-        private TextBox geology_zjwzlwzTextBox;
-        private TextBox geology_zjwzlwxTextBox;
-        private TextBox geology_zdcssdTextBox;
-        private TextBox geology_hsgdTextBox;
-        private TextBox geology_slsvzTextBox;
-        private TextBox geology_slsvxTextBox;
-        private DataGridView dataGridView2;
-        private ComboBox comboBox5;
-        private TextBox geology_dmczdzdwyTextBox;
 
         /// <summary>
         /// Rebuilds the layer grid whenever the layer count changes, throwing away anything already

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
-using Spire.Xls;
 
 namespace Tower_foundation
 {

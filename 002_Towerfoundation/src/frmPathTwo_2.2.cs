@@ -5,14 +5,11 @@ using System.Windows.Forms;
 
 using System.IO;
 using DevComponents.DotNetBar.Controls;
-using Dongle;
 using DevComponents.DotNetBar;
 using Microsoft.Office.Interop.Excel;
 
 using System.Data.OleDb;
 using System.Data.SqlTypes;
-using CXDataOperation;
-using Spire.Xls;
 using System.Reflection;
 
 namespace Tower_foundation

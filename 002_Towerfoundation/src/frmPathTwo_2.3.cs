@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using DevComponents.DotNetBar.Controls;
-using Spire.Xls;
 namespace Tower_foundation
 {
     public partial class frmPathTwo_2 : System.Windows.Forms.Form

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Windows.Forms.DataVisualization.Charting;
-using Spire.Xls;
 using System.Data.SqlClient;
 
 namespace Tower_foundation

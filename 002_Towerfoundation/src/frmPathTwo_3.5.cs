@@ -11,7 +11,6 @@ using System.Drawing.Drawing2D;
 using System.IO;
 using System.Diagnostics;
 using System.Security.Cryptography;
-using Spire.Xls;
 using Microsoft.CSharp.RuntimeBinder;
 using DevComponents.DotNetBar;
 
@@ -184,7 +183,7 @@ namespace Tower_foundation
 
         private void button9_Click(object sender, EventArgs e)
         {
-            StreamReader objReader = new StreamReader(BusinessLogic.D_setname, System.Text.Encoding.UTF8);
+            StreamReader objReader = new StreamReader(BL.D_setname, System.Text.Encoding.UTF8);
 
             // The settings file is read as UTF-8. Its first line is a title and its second is the
             // path handed to the shell.
