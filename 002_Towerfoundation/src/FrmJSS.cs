@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using AnyCAD.Foundation;
-using AnyCAD.Presentation;
 
 
 namespace Tower_foundation

@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using AnyCAD.Foundation;
-using AnyCAD.Presentation;
 namespace Tower_foundation
 {
     public partial class FrmMain : Form

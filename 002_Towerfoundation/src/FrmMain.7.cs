@@ -3,7 +3,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;
 using System.Drawing;
-using AnyCAD.Presentation;
 
 namespace Tower_foundation
 {

@@ -1,5 +1,3 @@
-using AnyCAD.Foundation;
-using AnyCAD.Presentation;
 using DevComponents.DotNetBar;
 using HaspCheck;
 using System;

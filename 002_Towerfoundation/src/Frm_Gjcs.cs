@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using System.Text;
-using AnyCAD.Foundation;
-using AnyCAD.Presentation;
 using System.Text.RegularExpressions;
 
 namespace Tower_foundation

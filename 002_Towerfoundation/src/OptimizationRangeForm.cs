@@ -9,8 +9,6 @@ using System.Text;
 
 using System.IO;
 using System.Text.RegularExpressions;
-using AnyCAD.Presentation;
-using AnyCAD.Foundation;
 
 namespace Tower_foundation
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Text;
 using DevComponents.DotNetBar;
-using AnyCAD.Foundation;
 
 namespace Tower_foundation
 {

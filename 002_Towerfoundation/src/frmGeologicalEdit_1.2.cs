@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using AnyCAD.Presentation;
 using DevComponents.DotNetBar.Controls;
 using System.Data.OleDb;
 using Microsoft.Win32;

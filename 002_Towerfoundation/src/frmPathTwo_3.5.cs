@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using AnyCAD.Foundation;
-using AnyCAD.Presentation;
 using System.Data.OleDb;
 using System.Data;
 using System.Drawing.Drawing2D;
