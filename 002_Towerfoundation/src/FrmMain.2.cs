@@ -406,7 +406,7 @@ namespace Tower_foundation
                 return 0;
             }
             // The title is updated only after a complete write. Return 1 means the save succeeded.
-            ActiveForm.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
+            this.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
             return 1;
         }
     }
