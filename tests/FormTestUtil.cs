@@ -29,5 +29,15 @@ namespace Tower_foundation.Tests
             BL.ProgramPath = dir;
             return dir;
         }
+
+        /// <summary>A fresh copy of the template database beside the test assembly; Public.str opens it
+        /// with the program's Jet connection string (Mainform_Load's form).</summary>
+        public static string UseFreshDatabase()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "tfd_" + Guid.NewGuid().ToString("N") + ".mdb");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tower_foundation.mdb"), file);
+            Public.str = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file;
+            return file;
+        }
     }
 }
