@@ -99,7 +99,7 @@ namespace Tower_foundation
         {
             InitializeComponent();
         }
-        int count_zjc=0, count_trcs=0;
+        int a=0, b=0;
 
         /// <summary>
         /// OleDb matches parameters by position, not by name, so geology_no must be added before
@@ -324,7 +324,7 @@ namespace Tower_foundation
             OleDbCommand cmdQuery3 = new OleDbCommand(Sql, cnn); AddKeyParameters(cmdQuery3); cnn.Open();
             // Stored in a field for other code of this form. The scalar is parsed through its
             // string form.
-            count_zjc=int.Parse(cmdQuery3.ExecuteScalar().ToString());
+            a=int.Parse(cmdQuery3.ExecuteScalar().ToString());
             cnn.Close();
             //===============计算行累
             if (!Public.main1) //部标通用版
@@ -337,7 +337,7 @@ namespace Tower_foundation
             }
             OleDbCommand cmd = new OleDbCommand(Sql, cnn); AddKeyParameters(cmd); cnn.Open();
             // The value is 0 when the site has no rows in this table.
-            count_trcs = int.Parse(cmd.ExecuteScalar().ToString());
+            b = int.Parse(cmd.ExecuteScalar().ToString());
             cnn.Close();
             OleDbConnection cnn1_1 = new OleDbConnection(Public.str);
             if (!Public.main1) //部标通用版
