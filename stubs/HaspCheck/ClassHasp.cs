@@ -8,6 +8,9 @@ namespace HaspCheck
         /// <summary>"0" when no licence key is attached (always, here).</summary>
         public string Check_result = "0";
 
+        /// <summary>Which foundation types the key's licence covers: with no key, none.</summary>
+        public bool GRGZ, GRRX, GRCZ, GRCX, TWQZ, TWBZ, TWBX, YSQG, YSGZ, YSZM, YSTW, YSCT, GZDZ, GZDC, GZGC, GZBZ, GZLL, GRZZ, GZRG;
+
         /// <summary>Looks for the dongle; there is none, so the result stays "0".</summary>
         public void CheckHasp()
         {
