@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace Tower_foundation.Tests
 {
@@ -29,5 +32,31 @@ namespace Tower_foundation.Tests
             BL.ProgramPath = dir;
             return dir;
         }
+    }
+
+    /// <summary>
+    /// While alive, answers every MessageBox the code shows (with the given result) instead of
+    /// blocking, and records its text, so a test can run a path that shows one.
+    /// </summary>
+    sealed class MessageBoxes : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        readonly Timer timer = new Timer { Interval = 30 };
+
+        public MessageBoxes(DialogResult answer = DialogResult.OK)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm" && f.DialogResult == DialogResult.None)
+                    {
+                        Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                        f.DialogResult = answer;
+                    }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() => timer.Dispose();
     }
 }
