@@ -396,7 +396,7 @@ namespace ZALDELIX
 		/// through the cast unchecked.
 		/// </summary>
 		[ComAliasName("ZALDELIX.ZCAD_LWEIGHT")]
-		extern ZCAD_LWEIGHT IZcadUnderlay.Lineweight
+		extern ZcLineWeight IZcadUnderlay.Lineweight
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[return: ComAliasName("ZALDELIX.ZCAD_LWEIGHT")]
@@ -459,7 +459,7 @@ namespace ZALDELIX
 		/// set color.
 		/// </summary>
 		[ComAliasName("ZALDELIX.ZCAD_COLOR")]
-		extern ZCAD_COLOR IZcadUnderlay.color
+		extern ZcColor IZcadUnderlay.color
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[TypeLibFunc(64)]

@@ -476,7 +476,7 @@ namespace ZALDELIX {
         /// are passed through unchecked.
         /// </summary>
         [System.Runtime.InteropServices.ComAliasNameAttribute("ZALDELIX.ZCAD_LWEIGHT")]
-        extern ZALDELIX.ZCAD_LWEIGHT ZALDELIX.IZcadUnderlay.Lineweight {
+        extern ZALDELIX.ZcLineWeight ZALDELIX.IZcadUnderlay.Lineweight {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("ZALDELIX.ZCAD_LWEIGHT")]
             get;
@@ -544,7 +544,7 @@ namespace ZALDELIX {
         /// TrueColor is the visible colour property.
         /// </summary>
         [System.Runtime.InteropServices.ComAliasNameAttribute("ZALDELIX.ZCAD_COLOR")]
-        extern ZALDELIX.ZCAD_COLOR ZALDELIX.IZcadUnderlay.color {
+        extern ZALDELIX.ZcColor ZALDELIX.IZcadUnderlay.color {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("ZALDELIX.ZCAD_COLOR")]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
