@@ -2940,3 +2940,43 @@ CREATE TABLE youhua_foundation (
   fangan_no TEXT COLLATE NOCASE,
   foundation_no TEXT COLLATE NOCASE
 );
+
+-- Rows of the lookup tables the program only reads.
+-- Foundation types (FoundationSelectForm2): base_name as the code tests it, base_number its type
+-- code (BL.jctypedat), base_type the geology class (geology_lx) it suits.
+INSERT INTO base_type (base_name, base_number, base_type) VALUES
+  ('台阶式基础', '101', '回填土基础'),
+  ('板式直柱基础', '102', '回填土基础'),
+  ('板式斜柱基础', '103', '回填土基础'),
+  ('板式斜柱地栓式基础', '105', '回填土基础'),
+  ('板式直柱下沉式基础', '107', '回填土基础'),
+  ('板式斜柱下沉式基础', '108', '回填土基础'),
+  ('岩石地面重力式基础', '109', '岩石类基础'),
+  ('板式直柱斜坡底板基础', '112', '回填土基础'),
+  ('全掏挖基础', '201', '原状土基础'),
+  ('半掏挖直柱基础', '202', '原状土基础'),
+  ('半掏挖斜柱基础', '203', '原状土基础'),
+  ('全掏挖基础(戈壁碎石土)', '204', '原状土基础'),
+  ('岩石嵌固基础', '301', '岩石类基础'),
+  ('岩石嵌固高柱基础', '302', '岩石类基础'),
+  ('岩石直锚基础', '303', '岩石类基础'),
+  ('掏挖型岩石嵌固基础', '304', '岩石类基础'),
+  ('承台式岩石直锚基础', '305', '岩石类基础'),
+  ('单桩基础', '401', '桩基础'),
+  ('框架桩基础', '402', '桩基础'),
+  ('低承台桩基础', '403', '桩基础'),
+  ('高承台桩基础', '404', '桩基础'),
+  ('板桩复合直柱基础', '405', '桩基础'),
+  ('人工挖孔桩基础', '411', '桩基础');
+-- The default optimisation scheme (Public.morenfangan) offers every foundation type.
+INSERT INTO youhua_foundation (fangan_no, foundation_no) SELECT '默认方案一', base_name FROM base_type ORDER BY ID;
+-- Soil kinds (geology_trlx, codes 1-10 in this order) and soil classes (geology_trlb, 1-11), as
+-- frmFoundationEdit_1.2 tests them; rock weathering (foundation_ysfhcd / geology_fhcd).
+INSERT INTO agrotype_1 (agrotype_name) VALUES ('坚硬、硬塑黏土(粉质黏土)'), ('可塑黏土(粉质黏土)'), ('软塑黏土(粉质黏土)'),
+  ('密实粉土'), ('中密粉土'), ('稍密粉土'), ('砂砾'), ('粗、中砂'), ('细砂'), ('粉砂');
+INSERT INTO agrotype_2 (agrotype_name) VALUES ('淤泥和淤泥质土'), ('人工填土'), ('e或I来≥0.85的粘性土'), ('红粘土（含水比>0.8）'),
+  ('红粘土（含水比≤0.8）'), ('大面积压实填土（粉土）'), ('大面积压实填土（砂石）'), ('粉土（粘粒含量≥10%）'),
+  ('粉土（粘粒含量<10%）'), ('e或Il<0.85的粘性土'), ('粉砂、细砂');
+INSERT INTO weathering (weathering_ch) VALUES ('未风化和微风化'), ('中等风化'), ('强风化');
+-- Unit prices: concrete, steel, earthwork, coefficient (the same values as Program/OptiPrice.txt).
+INSERT INTO foundation_price (foundation_hnt, foundation_gc, foundation_wf, foundation_xs) VALUES ('500', '5000', '50', '0.3');
