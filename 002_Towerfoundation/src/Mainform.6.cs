@@ -311,13 +311,13 @@ namespace Tower_foundation
         {
             foreach (Form childForm in this.MdiChildren)
             {
-                if (childForm is frmDeleteLine1)
+                if (childForm is frmDeleteLine)
                 {
                     childForm.Activate();
                     return;
                 }
             }
-            frmDeleteLine1 frm = new frmDeleteLine1();
+            frmDeleteLine frm = new frmDeleteLine();
             frm.ShowDialog();
         }
 
@@ -347,13 +347,13 @@ namespace Tower_foundation
 
             foreach (Form childForm in this.MdiChildren)
             {
-                if (childForm is frmDeleteLine1)
+                if (childForm is frmDeleteLine)
                 {
                     childForm.Activate();
                     return;
                 }
             }
-            frmDeleteLine1 frm = new frmDeleteLine1();
+            frmDeleteLine frm = new frmDeleteLine();
             frm.ShowDialog();
         }
 

@@ -31,7 +31,11 @@ namespace DevComponents.DotNetBar
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            Click?.Invoke(this, e);
+            // Clearing or refilling the list also changes the index (to -1): that is no pick.
+            if (SelectedIndex >= 0)
+            {
+                Click?.Invoke(this, e);
+            }
         }
     }
 
