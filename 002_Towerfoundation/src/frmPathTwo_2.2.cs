@@ -82,10 +82,8 @@ namespace Tower_foundation
                 xBk.Close(false, Missing.Value, Missing.Value);
                 excel.Quit();
 
-                // Releasing the COM references and forcing a collection lets the background Excel
-                // process exit after Quit; without it the process can stay resident.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xBk);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                // The Excel stand-in is a plain object, not a COM object: there is no COM reference
+                // to release.
                 xBk = null;
                 m_Sheet = null;
                 excel = null;

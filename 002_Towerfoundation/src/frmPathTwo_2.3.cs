@@ -176,7 +176,7 @@ namespace Tower_foundation
 
                 try
                 {
-                    CompactAccessDB(System.AppDomain.CurrentDomain.BaseDirectory + "Tower_foundation.mdb");
+                    Mainform.CompactAccessDB(System.AppDomain.CurrentDomain.BaseDirectory + "Tower_foundation.mdb");
                 }
                 catch
                 {

@@ -11,6 +11,63 @@ namespace Tower_foundation
 {
 	public partial class frmPathTwo_2 : Form
 	{
+		// The towers of line Public.text8 (tower_no, one per grid row, in line_tower's order) and the
+		// geology numbers of the line, one per grid column from 4 on.
+		private System.Collections.ArrayList Arr5 = new System.Collections.ArrayList();
+		private string[] strArr = new string[0];
+
+		public frmPathTwo_2()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Lists the towers of line Public.text8 (tower number, type, height, count) with one column per
+		/// geology of the line, in which the user shares each tower's count out among the geologies.
+		/// </summary>
+		private void frmPathTwo_2_Load(object sender, EventArgs e)
+		{
+			OleDbConnection connection = new OleDbConnection(Public.str);
+			connection.Open();
+			OleDbCommand geology = new OleDbCommand(" SELECT * from line_geological where transmission_no=? order by ID", connection);
+			geology.Parameters.AddWithValue("?", Public.text8 ?? "");
+			DataSet dataSet = new DataSet();
+			dataSet.Load(geology.ExecuteReader(), LoadOption.OverwriteChanges, "line_geological");
+			strArr = new string[dataSet.Tables[0].Rows.Count];
+			DataGridView1.Columns.Add("tower_no", "杆塔编号");
+			DataGridView1.Columns.Add("tower_type", "塔型");
+			DataGridView1.Columns.Add("tower_hg", "呼高");
+			DataGridView1.Columns.Add("tower_num", "基数");
+			foreach (DataRow row in dataSet.Tables[0].Rows)
+			{
+				DataGridView1.Columns.Add("geology" + DataGridView1.ColumnCount, "(" + row["geology_no"].ToString() + ")分配的杆塔数量");
+			}
+			OleDbCommand tower = new OleDbCommand(" SELECT * from line_tower where transmission_no=?", connection);
+			tower.Parameters.AddWithValue("?", Public.text8 ?? "");
+			OleDbDataReader reader = tower.ExecuteReader();
+			while (reader.Read())
+			{
+				Arr5.Add(reader["tower_no"].ToString());
+				int index = DataGridView1.Rows.Add(reader["tower_no"], reader["tower_type"], reader["tower_hg"], reader["tower_num"]);
+				for (int i = 4; i < DataGridView1.ColumnCount; i++)
+				{
+					DataGridView1.Rows[index].Cells[i].Value = "0";
+				}
+			}
+			reader.Close();
+			connection.Close();
+			for (int i = 0; i < 4; i++)
+			{
+				DataGridView1.Columns[i].ReadOnly = true;
+			}
+		}
+
+		/// <summary>A tower count: a whole number.</summary>
+		private static bool IsNumeric(string value)
+		{
+			return int.TryParse(value, out _);
+		}
+
 		public void DataTableToSheet1(string title, System.Data.DataTable dt, _Worksheet m_Sheet, _Workbook m_Book, int startrow)
 		{
 			int rowCount = dt.Rows.Count;
@@ -105,8 +162,7 @@ namespace Tower_foundation
 						workbook.SaveAs(filePath, fileFormat, Missing.Value, Missing.Value, Missing.Value, Missing.Value, XlSaveAsAccessMode.xlNoChange, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 						workbook.Close(false, Missing.Value, Missing.Value);
 						application.Quit();
-						Marshal.ReleaseComObject(workbook);
-						Marshal.ReleaseComObject(application);
+						// The Excel stand-in is a plain object, not a COM object: there is no COM reference to release.
 						workbook = null;
 						worksheet = null;
 						application = null;

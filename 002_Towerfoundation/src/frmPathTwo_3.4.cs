@@ -448,10 +448,8 @@ namespace Tower_foundation
                 // that flag Excel would ask about saving again.
                 wBookData.Close(false, Missing.Value, Missing.Value);
                 app1.Quit();
-                // Every COM object is released and then collected. Without this, the Excel
-                // instance started above can stay running after Quit.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(wBookData);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(app1);
+                // The Excel stand-in is a plain object, not a COM object: there is no COM reference
+                // to release.
                 wBookData = null;
                 wSheet = null;
                 app1 = null;

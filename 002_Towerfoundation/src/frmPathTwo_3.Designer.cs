@@ -291,7 +291,7 @@ namespace Tower_foundation
 				bool flag3 = sheetNames != null && sheetNames != "";
 				if (flag3)
 				{
-					Application application = (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+					Application application = new Application();
 					application.SheetsInNewWorkbook = 1;
 					_Workbook workbook = application.Workbooks.Add(Missing.Value);
 					Worksheet worksheet = (Worksheet)workbook.Worksheets[1];
@@ -323,8 +323,7 @@ namespace Tower_foundation
 					workbook.SaveAs(text2, xlFileFormat, Missing.Value, Missing.Value, Missing.Value, Missing.Value, XlSaveAsAccessMode.xlNoChange, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 					workbook.Close(false, Missing.Value, Missing.Value);
 					application.Quit();
-					Marshal.ReleaseComObject(workbook);
-					Marshal.ReleaseComObject(application);
+					// The Excel stand-in is a plain object, not a COM object: there is no COM reference to release.
 					workbook = null;
 					worksheet = null;
 					application = null;
