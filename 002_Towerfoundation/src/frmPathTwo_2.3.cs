@@ -176,7 +176,7 @@ namespace Tower_foundation
 
                 try
                 {
-                    Mainform.CompactAccessDB(System.AppDomain.CurrentDomain.BaseDirectory + "Tower_foundation.mdb");
+                    frmFoundationEdit_1.CompactAccessDB(System.AppDomain.CurrentDomain.BaseDirectory + "Tower_foundation.mdb");
                 }
                 catch
                 {
