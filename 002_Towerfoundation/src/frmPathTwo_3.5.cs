@@ -158,10 +158,6 @@ namespace Tower_foundation
             }
 
 
-             myCommand54 = new OleDbCommand(savestr54, conn);
-            myCommand54.Parameters.AddWithValue("?", towermessage_bh);
-            myCommand54.Parameters.AddWithValue("?", textBox1.Text);
-            myCommand54.ExecuteNonQuery();
             conn.Close();
 
             frmPathTwo_3_Load(sender, e);

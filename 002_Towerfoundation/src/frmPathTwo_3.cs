@@ -48,7 +48,7 @@ namespace Tower_foundation
             {
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
-                    if (reader.GetName(i) != "towermessage_line" && DataGridView1.Columns.Contains(reader.GetName(i)))
+                    if (reader.GetName(i) != "ID" && reader.GetName(i) != "towermessage_line" && DataGridView1.Columns.Contains(reader.GetName(i)))
                     {
                         DataGridView1.Columns[reader.GetName(i)].Visible = Convert.ToBoolean(reader[i]);
                     }
