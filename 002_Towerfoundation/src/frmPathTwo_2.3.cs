@@ -68,6 +68,7 @@ namespace Tower_foundation
                       a + "," +
                       a + "," +
                       a + "," +
+                      a + "," +
                       a + ")", eccn);
 
                 insert.ExecuteNonQuery();
