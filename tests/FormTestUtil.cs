@@ -59,4 +59,31 @@ namespace Tower_foundation.Tests
 
         public void Dispose() => timer.Dispose();
     }
+
+    /// <summary>
+    /// While alive, answers every open or save file dialog the code shows with the given file
+    /// name and its OK button, instead of blocking, so a test can run a menu path that asks for a file.
+    /// </summary>
+    sealed class FileDialogs : IDisposable
+    {
+        const BindingFlags Field = BindingFlags.Instance | BindingFlags.NonPublic;
+        readonly Timer timer = new Timer { Interval = 30 };
+
+        public FileDialogs(string fileName)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible)
+                    {
+                        object dialog = f.GetType().GetField("owner", Field).GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Field).GetValue(dialog)).Text = fileName;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", Field).GetValue(dialog)).PerformClick();
+                    }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() => timer.Dispose();
+    }
 }

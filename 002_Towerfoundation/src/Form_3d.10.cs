@@ -6,7 +6,7 @@ namespace Tower_foundation
 {
     public partial class Form_3d : Form
     {
-        public void DrawFoundation(Vector3 v3, double tmd)
+        public void Httj(Vector3 v3, double tmd)
         {
             // A slope below 0.0001 counts as a straight column, split at depth eh.
             if (ax < 0.0001)

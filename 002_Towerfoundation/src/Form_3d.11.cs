@@ -1,4 +1,3 @@
-using AnyCAD.Foundation;
 using AnyCAD.Presentation;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using AnyCAD.Foundation;
 using AnyCAD.Platform;
 using AnyCAD.Presentation;
 using System.Collections.Generic;
