@@ -1353,13 +1353,15 @@ namespace Tower_foundation
 					string text = dataGridView2.CurrentRow.Cells["foundation_no1"].Value.ToString();
 					OleDbConnection oleDbConnection = new OleDbConnection(Public.str);
 					string text2 = "";
-					text2 = ((!Public.db) ? " DELETE from line_foundation where transmission_no=? and tower_no=? and geology_no=? and foundation_no = ?" : " DELETE * from line_foundation where transmission_no=? and tower_no=? and geology_no=? and foundation_no = ?");
+					text2 = ((!Public.db) ? " DELETE from line_foundation_xx where transmission_no=? and tower_no=? and geology_no=? and foundation_no = ? and tower_no_xx=? and tower_no_mark=?" : " DELETE * from line_foundation_xx where transmission_no=? and tower_no=? and geology_no=? and foundation_no = ? and tower_no_xx=? and tower_no_mark=?");
 					OleDbDataAdapter oleDbDataAdapter = new OleDbDataAdapter(text2, oleDbConnection);
 					oleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@transmission_no", "" + Public.text11);
 					oleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@tower_no", "" + Public.text22);
 					oleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@geology_no", "" + Public.text21);
 					oleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@foundation_no", text);
-					oleDbDataAdapter.Fill(dataSet, "line_foundation");
+					oleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@tower_no_xx", Public.text45);
+					oleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@tower_no_mark", "" + Public.text46);
+					oleDbDataAdapter.Fill(dataSet, "line_foundation_xx");
 					getfoundation();
 				}
 			}

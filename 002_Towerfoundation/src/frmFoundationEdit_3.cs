@@ -209,7 +209,7 @@ namespace Tower_foundation
                 // The picker is opened with zdjs cleared.
                 Public.zdjs = false;
 
-                frmFoundationSelect_3 frm = new frmFoundationSelect_3();
+                FoundationSelectForm2 frm = new FoundationSelectForm2();
                 frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
