@@ -45,7 +45,7 @@ namespace Tower_foundation
             Djlsqdsjz_dataGridView.RowHeadersVisible = false;
             Djlsqdsjz_dataGridView.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             ////读取文件内容
-            StreamReader srReadFile = new StreamReader(BL.ProgramPath + "C_B3022.TXT", System.Text.Encoding.UTF8);
+            StreamReader srReadFile = new StreamReader(BL.ProgramPath + "C_B3022.txt", System.Text.Encoding.UTF8);
             int hang_count, lie_count;
             string[] tem = System.Text.RegularExpressions.Regex.Replace(srReadFile.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });
             hang_count = Convert.ToInt32(tem[0]);
@@ -88,8 +88,6 @@ namespace Tower_foundation
           
             if (BL.SAVE_QUIT == "保存")
             {
-                // This name differs from the one read on load only in case. Windows file names
-                // ignore case, so both reach the same file.
                 StreamWriter srReadFile = new StreamWriter(BL.ProgramPath + "C_B3022.txt");
                 
                 try

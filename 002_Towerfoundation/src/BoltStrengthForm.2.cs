@@ -37,6 +37,7 @@ namespace Tower_foundation
             this.AnchorGradeColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TensileColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ShearColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ValueColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Dxlsqdsj)).BeginInit();
             this.SuspendLayout();
             // 
@@ -49,11 +50,12 @@ namespace Tower_foundation
             this.dataGridView_Dxlsqdsj.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.AnchorGradeColumn,
             this.TensileColumn,
-            this.ShearColumn});
-            this.dataGridView_Dxlsqdsj.Location = new System.Drawing.Point(87, 149);
+            this.ShearColumn,
+            this.ValueColumn});
+            this.dataGridView_Dxlsqdsj.Location = new System.Drawing.Point(24, 149);
             this.dataGridView_Dxlsqdsj.Name = "dataGridView_Dxlsqdsj";
             this.dataGridView_Dxlsqdsj.RowTemplate.Height = 23;
-            this.dataGridView_Dxlsqdsj.Size = new System.Drawing.Size(345, 194);
+            this.dataGridView_Dxlsqdsj.Size = new System.Drawing.Size(445, 194);
             this.dataGridView_Dxlsqdsj.TabIndex = 0;
             this.dataGridView_Dxlsqdsj.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_Dxlsqdsj_CellContentClick);
             // 
@@ -114,6 +116,13 @@ namespace Tower_foundation
             this.ShearColumn.HeaderText = "   抗剪  ";
             this.ShearColumn.Name = "ShearColumn";
             // 
+            // ValueColumn
+            // 
+            this.ValueColumn.HeaderText = "     取值";
+            this.ValueColumn.Name = "ValueColumn";
+            this.ValueColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.ValueColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
             // BoltStrengthForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -148,5 +157,6 @@ namespace Tower_foundation
         public System.Windows.Forms.DataGridViewTextBoxColumn AnchorGradeColumn;
         public System.Windows.Forms.DataGridViewTextBoxColumn TensileColumn;
         public System.Windows.Forms.DataGridViewTextBoxColumn ShearColumn;
+        public System.Windows.Forms.DataGridViewCheckBoxColumn ValueColumn;
     }
 }

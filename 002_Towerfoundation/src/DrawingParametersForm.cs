@@ -343,9 +343,9 @@ namespace Tower_foundation
         return;
       }
       streamReader1.Close();
-      // D_pati.txt is optional. When it is absent, the ladder fields keep their designer defaults
+      // D_PATI.txt is optional. When it is absent, the ladder fields keep their designer defaults
       // and the ladder group stays disabled.
-      string path = BL.ProgramPath + "D_pati.txt";
+      string path = BL.ProgramPath + "D_PATI.txt";
       if (File.Exists(path))
       {
         StreamReader streamReader2 = new StreamReader(path, Encoding.UTF8);
@@ -372,7 +372,7 @@ namespace Tower_foundation
         }
         catch
         {
-          MessageBox.Show("D_pati.txt数据有误，请核对", "打开基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+          MessageBox.Show("D_PATI.txt数据有误，请核对", "打开基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           this.Close();
           streamReader2.Close();
         }
@@ -513,8 +513,7 @@ namespace Tower_foundation
       streamWriter.WriteLine("      绘图中心线比例  数字字体高度");
       streamWriter.WriteLine("      统计地栓、是否加检查管、桩基统计数量、桩内箍筋直径、间距");
       streamWriter.Close();
-      // The file name differs from the load path only in letter case, which names the same file on
-      // Windows. The ladder flag becomes "1" or "0" here, and load reads back only "0" as off.
+      // The ladder flag becomes "1" or "0" here, and load reads back only "0" as off.
       StreamWriter streamWriter1 = new StreamWriter(BL.ProgramPath + "D_PATI.txt");
       if (this.checkBox_pt.Checked)
         streamWriter1.WriteLine("1  " + this.textBox_zjclt.Text);

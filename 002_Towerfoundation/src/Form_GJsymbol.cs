@@ -22,7 +22,7 @@ namespace Tower_foundation
             dataGridView_gjfh.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             int i = 0;
             int p, q;  //数据行数，列数
-            StreamReader sr = new StreamReader(BL.ProgramPath + "D_Steel_Symbol.TXT", Encoding.UTF8);
+            StreamReader sr = new StreamReader(BL.ProgramPath + "D_Steel_Symbol.txt", Encoding.UTF8);
             // Runs of whitespace become one comma before splitting, so "a   b" gives two fields. A
             // comma inside a value splits it as well.
             string[] strs = Regex.Replace(sr.ReadLine().Trim(), @"\s+", ",").Split(',');

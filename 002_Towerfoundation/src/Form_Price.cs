@@ -54,7 +54,7 @@ namespace Tower_foundation
             sw.WriteLine(" tw：基础展开角37度");
             sw.Close();
 
-            sw = new StreamWriter(BL.ProgramPath+ "OptiPrice.txt", false, Encoding.UTF8);
+            sw = new StreamWriter(BL.ProgramPath+ "C_OptiPrice.txt", false, Encoding.UTF8);
             sw.WriteLine(textbox_hnt.Text + "  " + textbox_gj.Text + " 50 0.3");
             sw.Close();
             this.Close();

@@ -412,7 +412,7 @@ namespace Tower_foundation
         //弹出强度设计值选取的对话框
         private void button_cssm_Click(object sender, EventArgs e)
         {
-            Form_GGGgfcs fg = new Form_GGGgfcs();
+            SteelStrengthForm fg = new SteelStrengthForm();
             fg.Show();
         }
         #endregion
@@ -650,7 +650,7 @@ namespace Tower_foundation
 
         private void button_gggz_cssm_Click_1(object sender, EventArgs e)
         {
-            Form_GGGgfcs fg = new Form_GGGgfcs();
+            SteelStrengthForm fg = new SteelStrengthForm();
             fg.Show();
         }
 

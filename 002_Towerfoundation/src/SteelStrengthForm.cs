@@ -110,14 +110,13 @@ public class SteelStrengthForm : Form
         if ((Boolean)dataGridView_Gcqdsj.Rows[0].Cells[5].EditedFormattedValue == true)
         {
             BL.Gcqdsj = "Q235";
-            dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[4].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[5].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[6].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[7].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[8].Cells[4].Value = false;
+            dataGridView_Gcqdsj.Rows[1].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[2].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[3].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[4].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[5].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[6].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[7].Cells[5].Value = false;
 
         }
 
@@ -125,92 +124,85 @@ public class SteelStrengthForm : Form
         {
             BL.Gcqdsj = "Q235";
 
-            dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[4].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[5].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[6].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[7].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[8].Cells[4].Value = false;
+            dataGridView_Gcqdsj.Rows[0].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[2].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[3].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[4].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[5].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[6].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[7].Cells[5].Value = false;
 
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[2].Cells[5].EditedFormattedValue == true)
         {
             BL.Gcqdsj = "Q345";
-            dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[4].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[5].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[6].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[7].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[8].Cells[4].Value = false;
+            dataGridView_Gcqdsj.Rows[0].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[1].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[3].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[4].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[5].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[6].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[7].Cells[5].Value = false;
 
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[3].Cells[5].EditedFormattedValue == true)
         {
             BL.Gcqdsj = "Q345";
-            dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[4].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[5].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[6].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[7].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[8].Cells[4].Value = false;
+            dataGridView_Gcqdsj.Rows[0].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[1].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[2].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[4].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[5].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[6].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[7].Cells[5].Value = false;
 
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[4].Cells[5].EditedFormattedValue == true)
         {
             BL.Gcqdsj = "Q390";
-            dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[5].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[6].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[7].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[8].Cells[4].Value = false;
+            dataGridView_Gcqdsj.Rows[0].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[1].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[2].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[3].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[5].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[6].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[7].Cells[5].Value = false;
 
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[5].Cells[5].EditedFormattedValue == true)
         {
             BL.Gcqdsj = "Q390";
-            dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[4].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[6].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[7].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[8].Cells[4].Value = false;
+            dataGridView_Gcqdsj.Rows[0].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[1].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[2].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[3].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[4].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[6].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[7].Cells[5].Value = false;
 
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[6].Cells[5].EditedFormattedValue == true)
         {
             BL.Gcqdsj = "Q420";
-            dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[4].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[5].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[7].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[8].Cells[4].Value = false;
+            dataGridView_Gcqdsj.Rows[0].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[1].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[2].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[3].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[4].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[5].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[7].Cells[5].Value = false;
 
         }
         if ((Boolean)dataGridView_Gcqdsj.Rows[7].Cells[5].EditedFormattedValue == true)
         {
             BL.Gcqdsj = "Q420";
-            dataGridView_Gcqdsj.Rows[0].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[1].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[2].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[3].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[4].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[5].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[6].Cells[4].Value = false;
-            dataGridView_Gcqdsj.Rows[8].Cells[4].Value = false;
+            dataGridView_Gcqdsj.Rows[0].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[1].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[2].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[3].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[4].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[5].Cells[5].Value = false;
+            dataGridView_Gcqdsj.Rows[6].Cells[5].Value = false;
 
         }
     }
