@@ -44,6 +44,7 @@ namespace Tower_foundation
             // No row header is shown here, so row numbers are not painted.
             Djlsqdsjz_dataGridView.RowHeadersVisible = false;
             Djlsqdsjz_dataGridView.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            Djlsqdsjz_dataGridView.RowTemplate.DefaultCellStyle.Font = Djlsqdsjz_dataGridView.Font;// Mono takes a row's font from its own style alone
             ////读取文件内容
             StreamReader srReadFile = new StreamReader(BL.ProgramPath + "C_B3022.txt", System.Text.Encoding.UTF8);
             int hang_count, lie_count;

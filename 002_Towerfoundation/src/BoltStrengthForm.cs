@@ -26,6 +26,7 @@ namespace Tower_foundation
             DataGridViewCellStyle t = new DataGridViewCellStyle();
             t.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridView_Dxlsqdsj.DefaultCellStyle = t;
+            dataGridView_Dxlsqdsj.RowTemplate.DefaultCellStyle.Font = dataGridView_Dxlsqdsj.Font;// Mono takes a row's font from its own style alone
 
             // Draws 1-based row numbers in the row headers, since the grid has no row-number
             // column.

@@ -20,6 +20,7 @@ namespace Tower_foundation
             DataGridViewCellStyle CellStyle = new DataGridViewCellStyle();
             CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridView_Hntpz.DefaultCellStyle = CellStyle;
+            dataGridView_Hntpz.RowTemplate.DefaultCellStyle.Font = dataGridView_Hntpz.Font;// Mono takes a row's font from its own style alone
             dataGridView_Hntpz.RowHeadersVisible = false;
             StreamReader sr = new StreamReader(BL.ProgramPath + "C_B7410.txt", System.Text.Encoding.UTF8);
            

@@ -49,6 +49,7 @@ namespace Tower_foundation
 
 			dataGridView_jcfjfxxs.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 			dataGridView_jcfjfxxs.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));//fonts
+			dataGridView_jcfjfxxs.RowTemplate.DefaultCellStyle.Font = dataGridView_jcfjfxxs.Font;// Mono takes a row's font from its own style alone
 			string ss = BL.ProgramPath + "C_B3016.txt";
 			StreamReader sr = new StreamReader(ss, System.Text.Encoding.UTF8);//列出当前基础附加分项系数相关数据
 			int I_hang, I_lie;//I_hang，I_lie数组最大行，列     

@@ -23,6 +23,7 @@ namespace Tower_foundation
             DataGridViewCellStyle dataGridViewStyle1 = new DataGridViewCellStyle();
             dataGridViewStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
             this.dataGridView_czlxsh.DefaultCellStyle = dataGridViewStyle1;//单元格内容居中显示
+            dataGridView_czlxsh.RowTemplate.DefaultCellStyle.Font = dataGridView_czlxsh.Font;// Mono takes a row's font from its own style alone
             dataGridView_czlxsh.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 
             StreamReader czlxshinput=new StreamReader(BL.ProgramPath+"C_B5230.txt",Encoding.UTF8);

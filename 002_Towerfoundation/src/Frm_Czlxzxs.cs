@@ -26,6 +26,7 @@ namespace Tower_foundation
             DataGridViewCellStyle dataGridViewStyle1 = new DataGridViewCellStyle();
             dataGridViewStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
             this.dataGridView_Czlxzxss.DefaultCellStyle = dataGridViewStyle1;//单元格内容居中显示
+            dataGridView_Czlxzxss.RowTemplate.DefaultCellStyle.Font = dataGridView_Czlxzxss.Font;// Mono takes a row's font from its own style alone
 
             dataGridView_Czlxzxss.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 

@@ -28,7 +28,9 @@ namespace Tower_foundation
             DataGridViewCellStyle style = new DataGridViewCellStyle();
             style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridView_Jgzj.DefaultCellStyle = style;
+            dataGridView_Jgzj.RowTemplate.DefaultCellStyle.Font = dataGridView_Jgzj.Font;// Mono takes a row's font from its own style alone
             dataGridView_Jgzj1.DefaultCellStyle = style;
+            dataGridView_Jgzj1.RowTemplate.DefaultCellStyle.Font = dataGridView_Jgzj1.Font;// Mono takes a row's font from its own style alone
 
             // D_JG.txt holds a count line, that many rows of four fields, then a second count line
             // and that many rows of two fields. Save must write the same order.

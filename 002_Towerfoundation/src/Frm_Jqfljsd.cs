@@ -27,6 +27,7 @@ namespace Tower_foundation
             dataGridView_Jqfljsd.DefaultCellStyle = style;
 
             dataGridView_Jqfljsd.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridView_Jqfljsd.RowTemplate.DefaultCellStyle.Font = dataGridView_Jqfljsd.Font;// Mono takes a row's font from its own style alone
 
             this.dataGridView_Jqfljsd.Rows.Clear();
             this.dataGridView_Jqfljsd.Rows.Add(6);

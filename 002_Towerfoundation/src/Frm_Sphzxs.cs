@@ -36,6 +36,7 @@ namespace Tower_foundation
             this.dataGridView_Tu_RowPostPaint);
 
             dataGridView_Sphzxs.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridView_Sphzxs.RowTemplate.DefaultCellStyle.Font = dataGridView_Sphzxs.Font;// Mono takes a row's font from its own style alone
 
             StreamReader sr = new StreamReader(BL.ProgramPath + "C_B4211.txt", System.Text.Encoding.UTF8);
 

@@ -25,6 +25,7 @@ namespace Tower_foundation
             columnHeaderStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             this.dataGridView_Kbttjqm.DefaultCellStyle = columnHeaderStyle;
             this.dataGridView_Kbttjqm.Font = new System.Drawing.Font("宋体", 12.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridView_Kbttjqm.RowTemplate.DefaultCellStyle.Font = dataGridView_Kbttjqm.Font;// Mono takes a row's font from its own style alone
             this.dataGridView_Kbttjqm.Rows.Clear();
             // These six rows are placeholders; they are cleared and replaced by the row count read
             // from the file.
@@ -129,6 +130,7 @@ namespace Tower_foundation
             this.Tzfljsd_dataGridView_tuzhong.DefaultCellStyle = columnHeaderStyle;
             this.Tzfljsd_dataGridView_tuzhong.RowHeadersVisible = false;
             this.Tzfljsd_dataGridView_tuzhong.Font = new System.Drawing.Font("宋体", 12.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            Tzfljsd_dataGridView_tuzhong.RowTemplate.DefaultCellStyle.Font = Tzfljsd_dataGridView_tuzhong.Font;// Mono takes a row's font from its own style alone
 
             StreamReader SR_Cu_LinJie = new StreamReader(BL.ProgramPath + "C_B4311.txt", System.Text.Encoding.UTF8);
             int t;

@@ -49,6 +49,7 @@ namespace Tower_foundation
             dataGridView_Gjqdsj.DefaultCellStyle = datagridview_style;
             dataGridView_Gjqdsj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
             dataGridView_Gjqdsj.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            dataGridView_Gjqdsj.RowTemplate.DefaultCellStyle.Font = dataGridView_Gjqdsj.Font;// Mono takes a row's font from its own style alone
             ////读取文件内容
             StreamReader srReadFile = new StreamReader(BL.ProgramPath + "C_B3020.txt", System.Text.Encoding.UTF8);
             int hang_count, lie_count;

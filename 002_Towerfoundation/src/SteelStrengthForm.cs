@@ -41,6 +41,7 @@ public class SteelStrengthForm : Form
         DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
         dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleCenter;
         this.dataGridView_Gcqdsj.DefaultCellStyle = dataGridViewCellStyle2;
+        dataGridView_Gcqdsj.RowTemplate.DefaultCellStyle.Font = dataGridView_Gcqdsj.Font;// Mono takes a row's font from its own style alone
 
 
         this.dataGridView_Gcqdsj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
