@@ -32,6 +32,16 @@ namespace Tower_foundation.Tests
             BL.ProgramPath = dir;
             return dir;
         }
+
+        /// <summary>A fresh copy of the template database beside the test assembly; Public.str opens it
+        /// with the program's Jet connection string (Mainform_Load's form).</summary>
+        public static string UseFreshDatabase()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "tfd_" + Guid.NewGuid().ToString("N") + ".mdb");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tower_foundation.mdb"), file);
+            Public.str = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file;
+            return file;
+        }
     }
 
     /// <summary>
@@ -52,6 +62,33 @@ namespace Tower_foundation.Tests
                     {
                         Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
                         f.DialogResult = answer;
+                    }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() => timer.Dispose();
+    }
+
+    /// <summary>
+    /// While alive, answers every open or save file dialog the code shows with the given file
+    /// name and its OK button, instead of blocking, so a test can run a menu path that asks for a file.
+    /// </summary>
+    sealed class FileDialogs : IDisposable
+    {
+        const BindingFlags Field = BindingFlags.Instance | BindingFlags.NonPublic;
+        readonly Timer timer = new Timer { Interval = 30 };
+
+        public FileDialogs(string fileName)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible)
+                    {
+                        object dialog = f.GetType().GetField("owner", Field).GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Field).GetValue(dialog)).Text = fileName;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", Field).GetValue(dialog)).PerformClick();
                     }
             };
             timer.Start();
