@@ -68,6 +68,7 @@ namespace Tower_foundation
                       a + "," +
                       a + "," +
                       a + "," +
+                      a + "," +
                       a + ")", eccn);
 
                 insert.ExecuteNonQuery();
@@ -176,7 +177,7 @@ namespace Tower_foundation
 
                 try
                 {
-                    CompactAccessDB(System.AppDomain.CurrentDomain.BaseDirectory + "Tower_foundation.mdb");
+                    frmFoundationEdit_1.CompactAccessDB(System.AppDomain.CurrentDomain.BaseDirectory + "Tower_foundation.mdb");
                 }
                 catch
                 {
