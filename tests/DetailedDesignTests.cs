@@ -4,6 +4,8 @@ using System.ComponentModel;
 using program::System.Data.OleDb;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -283,6 +285,34 @@ namespace Tower_foundation.Tests
             Assert.Contains("T1:T7", merged);
             Assert.Equal(merged.Count, merged.Distinct().Count());
             Assert.Equal((int)(8.5 * 256), sheet.GetColumnWidth(0));
+        }
+        [Fact]
+        public void Drawing_script_written_for_the_chosen_dxf()
+        {
+            string dir = Line();
+            Schedule(1);
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            string dxf = BL.ProgramPath + "jc1.dxf";
+            File.WriteAllText(dxf, "0\nSECTION\n2\nENTITIES\n0\nTEXT\n1\n2号图\n0\nENDSEC\n0\nEOF\n", Encoding.GetEncoding("GB2312"));
+            const BindingFlags inside = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (var form = new frmPathTwo_3())
+            using (var boxes = new MessageBoxes())
+            using (new OnShown<Form>(f =>
+            {
+                if (f.GetType().GetField("owner", inside)?.GetValue(f) is FileDialog dialog)
+                {
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", inside).GetValue(dialog)).Text = dxf;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", inside).GetValue(dialog)).PerformClick();
+                }
+            }))
+            {
+                Click(form, "frmPathTwo_3_Load");
+                ClickCell(form, Get<DataGridView>(form, "DataGridView1"), "towermessage_bjcktz", 0);
+                Assert.Equal(new[] { "请先打开中望CAD软件。" }, boxes.Texts);
+            }
+            string[] scr = File.ReadAllLines(BL.ProgramPath + "jc.scr", Encoding.UTF8);
+            Assert.Equal("DXFIN " + dxf, scr[0]);
+            Assert.Equal("ZOOM e", scr[scr.Length - 1]);
         }
     }
 }
