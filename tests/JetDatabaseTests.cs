@@ -12,7 +12,8 @@ namespace Tower_foundation.Tests
     /// <summary>The rules of the OleDb replacement (stubs/OleDb) that the program's jobs rest on.</summary>
     public class JetDatabaseTests
     {
-        static DataTable Fill(string sql, params object[] values)
+        /// <summary>Runs one statement on Public.str the way the program does (adapter Fill).</summary>
+        internal static DataTable Fill(string sql, params object[] values)
         {
             var conn = new OleDbConnection(Public.str);
             var da = new OleDbDataAdapter(sql, conn);
