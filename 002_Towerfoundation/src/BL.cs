@@ -56,7 +56,7 @@ namespace Tower_foundation
         public static string jctypedat = "";
         public static string D_setname = "D_set2020.txt";
         public static string D_smname = "D_NameSm2020.txt";
-        public static string D_Boltname = "D_Bolt2020.txt";
+        public static string D_Boltname = "D_Bolt.txt";
         public static string zylname = "C_Zname2020.txt";
         public static string dzname = "C_dzpath2020.txt";
         public static string jctype_old = "";
