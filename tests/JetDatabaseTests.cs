@@ -40,6 +40,21 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
+        public void A_second_connection_writes_while_a_reader_is_open_on_the_first()
+        {
+            UseFreshDatabase();
+            Fill("insert into tower(tower_no) values('a')");
+            var first = new OleDbConnection(Public.str);
+            first.Open();
+            OleDbDataReader r = new OleDbCommand("select * from tower", first).ExecuteReader();
+            Assert.True(r.Read());
+            Fill("insert into tower(tower_no) values('b')");
+            first.Close();
+            Fill("delete from tower where tower_no='a'");
+            Assert.Equal("b", Fill("select tower_no from tower").Rows[0][0]);
+        }
+
+        [Fact]
         public void Update_through_the_command_builder_inserts_new_rows_with_their_ID()
         {
             UseFreshDatabase();
