@@ -14,13 +14,21 @@ namespace Tower_foundation.Tests
 
         public static object Call(object target, string method, params object[] args)
         {
-            try { return target.GetType().GetMethod(method, Any).Invoke(target, args); }
+            try { return Member(target, t => t.GetMethod(method, Any)).Invoke(target, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
         public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
-        public static T Get<T>(object target, string field) => (T)target.GetType().GetField(field, Any).GetValue(target);
+        public static T Get<T>(object target, string field) => (T)Member(target, t => t.GetField(field, Any)).GetValue(target);
+
+        // Private members of a base class are found on that class only.
+        static M Member<M>(object target, Func<Type, M> find) where M : class
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+                if (find(t) is M m) return m;
+            return null;
+        }
 
         /// <summary>A fresh folder holding copies of the files shipped beside the exe; BL.ProgramPath points at it.</summary>
         public static string UseProgramCopy()
