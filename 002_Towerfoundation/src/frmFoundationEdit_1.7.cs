@@ -110,9 +110,9 @@ namespace Tower_foundation
             string[] rgwkz4 = new string[1000];
             string[] rgwkz5 = new string[1000];
             string[] rgwkz6 = new string[1000];
-            // The dxcjs* workers append SQL statements to this shared list. The statements run on
-            // the UI thread only after Parallel.Invoke has returned. Because it is a List<string>,
-            // the workers must keep their appends synchronised with one another.
+            // The dxcjs* workers append SQL statements to this shared list (each append under a
+            // lock on it). The statements run on the UI thread only after Parallel.Invoke has
+            // returned.
             list = new List<string>();
             using (OleDbConnection oleDbConnection = new OleDbConnection(Public.str))
             {

@@ -25,14 +25,14 @@ namespace Tower_foundation
                     {
                         sql = "update " + F_table[i] + " set foundation_zzkd='" + otl.Program_Gr.opti_cw + "',foundation_zzgd='" + otl.Program_Gr.opti_ch + "'" +
                               "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                     else
                     {
 
                         sql = "update " + F_table[i] + " set foundation_zzkd='" + otl.Program_Gr.opti_cw + "',foundation_zzgd='" + otl.Program_Gr.opti_ch + "'" +
                                "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
 
 
                         //台阶的长宽高数据
@@ -43,7 +43,7 @@ namespace Tower_foundation
                         {
                             sql = "update " + foundation_jsb + " set foundation_tjkd" + Convert.ToString(k + 1) + "='" + otl.Program_Gr.opti_jw[k + 1] + "',foundation_tjgd" + Convert.ToString(k + 1) + "='" + otl.Program_Gr.opti_jh[k + 1] + "'" +
                             "where towermessage_no= '" + T_no[i] + "' and foundation_jclx= '" + F_no[i] + "' and transmission_no= '" + tran_no[i] + "'";
-                            list.Add(sql);
+                            lock (list) list.Add(sql);
                         }
                     }
                    
@@ -55,7 +55,7 @@ namespace Tower_foundation
                         //混凝土方量和杆塔高度
                         sql = "update line_foundation set foundation_hnt='" + cad_gr.Re_hnt_all.ToString("0.00") + "',foundation_gc='" + cad_gr.Re_gj.ToString("0.00") + "'" +
                             "where transmission_no= '" + tran_no[i] + "'and foundation_no='" + F_no[i] + "'and tower_no='" + T_no_1[i] + "'and geology_no='" + G_no_1[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                 }
                 catch
@@ -79,19 +79,19 @@ namespace Tower_foundation
                     //掏挖基础的地面以上掏挖直径、顶部柱宽、顶部柱高
                     sql = "update " + F_table[i] + " set foundation_zzzjzj='" + otl.Program_Tw.opti_rd + "',foundation_zzkd='" + otl.Program_Tw.opti_cw + "',foundation_zzgd='" + otl.Program_Tw.opti_ch + "'" +
                                 "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                    list.Add(sql);
+                    lock (list) list.Add(sql);
 
                     if (F_no[i] == "半掏挖直柱基础" || F_no[i] == "半掏挖斜柱基础")
                     {
                         sql = "update " + F_table[i] + " set foundation_kdkd='" + otl.Program_Tw.opti_kdw + "',foundation_kdgd ='" + otl.Program_Tw.opti_hu + "',foundation_dbsyzzj='" + otl.Program_Tw.opti_wu + "',foundation_dbsyzgd='" + otl.Program_Tw.opti_hm + "'" +
                                   "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                     if (F_no[i] == "全掏挖基础")
                     {
                         sql = "update " + F_table[i] + " set foundation_kdkd='" + otl.Program_Tw.opti_kdw + "',foundation_kdgd ='" + otl.Program_Tw.opti_hm + "'" +
                                  "where transmission_no= '" + textBox1.Text + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
 
                     cad.Program_Tw cad_tw = new cad.Program_Tw();
@@ -103,7 +103,7 @@ namespace Tower_foundation
                         //混凝土方量和杆塔高度
                         sql = "update line_foundation set foundation_hnt='" + cad_tw.Re_hnt_all.ToString("0.00") + "',foundation_gc='" + cad_tw.Re_gj.ToString("0.00") + "'" +
                        "where transmission_no= '" + tran_no[i] + "'and foundation_no='" + F_no[i] + "'and tower_no='" + T_no_1[i] + "'and geology_no='" + G_no_1[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
 
                 }
@@ -127,7 +127,7 @@ namespace Tower_foundation
                     
                     sql = "update " + F_table[i] + " set foundation_zzkd='" + gbtw.ZB.ToString() + "',foundation_zzgd ='" + gbtw.HT.ToString() + "',foundation_kdkd='" + gbtw.KDB.ToString() + "',foundation_kdgd='" + gbtw.KDH.ToString() + "'" +
                     "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                    list.Add(sql);
+                    lock (list) list.Add(sql);
                     
 
                     cad.Program_Tw cad_tw = new cad.Program_Tw();
@@ -140,7 +140,7 @@ namespace Tower_foundation
                         //混凝土方量和杆塔高度
                         sql = "update line_foundation set foundation_hnt='" + cad_tw.Re_hnt_all.ToString("0.00") + "',foundation_gc='" + cad_tw.Re_gj.ToString("0.00") + "'" +
                        "where transmission_no= '" + tran_no[i] + "'and foundation_no='" + F_no[i] + "'and tower_no='" + T_no_1[i] + "'and geology_no='" + G_no_1[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                 }
                 catch
@@ -166,7 +166,7 @@ namespace Tower_foundation
                     {
                         sql = "update " + F_table[i] + " set foundation_jdzj='" + Convert.ToInt32(otl.Program_Ys.opti_wu) + "',foundation_jdzj1 ='" + Convert.ToInt32(otl.Program_Ys.opti_wd) + "',foundation_jcsm='" + Convert.ToInt32(otl.Program_Ys.opti_hd) + "'" +
                         "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                     cad.Program_Ys cad_ys = new cad.Program_Ys();
                     cad_ys.Main_Ys(0, folderstring[i] + ".cad");
@@ -176,7 +176,7 @@ namespace Tower_foundation
                         //混凝土方量和杆塔高度
                         sql = "update line_foundation set foundation_hnt='" + cad_ys.Re_hnt_all.ToString("0.00") + "',foundation_gc='" + cad_ys.Re_gj.ToString("0.00") + "'" +
                            "where transmission_no= '" + tran_no[i] + "'and foundation_no='" + F_no[i] + "'and tower_no='" + T_no_1[i] + "'and geology_no='" + G_no_1[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                 }
                 catch
@@ -200,13 +200,13 @@ namespace Tower_foundation
                     {
                         sql = "update " + F_table[i] + " set foundation_dbzjzj='" + Convert.ToInt32(otl_ys.Re_rmd) + "',foundation_mkzj ='" + Convert.ToInt32(otl_ys.Re_mkzj) + "',foundation_mkjj='" + Convert.ToInt32(otl_ys.Re_mkjj) + "',foundation_mksd='" + Convert.ToInt32(otl_ys.Re_mksd) + "',foundation_ctkd='" + Convert.ToInt32(otl_ys.Re_ctk) + "',foundation_ctgd='" + Convert.ToInt32(otl_ys.Re_cth) + "'" +
                           "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                     if (F_no[i] == "掏挖型岩石嵌固基础")
                     {
                         sql = "update " + F_table[i] + " set foundation_zzkd='" + Convert.ToInt32(otl_ys.Re_cw) + "',foundation_zzgd ='" + Convert.ToInt32(otl_ys.Re_ch) + "',foundation_kdkd='" + Convert.ToInt32(otl_ys.Re_kdk) + "',foundation_kdgd='" + Convert.ToInt32( otl_ys.Re_kdh )+ "'" +
                         "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
 
                     }
                     
@@ -221,7 +221,7 @@ namespace Tower_foundation
                         //混凝土方量和杆塔高度
                         sql = "update line_foundation set foundation_hnt='" + cad_ys.Re_hnt_all.ToString("0.00") + "',foundation_gc='" + cad_ys.Re_gj.ToString("0.00") + "'" +
                            "where transmission_no= '" + tran_no[i] + "'and foundation_no='" + F_no[i] + "'and tower_no='" + T_no_1[i] + "'and geology_no='" + G_no_1[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                 }
                 catch
@@ -247,14 +247,14 @@ namespace Tower_foundation
                     {
                         sql = "update " + F_table[i] + " set foundation_zj='" + DLL_GZJB.DD + "',foundation_zsm ='" + DLL_GZJB.HH + "'" +
                        "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
 
                     if (F_no[i] == "低承台桩基础")
                     {
                         sql = "update " + F_table[i] + " set foundation_zj='" + DLL_GZJB.DD + "',foundation_zsm ='" + DLL_GZJB.HH + "',foundation_ctkd='" + DLL_GZJB.CTB + "',foundation_ctgd='" + DLL_GZJB.CTH + "',foundation_zzxj='" + DLL_GZJB.XJJ + "'" +
                        "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
 
                     }
 
@@ -262,7 +262,7 @@ namespace Tower_foundation
                     {
                         sql = "update " + F_table[i] + " set foundation_zj='" + DLL_GZJB.DD + "',foundation_zsm ='" + DLL_GZJB.HH + "',foundation_ctkd='" + DLL_GZJB.CTB + "',foundation_ctgd='" + DLL_GZJB.CTH + "',foundation_zzxj='" + DLL_GZJB.XJJ + "'" +
                        "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
 
                     if (F_no[i] == "板桩复合直柱基础")
@@ -270,7 +270,7 @@ namespace Tower_foundation
                        
                         sql = "update " + F_table[i] + " set foundation_zj='" + DLL_GZJB.DD + "',foundation_zsm ='" + DLL_GZJB.HH + "',foundation_ctkd='" + DLL_GZJB.CTB + "',foundation_ctgd='" + DLL_GZJB.CTH + "',foundation_zzxj='" + DLL_GZJB.XJJ + "'" +
                        "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
 
                     }
 
@@ -285,7 +285,7 @@ namespace Tower_foundation
                         //混凝土方量和杆塔高度
                         sql = "update line_foundation set foundation_hnt='" + cad_gzjb.Re_hnt_all.ToString("0.00") + "',foundation_gc='" + cad_gzjb.Re_gj.ToString("0.00") + "'" +
                            "where transmission_no= '" + tran_no[i] + "'and foundation_no='" + F_no[i] + "'and tower_no='" + T_no_1[i] + "'and geology_no='" + G_no_1[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
                 }
                 catch 
@@ -311,7 +311,7 @@ namespace Tower_foundation
                     
                     string sql = "update " + F_table[i] + " set foundation_zzjsl='" + otl_hd.Re_zgjsl + "',foundation_zj='" + otl_hd.Re_zj + "',foundation_zsm='" + otl_hd.Re_zms + "',foundation_kdk='" + otl_hd.Re_kdk + "',foundation_kdg='" + otl_hd.Re_kdg + "',foundation_zzjzj='" + otl_hd.Re_zgjzj + "'" +
                     "where transmission_no= '" + tran_no[i] + "'and towermessage_no='" + T_no[i] + "'";
-                    list.Add(sql);
+                    lock (list) list.Add(sql);
 
 
                     cad.Program_Gzz cad_hd = new cad.Program_Gzz();
@@ -324,7 +324,7 @@ namespace Tower_foundation
                         //混凝土方量和杆塔高度
                         sql = "update line_foundation set foundation_hnt='" + cad_hd.Re_hnt_all.ToString("0.00") + "',foundation_gc='" + cad_hd.Re_gj.ToString("0.00") + "'" +
                            "where transmission_no= '" + tran_no[i] + "'and foundation_no='" + F_no[i] + "'and tower_no='" + T_no_1[i] + "'and geology_no='" + G_no_1[i] + "'";
-                        list.Add(sql);
+                        lock (list) list.Add(sql);
                     }
 
                 }
@@ -375,7 +375,7 @@ namespace Tower_foundation
                         }
                         OleDbDataAdapter adapter1 = new OleDbDataAdapter
                        (sql, a);
-                        adapter1.SelectCommand.Parameters.AddWithValue("@towermessage_line", comboBox1.Text);
+                        adapter1.SelectCommand.Parameters.AddWithValue("@towermessage_line", textBox1.Text);
                         DataSet df1 = new DataSet();
                         a.Open();
                         adapter1.Fill(df1, "tower_message_cs");
