@@ -189,6 +189,49 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
+        public void Sharing_the_towers_out_among_the_geology_sets_places_them_and_hands_them_to_the_foundation_selection()
+        {
+            UseFreshDatabase();
+            NewLine("L1", TempDir());
+            Fill("insert into tower(tower_no,tower_type,tower_hg) values('ZM1-30','ZM1','30')");
+            Fill("insert into tower(tower_no,tower_type,tower_hg) values('JG1-24','JG1','24')");
+            Fill("insert into geological(geology_no) values('G1')");
+            Fill("insert into geological(geology_no) values('G2')");
+            frmPathOne_2 form = OpenLine("L1");
+            foreach (var tower in new[] { new[] { "ZM1-30", "3" }, new[] { "JG1-24", "1" } })
+            {
+                Get<ComboBox>(form, "comboBox2").SelectedItem = tower[0];
+                Get<TextBox>(form, "textBox1").Text = tower[1];
+                Click(form, "button2_Click");
+            }
+            foreach (string geology in new[] { "G1", "G2" })
+            {
+                Get<ComboBox>(form, "comboBox3").SelectedItem = geology;
+                Click(form, "button4_Click");
+            }
+            var share = Get<DataGridView>(form, "dataGridView3");
+            Assert.Equal(new[] { "杆塔编号", "塔型", "呼高", "基数", "(G1)分配的杆塔数量", "(G2)分配的杆塔数量" }, share.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            share.Rows[0].Cells[4].Value = "2";
+            share.Rows[1].Cells[4].Value = "1";
+            using (var dialogs = new Dialogs())
+            {
+                Click(form, "button6_Click");
+                Assert.Equal(new[] { "杆塔未分配完成，请核对" }, dialogs.Messages);
+            }
+            Assert.Empty(Fill("select * from tower_message").Rows);
+            share.Rows[0].Cells[5].Value = "1";
+            Click(form, "button6_Click");
+
+            Assert.Equal(new[] { "1 ZM1-30 G1", "2 ZM1-30 G1", "3 ZM1-30 G2", "4 JG1-24 G1" },
+                Fill("select * from tower_message where towermessage_line='L1' order by ID").Rows.Cast<DataRow>()
+                    .Select(r => r["towermessage_no"] + " " + r["towermessage_tower"] + " " + r["towermessage_gelolgical"]));
+            Assert.Equal(new object[] { "ZM1-30", "JG1-24", "ZM1", "JG1", "30", "24" }, Public.Arra6.Cast<object>().Concat(Public.Arra3.Cast<object>()).Concat(Public.Arra4.Cast<object>()));
+            Assert.Equal(new object[] { 6, "L1", "G1", "G2", "2", "1", "", "0" },
+                new object[] { Public.text42, Public.text8, Public.borehole[0, 4], Public.borehole[0, 5], Public.borehole1[0, 4], Public.borehole1[0, 5], Public.borehole[1, 5], Public.borehole1[1, 5] });
+            Assert.Equal(new[] { "2", "1" }, OpenLine("L1").Controls.Find("dataGridView3", true).Cast<DataGridView>().Single().Rows[0].Cells.Cast<DataGridViewCell>().Skip(4).Select(c => c.Value));
+        }
+
+        [Fact]
         public void Deleting_a_line_removes_its_rows_from_every_line_table_and_its_own_table()
         {
             UseFreshDatabase();

@@ -75,6 +75,29 @@ namespace Tower_foundation
                 grid.Columns["ID"].Visible = false;
                 grid.Columns["transmission_no"].Visible = false;
             }
+            //杆塔地质分配: a row per line tower, a column per line geology with the towers standing on it
+            dataGridView3.Columns.Clear();
+            dataGridView3.Columns.Add("tower_no", "杆塔编号");
+            dataGridView3.Columns.Add("tower_type", "塔型");
+            dataGridView3.Columns.Add("tower_hg", "呼高");
+            dataGridView3.Columns.Add("tower_num", "基数");
+            foreach (DataRow row in ((DataTable)dataGridView2.DataSource).Rows)
+            {
+                dataGridView3.Columns.Add(row["geology_no"].ToString(), "(" + row["geology_no"] + ")分配的杆塔数量");
+            }
+            DataTable placed = Fill(" SELECT * from tower_message where towermessage_line=?", comboBox1.Text);
+            foreach (DataRow row in ((DataTable)dataGridView1.DataSource).Rows)
+            {
+                int r = dataGridView3.Rows.Add(row["tower_no"], row["tower_type"], row["tower_hg"], row["tower_num"]);
+                for (int c = 4; c < dataGridView3.ColumnCount; c++)
+                {
+                    dataGridView3.Rows[r].Cells[c].Value = placed.Select("towermessage_tower='" + row["tower_no"].ToString().Replace("'", "''") + "' and towermessage_gelolgical='" + dataGridView3.Columns[c].Name.Replace("'", "''") + "'").Length.ToString();
+                }
+            }
+            for (int c = 0; c < 4; c++)
+            {
+                dataGridView3.Columns[c].ReadOnly = true;
+            }
         }
 
         //保存线路信息
@@ -208,6 +231,74 @@ namespace Tower_foundation
             Delete("geological_trcs_line", "geology_no", geology);
             Delete("geological_zjc_line", "geology_no", geology);
             comboBox1_SelectedIndexChanged(sender, e);
+        }
+    
+        //基础优化选型: the line's tower positions (tower_message) as shared out, and the towers and
+        //geology of the line for the foundation selection (Public.Arra6/3/4, borehole/borehole1, text42)
+        private void button6_Click(object sender, EventArgs e)
+        {
+            if (comboBox1.Text == "")
+            {
+                return;
+            }
+            List<string[]> positions = new List<string[]>();
+            foreach (DataGridViewRow row in dataGridView3.Rows)
+            {
+                int sum = 0;
+                for (int c = 4; c < dataGridView3.ColumnCount; c++)
+                {
+                    int n;
+                    int.TryParse(Convert.ToString(row.Cells[c].Value), out n);
+                    sum += n;
+                    for (int k = 0; k < n; k++)
+                    {
+                        positions.Add(new[] { row.Cells[0].Value.ToString(), dataGridView3.Columns[c].Name });
+                    }
+                }
+                if (sum.ToString() != row.Cells[3].Value.ToString())
+                {
+                    MessageBox.Show("杆塔未分配完成，请核对");
+                    return;
+                }
+            }
+            // Kept as they are when the sharing is unchanged: the foundation editors write into them.
+            DataTable placed = Fill(" SELECT * from tower_message where towermessage_line=? order by ID", comboBox1.Text);
+            if (placed.Rows.Count != positions.Count || positions.Where((p, i) => p[0] != placed.Rows[i]["towermessage_tower"].ToString() || p[1] != placed.Rows[i]["towermessage_gelolgical"].ToString()).Any())
+            {
+                OleDbConnection conn = new OleDbConnection(Public.str);
+                OleDbCommand cmd = new OleDbCommand(" delete from tower_message where towermessage_line=?", conn);
+                cmd.Parameters.AddWithValue("?", comboBox1.Text);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+                for (int i = 0; i < positions.Count; i++)
+                {
+                    cmd = new OleDbCommand("insert into tower_message(towermessage_no,towermessage_name,towermessage_line,towermessage_gelolgical,towermessage_tower) VALUES (?,?,?,?,?)", conn);
+                    foreach (string value in new[] { (i + 1).ToString(), positions[i][0], comboBox1.Text, positions[i][1], positions[i][0] })
+                    {
+                        cmd.Parameters.AddWithValue("?", value);
+                    }
+                    cmd.ExecuteNonQuery();
+                }
+                conn.Close();
+            }
+            Public.text8 = comboBox1.Text;
+            Public.text31 = groupBox1.Controls["transmission_lj"].Text;
+            Public.text42 = dataGridView3.ColumnCount;
+            Public.Arra6.Clear();
+            Public.Arra3.Clear();
+            Public.Arra4.Clear();
+            foreach (DataGridViewRow row in dataGridView3.Rows)
+            {
+                Public.Arra6.Add(row.Cells[0].Value.ToString());
+                Public.Arra3.Add(row.Cells[1].Value.ToString());
+                Public.Arra4.Add(row.Cells[2].Value.ToString());
+                Public.Arraypx[row.Index] = row.Cells[0].Value.ToString();
+                for (int c = 4; c < dataGridView3.ColumnCount; c++)
+                {
+                    Public.borehole1[row.Index, c] = Convert.ToString(row.Cells[c].Value);
+                    Public.borehole[row.Index, c] = Public.borehole1[row.Index, c] == "0" ? "" : dataGridView3.Columns[c].Name;
+                }
+            }
         }
     }
 }
