@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -183,6 +183,52 @@ namespace Tower_foundation
             else
             {
                 MessageBox.Show(Name + "文件不存在，请重新指定作用力文件！");
+            }
+        }
+
+        public void Read_excel(string Name)
+        {
+            ReadWorkbook(Name, dataGridView_zyl);
+        }
+
+        /// <summary>
+        /// Fills the grid from the first sheet of the workbook (.xls or .xlsx), one row per sheet
+        /// row and one column per grid column, as Read_txt does for a text file; empty rows are
+        /// left out. Form_zyl reads its workbooks the same way.
+        /// </summary>
+        internal static void ReadWorkbook(string Name, DataGridView grid)
+        {
+            if (!File.Exists(Name))
+            {
+                MessageBox.Show(Name + "文件不存在，请重新指定作用力文件！");
+                return;
+            }
+            try
+            {
+                NPOI.SS.UserModel.ISheet sheet;
+                using (FileStream fs = new FileStream(Name, FileMode.Open, FileAccess.Read))
+                {
+                    sheet = NPOI.SS.UserModel.WorkbookFactory.Create(fs).GetSheetAt(0);
+                }
+                NPOI.SS.UserModel.DataFormatter text = new NPOI.SS.UserModel.DataFormatter();
+                grid.Rows.Clear();
+                for (int r = sheet.FirstRowNum; r <= sheet.LastRowNum; r++)
+                {
+                    NPOI.SS.UserModel.IRow row = sheet.GetRow(r);
+                    if (row == null || text.FormatCellValue(row.GetCell(0)) == "")
+                    {
+                        continue;
+                    }
+                    int i = grid.Rows.Add(1);
+                    for (int c = 0; c < grid.Columns.Count; c++)
+                    {
+                        grid.Rows[i].Cells[c].Value = text.FormatCellValue(row.GetCell(c));
+                    }
+                }
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show(exc.Message);
             }
         }
 
