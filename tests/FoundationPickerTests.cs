@@ -56,6 +56,7 @@ namespace Tower_foundation.Tests
             Row("transmission_line", ("transmission_no", Line), ("transmission_lj", folder));
             Row("line_tower", ("transmission_no", Line), ("tower_no", Tower), ("tower_classify", "悬垂型"), ("tower_nmax", "300"), ("tower_tmax", "250"), ("tower_djlsxs", "L型"));
             Row("line_geological", ("transmission_no", Line), ("geology_no", Geology), ("geology_lx", "回填土基础"), ("geology_trlx", "可塑黏土(粉质黏土)"), ("geology_trlb", "人工填土"));
+            Row("geological_trcs_line", ("transmission_no", Line), ("geology_no", Geology));
             Row("tower_message", ("towermessage_line", Line), ("towermessage_tower", Tower), ("towermessage_no", Tower));
             Public.text8 = Public.text11 = Line;
             Public.text22 = Public.text20 = Tower;

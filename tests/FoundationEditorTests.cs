@@ -1,0 +1,278 @@
+extern alias program;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using program::System.Data.OleDb;
+using Xunit;
+using static Tower_foundation.Tests.FormTestUtil;
+using static Tower_foundation.Tests.LineFixture;
+
+namespace Tower_foundation.Tests
+{
+    /// <summary>
+    /// The foundation optimisation editors (frmFoundationEdit_1 for a line, _2 for one tower module,
+    /// _3 for a leg of the detailed design), and the licence check before their batch steps.
+    /// </summary>
+    public class FoundationEditorTests
+    {
+        static frmFoundationEdit_1 OptimisationEditor(params string[] types)
+        {
+            foreach (string type in types)
+                AddCandidate(new frmFoundationSelect_1(), type);
+            var form = new frmFoundationEdit_1();
+            form.Show();
+            return form;
+        }
+
+        static string File1(string folder, string type, string ext = ".dat") => Path.Combine(folder, Line, Tower, type, Tower + Geology + type + ext);
+
+        [Fact]
+        public void Optimisation_editor_lists_the_candidates_of_the_first_tower_module()
+        {
+            OptimisationLine();
+            using (new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础", "全掏挖基础");
+                var grid = Get<DataGridView>(form, "dataGridView1");
+                Assert.Equal(new[] { "台阶式基础", "全掏挖基础" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["foundation_no"].Value.ToString()));
+                Assert.Equal(Geology, Get<ComboBox>(form, "comboBox1").Text);
+                Assert.Equal(Tower, Get<TextBox>(form, "textBox2").Text);
+                Assert.Equal("2", Get<TextBox>(form, "textBox3").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Calculating_a_row_writes_its_dat_file_runs_the_engine_and_stores_the_row()
+        {
+            string folder = OptimisationLine();
+            using (var boxes = new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础", "全掏挖基础");
+                ClickCell(form, "dat");
+                Assert.Empty(boxes.Texts);
+                string[] dat = File.ReadAllLines(File1(folder, "台阶式基础"));
+                Assert.Equal(new[] { "TYPE", "101" }, new[] { dat[0], dat[1].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0] });
+                // The engine handed back the sizes the file holds, and they were written back.
+                Assert.Equal(new object[] { "600" }, Values("select foundation_zzkd from foundation_tjsjc where towermessage_no=?", Tower + Geology));
+                DataRow row = Sql("select * from line_foundation where foundation_no='台阶式基础'").Rows[0];
+                Assert.Equal(new object[] { "0.00", "0.00", true }, new[] { row["foundation_hnt"], row["foundation_gc"], row["xuanze"] });
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Adopting_a_row_copies_its_files_and_adds_it_to_the_summary()
+        {
+            string folder = OptimisationLine();
+            using (new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础", "全掏挖基础");
+                ClickCell(form, "dat");
+                Get<DataGridView>(form, "DataGridView3").Rows.Clear();
+                ClickCell(form, "xuanze");
+                Assert.True(File.Exists(Path.Combine(folder, Line, Tower + Geology, Tower + Geology + "台阶式基础.dat")));
+                Assert.Equal(new[] { "ZM1-30,ZM1,30,2,G1,台阶式基础,0,0" }, Summary(form));
+                Assert.Equal(new object[] { true, false }, Values("select xuanze from line_foundation where transmission_no=? and tower_no=? and geology_no=? order by foundation_no desc", Line, Tower, Geology));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Saving_the_summary_replaces_the_line_rows_of_tower_message_cs()
+        {
+            OptimisationLine();
+            Row("tower_message_cs", ("towermessage_line", Line), ("towermessage_gtmkbh", "old"));
+            Row("tower_message_cs", ("towermessage_line", "L2"), ("towermessage_gtmkbh", "other"));
+            using (var boxes = new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础");
+                ClickCell(form, "dat");
+                Click(form, "button5_Click");
+                Assert.Equal(new[] { "保存成功" }, boxes.Texts);
+                DataRow row = Sql("select * from tower_message_cs where towermessage_line=?", Line).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { Tower, "ZM1", "30", "2", Geology, "台阶式基础", "0", "0" },
+                    new[] { "gtmkbh", "gtmc", "hg", "gtsl", "dztj", "xyjc", "hnt", "gc" }.Select(c => row["towermessage_" + c]));
+                Assert.Equal(new object[] { "other" }, Values("select towermessage_gtmkbh from tower_message_cs where towermessage_line='L2'"));
+            }
+        }
+
+        [Fact]
+        public void Clearing_the_results_removes_the_lines_calculations_and_files()
+        {
+            string folder = OptimisationLine();
+            Row("tower_message_cs", ("towermessage_line", Line));
+            Row("line_foundation", ("transmission_no", "L2"));
+            using (var boxes = new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础");
+                ClickCell(form, "dat");
+                Click(form, "button9_Click");
+                Assert.Equal("清除成功", boxes.Texts.Last());
+                foreach (string table in new[] { "line_foundation", "foundation_tjsjc", "foundation_tjcc", "yhfw" })
+                    Assert.Empty(Values("select ID from " + table + " where transmission_no=?", Line));
+                Assert.Empty(Values("select ID from tower_message_cs where towermessage_line=?", Line));
+                Assert.Single(Values("select ID from line_foundation where transmission_no='L2'"));
+                Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(folder, Line)));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Calculate_all_behind_the_licence_check_writes_each_candidates_file()
+        {
+            string folder = OptimisationLine();
+            using (var boxes = new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础", "全掏挖基础");
+                Call(form, "button7_Click111", form, EventArgs.Empty, 0, 1);
+                Assert.Empty(boxes.Texts);
+                Assert.True(File.Exists(File1(folder, "台阶式基础")));
+                Assert.True(File.Exists(File1(folder, "全掏挖基础")));
+                Assert.Equal(new object[] { "600" }, Values("select foundation_zzkd from foundation_tjsjc where towermessage_no=?", Tower + Geology));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Batch_worker_queues_the_updates_built_from_the_engine_results()
+        {
+            string folder = OptimisationLine();
+            using (new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础");
+                ClickCell(form, "dat");
+                string stem = File1(folder, "台阶式基础").Replace(".dat", "");
+                string[] one(string s) => new[] { s };
+                Call(form, "dxcjshtt", one(stem), one("foundation_tjsjc"), one(Tower + Geology), one("台阶式基础"), one(Line), 1, one(Tower), one(Geology));
+                var list = Get<List<string>>(form, "list");
+                Assert.Equal("update foundation_tjsjc set foundation_zzkd='600',foundation_zzgd='1500'where transmission_no= 'L1'and towermessage_no='ZM1-30G1'", list[0]);
+                // One update per step of foundation_tjcc; no quantities (the quantity engine gives none).
+                Assert.Equal(3, list.Count);
+                Assert.StartsWith("update foundation_tjcc set foundation_tjkd2='400',foundation_tjgd2='400'where towermessage_no= 'ZM1-30G1' and foundation_jclx= '台阶式基础'", list[2]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Without_a_licence_key_calculate_all_the_batch_and_the_pickers_list_refuse()
+        {
+            string folder = OptimisationLine();
+            using (var boxes = new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础");
+                Click(form, "button7_Click");
+                Click(form, "button8_Click");
+                Assert.False(Directory.Exists(Path.Combine(folder, Line)));
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmFw);
+                Assert.Empty(boxes.Texts);
+                form.Close();
+                // The batch's automatic pick adds nothing: the licensed list stays empty.
+                Public.zdjs = true;
+                var picker = new frmFoundationSelect_1();
+                picker.Show();
+                Public.zdjs = false;
+                Assert.Equal(DialogResult.OK, picker.DialogResult);
+                Assert.Equal(0, Get<DataGridView>(picker, "dataGridView1").RowCount);
+                Assert.Equal(new object[] { "台阶式基础" }, Values("select foundation_no from line_foundation"));
+            }
+        }
+
+        [Theory]
+        [InlineData("台阶式基础", "101", "600 1500 300 2")]
+        [InlineData("低承台桩基础", "403", "400 6000")]
+        [InlineData("人工挖孔桩基础", "411", "2800 13500 1700")]
+        public void Data_file_has_the_sections_and_sizes_of_its_foundation_type(string type, string code, string firstSize)
+        {
+            string folder = OptimisationLine();
+            using (new MessageBoxes())
+            {
+                var form = OptimisationEditor(type);
+                string file = File1(folder, type);
+                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                Call(form, "datcreate", type, file, Tower, type, Geology, "1");
+                var lines = File.ReadAllLines(file).Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToList();
+                Assert.Equal(code, lines[1].Split(' ')[0]);
+                var keys = lines.Where(l => l == "TYPE" || l == "LOAD" || l == "GEOL" || l == "DESI" || l == "SIZE" || l == "BOLT" || l == "DRAW" || l == "OPTI" || l == "END");
+                Assert.Equal(new[] { "TYPE", "LOAD", "GEOL", "DESI", "SIZE", "BOLT", "DRAW", "OPTI", "END" }, keys);
+                Assert.Equal(firstSize, lines[lines.IndexOf("SIZE") + 1]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Detailed_design_editor_calculates_adopts_and_saves_the_leg()
+        {
+            string folder = DetailedDesignLine();
+            using (var boxes = new MessageBoxes())
+            {
+                AddCandidate(new FoundationSelectForm2(), "台阶式基础");
+                var form = new frmFoundationEdit_3();
+                form.Show();
+                Assert.Equal(1, Get<DataGridView>(form, "dataGridView1").RowCount);
+                ClickCell(form, "dat");
+                Assert.True(File.Exists(Path.Combine(folder, Line, "详细设计", Tower, "台阶式基础", "T001A1G1台阶式基础.dat")));
+                Assert.Equal(new object[] { "0.00" }, Values("select foundation_hnt from line_foundation_xx"));
+                ClickCell(form, "xuanze");
+                Assert.Equal(new[] { "ZM1-30,ZM1,30,2,G1,台阶式基础,0.00,0.00" }, Summary(form));
+                Click(form, "button5_Click");
+                Assert.Equal("保存成功", boxes.Texts.Last());
+                DataRow row = Sql("select * from tower_message_xx").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "T001", "台阶式基础", "0.00", 1L, "A" },
+                    new[] { "no", "foundation", "hnt", "no_xx", "no_mark" }.Select(c => row["towermessage_" + c]));
+                Assert.Equal("0.00", Public.text47);
+            }
+        }
+
+        [Fact]
+        public void Module_editor_calculates_adopts_and_saves_its_module()
+        {
+            string folder = OptimisationLine();
+            using (var boxes = new MessageBoxes())
+            {
+                AddCandidate(new frmFoundationSelect_1(), "台阶式基础");
+                var form = new frmFoundationEdit_2();
+                // What its opener hands it: line, tower, module, geology, count and the candidates.
+                form.textBox1.Text = Line;
+                form.textBox2.Text = form.textBox4.Text = Public.text24 = Tower;
+                form.textBox5.Text = Geology;
+                form.textBox3.Text = "2";
+                form.Show();
+                form.dataGridView1.DataSource = Sql("select * from line_foundation where transmission_no=? and tower_no=? and geology_no=?", Line, Tower, Geology);
+                ClickCell(form, "dat");
+                Assert.True(File.Exists(File1(folder, "台阶式基础")));
+                Assert.Equal(new object[] { "0.00" }, Values("select foundation_hnt from line_foundation"));
+                ClickCell(form, "xuanze");
+                Assert.Equal(new[] { "ZM1-30,ZM1,30,2,G1,台阶式基础,0.00,0.00" }, Summary(form));
+                Click(form, "button5_Click");
+                Assert.Equal("保存成功", boxes.Texts.Last());
+                Assert.Equal(new object[] { "台阶式基础" }, Values("select towermessage_xyjc from tower_message_cs where towermessage_line=? and towermessage_gtmkbh=?", Line, Tower));
+            }
+        }
+    
+        [Fact]
+        public void Saving_an_edited_data_file_writes_its_sizes_into_the_design_rows()
+        {
+            string folder = OptimisationLine();
+            using (var boxes = new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础");
+                ClickCell(form, "dat");
+                // What the edit in FrmMain leaves: the file with other sizes, its type in BL.
+                string file = File1(folder, "台阶式基础");
+                var lines = File.ReadAllLines(file).ToList();
+                lines[lines.IndexOf("SIZE") + 1] = "  700  1600  300  2";
+                File.WriteAllLines(file, lines);
+                BL.jctypedat = "101";
+                BL.TYPENAME = "台阶式基础";
+                Call(form, "savedat", file, "台阶式基础");
+                Assert.Empty(boxes.Texts);
+                Assert.Equal(new object[] { "700", "1600" }, Sql("select foundation_zzkd, foundation_zzgd from foundation_tjsjc where towermessage_no=?", Tower + Geology).Rows[0].ItemArray);
+                form.Close();
+            }
+        }
+    }
+}
