@@ -387,17 +387,15 @@ namespace Tower_foundation
 			// Types 305 and 204 get fixed display names in the title; others use TYPENAME.
 			if (BL.jctypecad == "305")
 			{
-				// Form.ActiveForm is null when no form of the app is active, so this line needs
-				// the window to still hold focus.
-				Form.ActiveForm.Text = BL.V_TFOD + " - " + "承台式岩石直锚基础" + " - " + BL.CurrentFileName;
+				this.Text = BL.V_TFOD + " - " + "承台式岩石直锚基础" + " - " + BL.CurrentFileName;
 			}
 			else if (BL.jctypedat == "204")
 			{
-				Form.ActiveForm.Text = BL.V_TFOD + " - " + "全掏挖基础(戈壁碎石土)" + " - " + BL.CurrentFileName;
+				this.Text = BL.V_TFOD + " - " + "全掏挖基础(戈壁碎石土)" + " - " + BL.CurrentFileName;
 			}
 			else
 			{
-				Form.ActiveForm.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
+				this.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
 			}
 		}
 
@@ -567,7 +565,7 @@ namespace Tower_foundation
 				streamWriter.Close();
 				return;
 			}
-			Form.ActiveForm.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
+			this.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
 		}
 
 		/// <summary>
@@ -659,7 +657,7 @@ namespace Tower_foundation
 				return;
 			}
 			// The title omits the type name for combined foundations.
-			Form.ActiveForm.Text = BL.V_TFOD + " - " + BL.CurrentFileName;
+			this.Text = BL.V_TFOD + " - " + BL.CurrentFileName;
 		}
 	}
 }

@@ -294,7 +294,7 @@ namespace Tower_foundation
 			}
             // The title is updated only on success, because the catch returns before reaching this
             // line.
-            FrmMain.ActiveForm.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
+            this.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
 		}
 		public void _打开地栓CAD()
 		{

@@ -120,6 +120,7 @@ namespace Tower_foundation
             tabControl_zjc_dat.Visible = tab == tabControl_zjc_dat;
             tabControl_lhjc_dat.Visible = tab == tabControl_lhjc_dat;
             tabControl_gggzjc_dat.Visible = tab == tabControl_gggzjc_dat;
+            tabControl_ttjc_cad.Visible = tabControl_zjc_cad.Visible = tabControl_lhjc_cad.Visible = tabControl_ggg_cad.Visible = tabControl_gggzjc_cad.Visible = false;
             tab.SelectedIndex = 0;
             this.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
         }

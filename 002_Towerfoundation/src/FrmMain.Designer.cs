@@ -58,6 +58,7 @@ namespace Tower_foundation
             this.加密锁升级说明ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButton_opendat = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_opencad = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton_bolt = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_design = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_home = new System.Windows.Forms.ToolStripButton();
@@ -1765,6 +1766,14 @@ namespace Tower_foundation
             this.toolStripButton_opencad.Size = new System.Drawing.Size(60, 22);
             this.toolStripButton_opencad.Text = "打开绘图数据";
             this.toolStripButton_opencad.MouseEnter += new System.EventHandler(this.toolStripButton_opencad_MouseEnter);
+            this.toolStripButton_opencad.Click += new System.EventHandler(this.toolStripButton_opencad_Click);
+            // 
+            // toolStripButton_bolt
+            // 
+            this.toolStripButton_bolt.Name = "toolStripButton_bolt";
+            this.toolStripButton_bolt.Size = new System.Drawing.Size(60, 22);
+            this.toolStripButton_bolt.Text = "地栓绘图";
+            this.toolStripButton_bolt.Click += new System.EventHandler(this.toolStripButton_bolt_Click);
             // 
             // toolStripButton_design
             // 
@@ -15102,6 +15111,7 @@ namespace Tower_foundation
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripButton_opendat,
             this.toolStripButton_opencad,
+            this.toolStripButton_bolt,
             this.toolStripButton_design,
             this.toolStripButton1,
             this.toolStripButton_home,
@@ -15331,6 +15341,7 @@ namespace Tower_foundation
         private System.Windows.Forms.ToolStripMenuItem 加密锁升级说明ToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton toolStripButton_opendat;
         private System.Windows.Forms.ToolStripButton toolStripButton_opencad;
+        private System.Windows.Forms.ToolStripButton toolStripButton_bolt;
         private System.Windows.Forms.ToolStripButton toolStripButton_design;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton_home;
