@@ -17,9 +17,11 @@ namespace Tower_foundation.Tests
     {
         static readonly string[] Bolts = { "地栓L型", "地栓J型普通", "地栓J型加长", "地栓棘爪型普通", "地栓棘爪型加长", "地栓T型", "地栓双头螺帽型" };
 
-        // The program folder as Mainform_Load leaves it: the shipped files and the bolt list D_Bolt.txt.
+        // The program folder as Mainform_Load leaves it: the shipped files and the bolt list D_Bolt.txt;
+        // the working folder is the exe's, where the drawing frames are found (D_set2020.txt).
         static string Start()
         {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             string dir = UseProgramCopy();
             File.WriteAllLines(dir + "D_Bolt.txt", Bolts.Select(b => dir + b + ".txt"), Encoding.UTF8);
             Public.main = true;
