@@ -439,7 +439,7 @@ namespace Tower_foundation
                     {
                         _选代码(comboBox_sstdzt, r[0]);
                         _选下压代码(r[1]);
-                        textBox_kbcs.Text = r[2];
+                        if (r.Length > 2) { textBox_kbcs.Text = r[2]; }
                     }
                     else if (BL.jctypedat == "109")
                     {
@@ -616,50 +616,23 @@ namespace Tower_foundation
                 BL.GK_ttjcN = Convert.ToInt32(r[1]);
                 _填表(dataGridView_ttjcGK, BL.GK_ttjcN);
                 for (int col = 0; col < 3 && BL.GK_ttjcN > 0; col++) { _读列(sr, dataGridView_ttjcGK, col, BL.GK_ttjcN); }
-                //OPTI
-                string opti = sr.ReadLine();
-                if (opti != null && opti.Trim() == "OPTI")
+                //OPTI: the range lines up to END; an editor may write fewer than the type has
+                string l = sr.ReadLine();
+                if (l != null && l.Trim() == "OPTI")
                 {
-                    if (_是("201", "204"))
+                    ComboBox[] fw = null;
+                    if (_是("201", "204")) { fw = new[] { comboBox_qtwytgdmin, comboBox_qtwytgdmax, null, null, comboBox_qtwzkmin, comboBox_qtwzkmax, comboBox_qtwmsmin, comboBox_qtwmsmax, comboBox_qtwzkjmin, comboBox_qtwzkjmax }; }
+                    else if (_是("202", "203")) { fw = new[] { comboBox_btwyzgdmin, comboBox_btwyzgdmax, comboBox_btwytgdmin, comboBox_btwytgdmax, comboBox_btwzkmin, comboBox_btwzkmax, comboBox_btwmsmin, comboBox_btwmsmax, comboBox_btwzkjmin, comboBox_btwzkjmax }; }
+                    else if (_是(台阶类, 板式类) && BL.jctypedat != "109") { fw = new[] { comboBox_ttjc_dkwtjmsmin, comboBox_ttjc_dkwtjmsmax, comboBox_ttjc_dkwxctjgdmin, comboBox_ttjc_dkwxctjgdmax, comboBox_ttjc_dkwzkmin, comboBox_ttjc_dkwzkmax, comboBox_ttjc_dkwdbkmin, comboBox_ttjc_dkwdbkmax, comboBox_ttjc_dkwmsmin, comboBox_ttjc_dkwmsmax }; }
+                    else if (BL.jctypedat == "304") { fw = new[] { comboBox_qtwytgdmin, comboBox_qtwytgdmax, comboBox_qtwzkmin, comboBox_qtwzkmax, comboBox_qtwmsmin, comboBox_qtwmsmax }; }
+                    else if (BL.jctypedat == "305") { fw = new[] { comboBox_mksdmin, comboBox_mksdmax, comboBox_305ctgmin, comboBox_305ctgmax }; }
+                    else if (_是("301", "302")) { fw = new[] { comboBox_ysjcjdzjmin, comboBox_ysjcjdzjmax, comboBox_ysjcjdizjmin, comboBox_ysjcjdizjmax, comboBox_ysjcmsmin, comboBox_ysjcmsmax }; }
+                    for (int k = 0; fw != null && k < fw.Length && (l = sr.ReadLine()) != null && l.Trim() != "END"; k += 2)
                     {
-                        _读范围(sr, comboBox_qtwytgdmin, comboBox_qtwytgdmax);
-                        sr.ReadLine();
-                        _读范围(sr, comboBox_qtwzkmin, comboBox_qtwzkmax);
-                        _读范围(sr, comboBox_qtwmsmin, comboBox_qtwmsmax);
-                        _读范围(sr, comboBox_qtwzkjmin, comboBox_qtwzkjmax);
-                    }
-                    else if (_是("202", "203"))
-                    {
-                        _读范围(sr, comboBox_btwyzgdmin, comboBox_btwyzgdmax);
-                        _读范围(sr, comboBox_btwytgdmin, comboBox_btwytgdmax);
-                        _读范围(sr, comboBox_btwzkmin, comboBox_btwzkmax);
-                        _读范围(sr, comboBox_btwmsmin, comboBox_btwmsmax);
-                        _读范围(sr, comboBox_btwzkjmin, comboBox_btwzkjmax);
-                    }
-                    else if (_是(台阶类, 板式类) && BL.jctypedat != "109")
-                    {
-                        _读范围(sr, comboBox_ttjc_dkwtjmsmin, comboBox_ttjc_dkwtjmsmax);
-                        _读范围(sr, comboBox_ttjc_dkwxctjgdmin, comboBox_ttjc_dkwxctjgdmax);
-                        _读范围(sr, comboBox_ttjc_dkwzkmin, comboBox_ttjc_dkwzkmax);
-                        _读范围(sr, comboBox_ttjc_dkwdbkmin, comboBox_ttjc_dkwdbkmax);
-                        _读范围(sr, comboBox_ttjc_dkwmsmin, comboBox_ttjc_dkwmsmax);
-                    }
-                    else if (BL.jctypedat == "304")
-                    {
-                        _读范围(sr, comboBox_qtwytgdmin, comboBox_qtwytgdmax);
-                        _读范围(sr, comboBox_qtwzkmin, comboBox_qtwzkmax);
-                        _读范围(sr, comboBox_qtwmsmin, comboBox_qtwmsmax);
-                    }
-                    else if (BL.jctypedat == "305")
-                    {
-                        _读范围(sr, comboBox_mksdmin, comboBox_mksdmax);
-                        _读范围(sr, comboBox_305ctgmin, comboBox_305ctgmax);
-                    }
-                    else if (_是("301", "302"))
-                    {
-                        _读范围(sr, comboBox_ysjcjdzjmin, comboBox_ysjcjdzjmax);
-                        _读范围(sr, comboBox_ysjcjdizjmin, comboBox_ysjcjdizjmax);
-                        _读范围(sr, comboBox_ysjcmsmin, comboBox_ysjcmsmax);
+                        if (fw[k] == null) { continue; }
+                        rs.DealString(l);
+                        fw[k].Text = rs.result[0];
+                        fw[k + 1].Text = rs.result.Length > 1 ? rs.result[1] : "";
                     }
                 }
                 sr.Close();

@@ -57,6 +57,12 @@ namespace Tower_foundation
             }
         }
 
+        //打开地栓绘图数据: _打开地栓CAD, which nothing else starts
+        private void 打开地栓绘图数据ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            _打开地栓CAD();
+        }
+
         //打开最近的文件
         private void menuitem_Click(object sender, EventArgs e)
         {

@@ -46,7 +46,7 @@ namespace Tower_foundation
             this.窄基塔窄基基础ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.窄基塔低承台桩基础ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.打开ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.打开地栓绘图数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.分析计算ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.查看基础三维图ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.doc转换ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1667,10 +1667,12 @@ namespace Tower_foundation
             this.打开ToolStripMenuItem.Text = "打开计算数据文件";
             this.打开ToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton_opendat_Click);
             // 
-            // toolStripSeparator1
+            // 打开地栓绘图数据ToolStripMenuItem
             // 
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Size = new System.Drawing.Size(200, 6);
+            this.打开地栓绘图数据ToolStripMenuItem.Name = "打开地栓绘图数据ToolStripMenuItem";
+            this.打开地栓绘图数据ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+            this.打开地栓绘图数据ToolStripMenuItem.Text = "打开地栓绘图数据";
+            this.打开地栓绘图数据ToolStripMenuItem.Click += new System.EventHandler(this.打开地栓绘图数据ToolStripMenuItem_Click);
             // 
             // 分析计算ToolStripMenuItem
             // 
@@ -1717,7 +1719,7 @@ namespace Tower_foundation
             this.数据编辑ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.新建ToolStripMenuItem,
             this.打开ToolStripMenuItem,
-            this.toolStripSeparator1,
+            this.打开地栓绘图数据ToolStripMenuItem,
             this.分析计算ToolStripMenuItem,
             this.查看基础三维图ToolStripMenuItem,
             this.doc转换ToolStripMenuItem,
@@ -15319,7 +15321,7 @@ namespace Tower_foundation
         private System.Windows.Forms.ToolStripMenuItem 窄基塔窄基基础ToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem 窄基塔低承台桩基础ToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem 打开ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem 打开地栓绘图数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 分析计算ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 查看基础三维图ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem doc转换ToolStripMenuItem;
