@@ -57,12 +57,6 @@ namespace Tower_foundation
             }
         }
 
-        //打开地栓绘图数据: _打开地栓CAD, which nothing else starts
-        private void 打开地栓绘图数据ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            _打开地栓CAD();
-        }
-
         //打开最近的文件
         private void menuitem_Click(object sender, EventArgs e)
         {
@@ -126,6 +120,7 @@ namespace Tower_foundation
             tabControl_zjc_dat.Visible = tab == tabControl_zjc_dat;
             tabControl_lhjc_dat.Visible = tab == tabControl_lhjc_dat;
             tabControl_gggzjc_dat.Visible = tab == tabControl_gggzjc_dat;
+            tabControl_ttjc_cad.Visible = tabControl_zjc_cad.Visible = tabControl_lhjc_cad.Visible = tabControl_ggg_cad.Visible = tabControl_gggzjc_cad.Visible = false;
             tab.SelectedIndex = 0;
             this.Text = BL.V_TFOD + " - " + BL.TYPENAME + " - " + BL.CurrentFileName;
         }

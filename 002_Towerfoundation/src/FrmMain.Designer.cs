@@ -46,7 +46,7 @@ namespace Tower_foundation
             this.窄基塔窄基基础ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.窄基塔低承台桩基础ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.打开ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.打开地栓绘图数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.分析计算ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.查看基础三维图ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.doc转换ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -58,6 +58,7 @@ namespace Tower_foundation
             this.加密锁升级说明ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButton_opendat = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_opencad = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton_bolt = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_design = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_home = new System.Windows.Forms.ToolStripButton();
@@ -1667,12 +1668,10 @@ namespace Tower_foundation
             this.打开ToolStripMenuItem.Text = "打开计算数据文件";
             this.打开ToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton_opendat_Click);
             // 
-            // 打开地栓绘图数据ToolStripMenuItem
+            // toolStripSeparator1
             // 
-            this.打开地栓绘图数据ToolStripMenuItem.Name = "打开地栓绘图数据ToolStripMenuItem";
-            this.打开地栓绘图数据ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
-            this.打开地栓绘图数据ToolStripMenuItem.Text = "打开地栓绘图数据";
-            this.打开地栓绘图数据ToolStripMenuItem.Click += new System.EventHandler(this.打开地栓绘图数据ToolStripMenuItem_Click);
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(200, 6);
             // 
             // 分析计算ToolStripMenuItem
             // 
@@ -1719,7 +1718,7 @@ namespace Tower_foundation
             this.数据编辑ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.新建ToolStripMenuItem,
             this.打开ToolStripMenuItem,
-            this.打开地栓绘图数据ToolStripMenuItem,
+            this.toolStripSeparator1,
             this.分析计算ToolStripMenuItem,
             this.查看基础三维图ToolStripMenuItem,
             this.doc转换ToolStripMenuItem,
@@ -1767,6 +1766,14 @@ namespace Tower_foundation
             this.toolStripButton_opencad.Size = new System.Drawing.Size(60, 22);
             this.toolStripButton_opencad.Text = "打开绘图数据";
             this.toolStripButton_opencad.MouseEnter += new System.EventHandler(this.toolStripButton_opencad_MouseEnter);
+            this.toolStripButton_opencad.Click += new System.EventHandler(this.toolStripButton_opencad_Click);
+            // 
+            // toolStripButton_bolt
+            // 
+            this.toolStripButton_bolt.Name = "toolStripButton_bolt";
+            this.toolStripButton_bolt.Size = new System.Drawing.Size(60, 22);
+            this.toolStripButton_bolt.Text = "地栓绘图";
+            this.toolStripButton_bolt.Click += new System.EventHandler(this.toolStripButton_bolt_Click);
             // 
             // toolStripButton_design
             // 
@@ -15104,6 +15111,7 @@ namespace Tower_foundation
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripButton_opendat,
             this.toolStripButton_opencad,
+            this.toolStripButton_bolt,
             this.toolStripButton_design,
             this.toolStripButton1,
             this.toolStripButton_home,
@@ -15321,7 +15329,7 @@ namespace Tower_foundation
         private System.Windows.Forms.ToolStripMenuItem 窄基塔窄基基础ToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem 窄基塔低承台桩基础ToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem 打开ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 打开地栓绘图数据ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem 分析计算ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 查看基础三维图ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem doc转换ToolStripMenuItem;
@@ -15333,6 +15341,7 @@ namespace Tower_foundation
         private System.Windows.Forms.ToolStripMenuItem 加密锁升级说明ToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton toolStripButton_opendat;
         private System.Windows.Forms.ToolStripButton toolStripButton_opencad;
+        private System.Windows.Forms.ToolStripButton toolStripButton_bolt;
         private System.Windows.Forms.ToolStripButton toolStripButton_design;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton_home;
