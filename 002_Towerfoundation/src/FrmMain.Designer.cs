@@ -2470,7 +2470,7 @@ namespace Tower_foundation
             // 
             // dataGridView_ttjcTU
             // 
-            this.dataGridView_ttjcTU.AllowUserToAddRows = false;
+            this.dataGridView_ttjcTU.AllowUserToAddRows = true;
             this.dataGridView_ttjcTU.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView_ttjcTU.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn1,
@@ -3259,7 +3259,7 @@ namespace Tower_foundation
             // 
             // dataGridView_Tj
             // 
-            this.dataGridView_Tj.AllowUserToAddRows = false;
+            this.dataGridView_Tj.AllowUserToAddRows = true;
             this.dataGridView_Tj.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView_Tj.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.台阶宽度,
@@ -4408,7 +4408,7 @@ namespace Tower_foundation
             // 
             // dataGridView_ttjcGK
             // 
-            this.dataGridView_ttjcGK.AllowUserToAddRows = false;
+            this.dataGridView_ttjcGK.AllowUserToAddRows = true;
             this.dataGridView_ttjcGK.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView_ttjcGK.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn4,
