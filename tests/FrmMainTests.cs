@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using Xunit;
 using static Tower_foundation.Tests.FormTestUtil;
+using static Tower_foundation.Tests.LineFixture;
 
 namespace Tower_foundation.Tests
 {
@@ -207,5 +208,51 @@ namespace Tower_foundation.Tests
             }
             Assert.Empty(File.ReadAllLines(dir + "Menu.ini"));
         }
+
+        // The editors hand FrmMain the file their datcreate writes; it opens without a message and is
+        // written back as it was (but for the pile's concrete line, which _保存DAT_桩基础 writes as 0s).
+        [Theory]
+        [InlineData("台阶式基础", "101")]
+        [InlineData("半掏挖斜柱基础", "203")]
+        [InlineData("承台式岩石直锚基础", "305")]
+        [InlineData("低承台桩基础", "403")]
+        [InlineData("人工挖孔桩基础", "411")]
+        public void An_editors_data_file_opens_and_is_written_back_alike(string type, string code)
+        {
+            string folder = OptimisationLine();
+            string dir = Start();
+            Sql("update line_tower set tower_djlszl=?", "Q235");
+            Sql("update geological_trcs_line set geology_tchd2=?,geology_tchd3=?,geology_tchd4=?,geology_tchd5=?,geology_trrz2=?,geology_trrz3=?,geology_trrz4=?,geology_trrz5=?", "", "", "", "", "", "", "", "");
+            Row("geological_zjc_line", ("transmission_no", Line), ("geology_no", Geology), ("geology_jbxs1", "0.7"), ("geology_trlx1", "黏性土"));
+            foreach (string c in new[] { "mz", "jxczl", "nmzj", "yxzd", "hd", "jbxs", "jxdczl", "trlx" })
+                for (int i = 2; i <= 10; i++) Sql("update geological_zjc_line set geology_" + c + i + "=?", "");
+            string file = Path.Combine(folder, code + ".dat");
+            using (var boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                AddCandidate(new frmFoundationSelect_1(), type);
+                foreach (var (c, v) in new[] { ("foundation_type", "普通基础"), ("foundation_jslx", "优选"), ("foundation_lntqddj", "C25"), ("foundation_zzzjgg", "HRB400"),
+                    ("foundation_tjzjgg", "HRB400"), ("foundation_dbzjgg", "HRB400"), ("foundation_zclx", "支立于土中"), ("foundation_hsxs", "1.35"), ("foundation_sfkd", "0") })
+                    foreach (string t in new[] { "foundation_tjsjc", "foundation_btwxzjc", "foundation_ctsyszmjc", "foundation_dctz", "foundation_rgwkz" })
+                        try { Sql("update " + t + " set " + c + "=?", v); } catch { }
+                Public.text12 = Tower + Geology;
+                BL.jctypedat = code;
+                var editor = new frmFoundationEdit_1();
+                editor.Show();
+                Call(editor, "datcreate", type, file, Tower, type, Geology, "1");
+                editor.Close();
+                string[] before = Words(file);
+                var f = OpenAsEditor(file);
+                Assert.Equal(code, BL.jctypedat);
+                Assert.Empty(boxes.Texts);
+                f.Close();
+                string[] after = Words(file);
+                if (code.StartsWith("4") && code != "411") { int d = Array.IndexOf(before, "DESI") + 1; before[d] = after[d]; }
+                Assert.Equal(before, after);
+            }
+        }
+
+        // A file's lines with their spacing evened out, empty lines left out.
+        static string[] Words(string file) =>
+            File.ReadAllLines(file).Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).Where(l => l != "").ToArray();
     }
 }
