@@ -274,5 +274,33 @@ namespace Tower_foundation.Tests
                 form.Close();
             }
         }
+    
+        [Fact]
+        public void Schedule_opens_the_detailed_design_editor_on_its_rows_candidates()
+        {
+            DetailedDesignLine("master");
+            Row("line_edit", ("towermessage_line", Line));
+            AddCandidate(new FoundationSelectForm2(), "台阶式基础");
+            var listed = new List<string>();
+            var timer = new Timer { Interval = 30 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.OfType<frmFoundationEdit_3>().Where(f => f.Visible).ToList())
+                {
+                    listed.AddRange(Get<DataGridView>(f, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["foundation_no"].Value.ToString()));
+                    f.Close();
+                }
+            };
+            using (var form = new frmPathTwo_3())
+            {
+                Click(form, "frmPathTwo_3_Load");
+                var grid = Get<DataGridView>(form, "DataGridView1");
+                grid.CurrentCell = grid.Rows[0].Cells["towermessage_foundation"];
+                timer.Start();
+                Call(form, "DataGridView1_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(grid.Columns["towermessage_foundation"].Index, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                timer.Dispose();
+            }
+            Assert.Equal(new[] { "台阶式基础" }, listed);
+        }
     }
 }

@@ -74,21 +74,21 @@ namespace Tower_foundation.Tests
         }
 
         /// <summary>Line L1, schedule row of tower ZM1-30 leg 1 A in geology G1, as frmPathTwo_3 hands it to frmFoundationEdit_3.</summary>
-        internal static string DetailedDesignLine()
+        internal static string DetailedDesignLine(string mark = "A")
         {
             UseFreshDatabase();
             string folder = ProjectFolder();
-            Row("line_tower_xx", ("transmission_no", Line), ("tower_no", Tower), ("tower_xx", 1), ("tower_mark", "A"), ("tower_classify", "悬垂型"), ("tower_djlsxs", "L型"));
-            Row("line_geological_xx", ("transmission_no", Line), ("geology_no", Geology), ("tower_no_xx", 1), ("tower_no_mark", "A"), ("geology_lx", "回填土基础"),
+            Row("line_tower_xx", ("transmission_no", Line), ("tower_no", Tower), ("tower_xx", 1), ("tower_mark", mark), ("tower_classify", "悬垂型"), ("tower_djlsxs", "L型"));
+            Row("line_geological_xx", ("transmission_no", Line), ("geology_no", Geology), ("tower_no_xx", 1), ("tower_no_mark", mark), ("geology_lx", "回填土基础"),
                 ("geology_trlx", "可塑黏土(粉质黏土)"), ("geology_trlb", "人工填土"));
             Row("tower_message_xx", ("towermessage_line", Line), ("towermessage_tower", Tower), ("towermessage_name", Tower), ("towermessage_gelolgical", Geology),
-                ("towermessage_no", "T001"), ("towermessage_no_xx", 1), ("towermessage_no_mark", "A"));
+                ("towermessage_no", "T001"), ("towermessage_no_xx", 1), ("towermessage_no_mark", mark));
             Public.text8 = Public.text11 = Line;
             Public.text24 = Public.text61 = Public.text22 = Tower;
             Public.text25 = Public.text62 = Public.text21 = Geology;
             Public.text26 = "2";
             Public.text45 = 1;
-            Public.text46 = "A";
+            Public.text46 = mark;
             return folder;
         }
 
