@@ -220,7 +220,16 @@ namespace Tower_foundation.Tests
             }
             Assert.Empty(Fill("select * from tower_message").Rows);
             share.Rows[0].Cells[5].Value = "1";
-            Click(form, "button6_Click");
+            string[] selection = null;
+            using (var dialogs = new Dialogs { Seen = f => selection = new[] { Get<TextBox>(f, "textBox1").Text }.Concat(Get<ComboBox>(f, "comboBox2").Items.Cast<string>()).ToArray() })
+            {
+                Click(form, "button6_Click");
+                Assert.IsType<frmFoundationEdit_1>(dialogs.Forms.Single());
+            }
+            Assert.Equal(new[] { "L1", "ZM1-30", "JG1-24" }, selection);
+            using (var dialogs = new Dialogs { Seen = f => selection = new[] { "textBox2", "textBox3", "textBox5" }.Select(b => Get<TextBox>(f, b).Text).ToArray() })
+                Call(form, "dataGridView3_CellDoubleClick", share, new DataGridViewCellEventArgs(5, 0));
+            Assert.Equal(new[] { "ZM1-30", "1", "G2" }, selection);
 
             Assert.Equal(new[] { "1 ZM1-30 G1", "2 ZM1-30 G1", "3 ZM1-30 G2", "4 JG1-24 G1" },
                 Fill("select * from tower_message where towermessage_line='L1' order by ID").Rows.Cast<DataRow>()

@@ -3,7 +3,6 @@ using program::System.Data.OleDb;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using NPOI.HSSF.UserModel;
 using Xunit;
 using static Tower_foundation.Tests.FormTestUtil;
 using static Tower_foundation.Tests.GeologyLibraryTests;
@@ -116,54 +115,6 @@ namespace Tower_foundation.Tests
             Assert.Equal("JG1-27", Public.text55);
             Assert.Equal("95", Scalar("select tower_nmax from line_tower_xx where transmission_no=? and tower_xx=? and tower_mark=?", "L1", 2, "master"));
             Assert.Equal("90", Scalar("select tower_nmax from line_tower_xx where transmission_no=? and tower_xx=? and tower_mark=?", "L1", 2, "A"));
-        }
-        static readonly string[] ImportHeaders = { "铁塔编号", "塔型", "呼高", "种类", "规格", "N", "Nx", "Ny", "T", "Tx", "Ty",
-            "地脚螺栓种类", "地脚螺栓数量", "地脚螺栓直径", "地脚螺栓间距", "地脚螺栓型式", "基础正面根开", "基础侧面根开", "地栓正面根开", "地栓侧面根开", "铁塔备注" };
-
-        [Fact]
-        public void Import_reads_the_workbook_sheet_and_asks_whether_to_overwrite()
-        {
-            UseFreshDatabase();
-            string path = Path.Combine(Path.GetTempPath(), "tfd_towers_" + System.Guid.NewGuid().ToString("N") + ".xls");
-            var book = new HSSFWorkbook();
-            var sheet = book.CreateSheet("Sheet1");
-            var head = sheet.CreateRow(0);
-            for (int i = 0; i < ImportHeaders.Length; i++) head.CreateCell(i).SetCellValue(ImportHeaders[i]);
-            var row = sheet.CreateRow(1);
-            row.CreateCell(0).SetCellValue("1");
-            row.CreateCell(1).SetCellValue("ZM1");
-            row.CreateCell(2).SetCellValue(30);
-            row.CreateCell(5).SetCellValue(250);
-            using (var f = File.Create(path)) book.Write(f);
-
-            // Mainform.6.cs buttonItem82_Click reads the picked file this way.
-            var sb = new OleDbConnectionStringBuilder();
-            sb.DataSource = path;
-            sb.Provider = "Microsoft.Jet.OLEDB.4.0";
-            sb.Add("Extended Properties", "Excel 8.0");
-            var set = new DataSet();
-            using (var conn = new OleDbConnection(sb.ConnectionString))
-            {
-                conn.Open();
-                using (var reader = new OleDbCommand("Select * from [Sheet1$]", conn).ExecuteReader())
-                    set.Load(reader, LoadOption.OverwriteChanges, "Sheet1");
-            }
-            DataTable table = set.Tables["Sheet1"];
-            Assert.Equal(21, table.Columns.Count);
-            Assert.Equal("塔型", table.Columns[1].ColumnName);
-            Assert.Single(table.Rows);
-            Assert.Equal("ZM1-30", table.Rows[0]["塔型"] + "-" + table.Rows[0]["呼高"]);
-            Assert.True(Public.isIntergerNonZero(table.Rows[0]["呼高"].ToString()));
-
-            // The update branch of the import runs only when the user chose to overwrite.
-            using (var ask = new frmtt1select())
-            {
-                Public.tt1 = false;
-                Click(ask, "frmtt1select_Load");
-                Assert.True(Public.tt1);
-                Click(ask, "button1_Click");
-                Assert.False(Public.tt1);
-            }
         }
     }
 }

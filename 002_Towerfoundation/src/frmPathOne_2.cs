@@ -299,6 +299,39 @@ namespace Tower_foundation
                     Public.borehole[row.Index, c] = Public.borehole1[row.Index, c] == "0" ? "" : dataGridView3.Columns[c].Name;
                 }
             }
+            frmFoundationEdit_1 form = new frmFoundationEdit_1();
+            FillSummary(form.DataGridView3);
+            form.ShowDialog();
+        }
+
+        /// <summary>The line's foundations chosen so far (tower_message_cs), as the foundation editors list them.</summary>
+        private void FillSummary(DataGridView summary)
+        {
+            foreach (DataRow row in Fill(" SELECT * from tower_message_cs where towermessage_line=? order by ID", comboBox1.Text).Rows)
+            {
+                summary.Rows.Add(row["towermessage_gtmkbh"], row["towermessage_gtmc"], row["towermessage_hg"], row["towermessage_gtsl"], row["towermessage_dztj"], row["towermessage_xyjc"], row["towermessage_hnt"], row["towermessage_gc"]);
+            }
+        }
+
+        //一种杆塔在一种地质上的基础选型
+        private void dataGridView3_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 4)
+            {
+                return;
+            }
+            DataGridViewRow row = dataGridView3.Rows[e.RowIndex];
+            frmFoundationEdit_2 form = new frmFoundationEdit_2();
+            form.textBox1.Text = comboBox1.Text;
+            form.textBox2.Text = Public.text24 = row.Cells[0].Value.ToString();
+            form.textBox3.Text = Convert.ToString(row.Cells[e.ColumnIndex].Value);
+            form.textBox4.Text = row.Cells[0].Value.ToString();
+            form.textBox5.Text = dataGridView3.Columns[e.ColumnIndex].Name;
+            form.dataGridView1.DataSource = Fill(" SELECT * from line_foundation where transmission_no=? and tower_no=? and geology_no=?", comboBox1.Text, form.textBox2.Text, form.textBox5.Text);
+            form.dataGridView1.Columns["transmission_no"].Visible = false;
+            form.dataGridView1.Columns["ID"].Visible = false;
+            FillSummary(form.DataGridView3);
+            form.ShowDialog();
         }
     }
 }
