@@ -55,6 +55,7 @@ namespace Tower_foundation.Tests
         // 计算 there writes it back through the family's _保存CAD_ writer and draws it in CAD.
         [Theory]
         [InlineData("y型岩石嵌固基础ToolStripMenuItem_Click", "tabControl_ttjc_cad")]
+        [InlineData("岩石地面重力式基础ToolStripMenuItem_Click", "tabControl_ttjc_cad")]
         [InlineData("承台式岩石直锚基础ToolStripMenuItem_Click", "tabControl_ttjc_cad")]
         [InlineData("全掏挖基础隔壁碎石ToolStripMenuItem_Click", "tabControl_ttjc_cad")]
         [InlineData("单桩基础ToolStripMenuItem_Click", "tabControl_zjc_cad")]

@@ -226,11 +226,10 @@ namespace Tower_foundation
 
         private void 岩石地面重力式基础ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            BL.CurrentFileName = "岩石地面重力式基础";
+            BL.CurrentFileName = "新建文件";
             BL.jctypedat = "109";
             BL.TYPENAME = "台阶式基础";
-            // This menu item sets a display name instead of "新建文件". Type 109 then shares the tower
-            // foundation template.
+            // Type 109 shares the tower foundation template.
             _新建DAT文件_铁塔基础();
         }
 
