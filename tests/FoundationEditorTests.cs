@@ -82,6 +82,23 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
+        public void A_candidates_range_menu_lists_the_ranges_of_towers_of_like_uplift()
+        {
+            OptimisationLine();
+            using (var dialogs = new Dialogs())
+            {
+                var form = OptimisationEditor("台阶式基础");
+                int listed = -1;
+                dialogs.Seen = f => listed = Get<DataGridView>(f, "dataGridView1").Rows.Count;
+                Click(form, "toolStripMenuItem2_Click");
+                Assert.IsType<frmYouHa>(Assert.Single(dialogs.Forms));
+                Assert.Equal(new[] { Tower, Line, "台阶式基础", Geology }, new[] { Public.text18, Public.text33, Public.text39, Public.text40 });
+                Assert.Equal(1, listed);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void Saving_the_summary_replaces_the_line_rows_of_tower_message_cs()
         {
             OptimisationLine();

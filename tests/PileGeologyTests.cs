@@ -36,5 +36,28 @@ namespace Tower_foundation.Tests
             Assert.Single(rows);
             Assert.Equal(new object[] { "8", "7000" }, rows[0].ItemArray);
         }
+
+        [Fact]
+        public void Geology_picker_edits_the_pile_layers_of_the_selected_library_set()
+        {
+            UseFreshDatabase();
+            Fill("insert into geological(geology_no, geology_zjctrcs, geology_dmczdzdwy) values('G1','1','5')");
+            using (var dialogs = new Dialogs())
+            using (var picker = new Form_dizhi())
+            {
+                picker.Show();
+                dialogs.Seen = f =>
+                {
+                    Get<ComboBox>(f, "comboBox5").Text = "2";
+                    Get<TextBox>(f, "geology_dmczdzdwyTextBox").Text = "8";
+                    Click(f, "button1_Click");
+                };
+                Click(picker, "button_edit_Click");
+                Assert.IsType<frmGeologicalZhuangEdit>(Assert.Single(dialogs.Forms));
+                Assert.Equal("2", Get<DataGridView>(picker, "dataGridView_dz").Rows[0].Cells[1].Value);
+            }
+            Assert.Equal(new object[] { "2", "8" }, Fill("select geology_zjctrcs, geology_dmczdzdwy from geological where geology_no='G1'").Rows[0].ItemArray);
+            Assert.Single(Fill("select ID from geological_zjc where geology_no='G1'").Rows);
+        }
     }
 }

@@ -32,6 +32,7 @@ namespace Tower_foundation
             this.Column_jxdczl = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.button_ok = new System.Windows.Forms.Button();
             this.button_cancel = new System.Windows.Forms.Button();
+            this.button_edit = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_dz)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_tu)).BeginInit();
             this.SuspendLayout();
@@ -165,11 +166,22 @@ namespace Tower_foundation
             this.button_cancel.UseVisualStyleBackColor = true;
             this.button_cancel.Click += new System.EventHandler(this.button_cancel_Click);
             // 
+            // button_edit
+            // 
+            this.button_edit.Location = new System.Drawing.Point(12, 356);
+            this.button_edit.Name = "button_edit";
+            this.button_edit.Size = new System.Drawing.Size(100, 27);
+            this.button_edit.TabIndex = 4;
+            this.button_edit.Text = "编辑土层";
+            this.button_edit.UseVisualStyleBackColor = true;
+            this.button_edit.Click += new System.EventHandler(this.button_edit_Click);
+            // 
             // Form_dizhi
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(884, 395);
+            this.Controls.Add(this.button_edit);
             this.Controls.Add(this.button_cancel);
             this.Controls.Add(this.button_ok);
             this.Controls.Add(this.dataGridView_tu);
@@ -200,5 +212,6 @@ namespace Tower_foundation
         private System.Windows.Forms.DataGridViewTextBoxColumn Column_jxdczl;
         private System.Windows.Forms.Button button_ok;
         private System.Windows.Forms.Button button_cancel;
+        private System.Windows.Forms.Button button_edit;
     }
 }

@@ -110,6 +110,37 @@ namespace Tower_foundation
             }
         }
 
+        // 编辑土层: the pile soil layers of the selected set, in frmGeologicalZhuangEdit on the library
+        // tables. The layer count and the ground displacement it hands back through Public are the
+        // set's own columns, so they are kept there and the list is read again.
+        private void button_edit_Click(object sender, EventArgs e)
+        {
+            if (dataGridView_dz.CurrentRow == null)
+            {
+                return;
+            }
+            string no = Convert.ToString(dataGridView_dz.CurrentRow.Cells[0].Value);
+            OleDbConnection conn = new OleDbConnection(Public.str);
+            OleDbCommand cmd = new OleDbCommand("SELECT geology_zjctrcs, geology_dmczdzdwy FROM geological WHERE geology_no=?", conn);
+            cmd.Parameters.AddWithValue("?", no);
+            conn.Open();
+            OleDbDataReader r = cmd.ExecuteReader();
+            r.Read();
+            Public.textexra15 = r["geology_zjctrcs"].ToString();
+            Public.textexra_15 = r["geology_dmczdzdwy"].ToString();
+            r.Close();
+            Public.main1 = true;
+            Public.text15 = no;
+            new frmGeologicalZhuangEdit().ShowDialog();
+            cmd = new OleDbCommand("UPDATE geological SET geology_zjctrcs=?, geology_dmczdzdwy=? WHERE geology_no=?", conn);
+            cmd.Parameters.AddWithValue("?", Public.textexra15);
+            cmd.Parameters.AddWithValue("?", Public.textexra_15);
+            cmd.Parameters.AddWithValue("?", no);
+            cmd.ExecuteNonQuery();
+            conn.Close();
+            Form_dizhi_Load(sender, e);
+        }
+
         private void button_cancel_Click(object sender, EventArgs e)
         {
             Close();

@@ -430,5 +430,20 @@ namespace Tower_foundation
             DataGridView3.Rows.Remove(row);//再移除该行
         }
 
+        //右键优化范围: takes the ranges of a tower of like uplift for the candidate (frmYouHa)
+        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentRow == null)
+            {
+                return;
+            }
+            Public.text18 = dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString();
+            Public.text33 = textBox1.Text;
+            Public.text39 = dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString();
+            Public.text40 = dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString();
+            frmYouHa youha = new frmYouHa();
+            youha.ShowDialog();
+        }
+
     }
 }
