@@ -35,6 +35,20 @@ namespace Tower_foundation.Tests
             return f;
         }
 
+        // 帮助 → 使用说明 opens the manual beside the program; none ships, so the reason shows.
+        [Fact]
+        public void Help_opens_the_manual_or_says_why_not()
+        {
+            Start();
+            var f = Show();
+            using (var boxes = new MessageBoxes())
+            {
+                Click(f, "使用说明ToolStripMenuItem_Click");
+                Assert.Equal(new[] { "Cannot find the specified file" }, boxes.Texts);
+            }
+            f.Dispose();
+        }
+
         // The foundation editors' way in: Public.main false and the tower's file in BL.CurrentFileName.
         static FrmMain OpenAsEditor(string file)
         {

@@ -16,6 +16,12 @@ namespace Tower_foundation
             InitializeComponent();
         }
 
+        // 帮助 → 使用说明: the manual (_帮助).
+        private void 使用说明ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            _帮助();
+        }
+
         /// <summary>
         /// Puts the recent files of Menu.ini into the 数据编辑 menu. Opened by a foundation editor
         /// (Public.main false), it opens the editor's file, BL.CurrentFileName. Public.baocun starts

@@ -55,6 +55,7 @@ namespace Tower_foundation
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.帮助ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.中文版ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.使用说明ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.加密锁升级说明ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButton_opendat = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_opencad = new System.Windows.Forms.ToolStripButton();
@@ -1736,6 +1737,13 @@ namespace Tower_foundation
             this.中文版ToolStripMenuItem.Text = "中文版";
             this.中文版ToolStripMenuItem.Click += new System.EventHandler(this.中文版ToolStripMenuItem_Click);
             // 
+            // 使用说明ToolStripMenuItem
+            // 
+            this.使用说明ToolStripMenuItem.Name = "使用说明ToolStripMenuItem";
+            this.使用说明ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+            this.使用说明ToolStripMenuItem.Text = "使用说明";
+            this.使用说明ToolStripMenuItem.Click += new System.EventHandler(this.使用说明ToolStripMenuItem_Click);
+            // 
             // 加密锁升级说明ToolStripMenuItem
             // 
             this.加密锁升级说明ToolStripMenuItem.Name = "加密锁升级说明ToolStripMenuItem";
@@ -1747,6 +1755,7 @@ namespace Tower_foundation
             // 
             this.帮助ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.中文版ToolStripMenuItem,
+            this.使用说明ToolStripMenuItem,
             this.加密锁升级说明ToolStripMenuItem});
             this.帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
             this.帮助ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
@@ -15338,6 +15347,7 @@ namespace Tower_foundation
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem 帮助ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 中文版ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 使用说明ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 加密锁升级说明ToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton toolStripButton_opendat;
         private System.Windows.Forms.ToolStripButton toolStripButton_opencad;
