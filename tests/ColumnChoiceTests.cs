@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Xunit;
 using static Tower_foundation.Tests.FormTestUtil;
-using static Tower_foundation.Tests.JetDatabaseTests;
 
 namespace Tower_foundation.Tests
 {

@@ -37,28 +37,6 @@ namespace Tower_foundation.Tests
             public void Dispose() => timer.Dispose();
         }
 
-        static void Sql(string sql, params object[] values)
-        {
-            using (var conn = new OleDbConnection(Public.str))
-            {
-                var cmd = new OleDbCommand(sql, conn);
-                foreach (object v in values) cmd.Parameters.AddWithValue("?", v);
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        static object Scalar(string sql, params object[] values)
-        {
-            using (var conn = new OleDbConnection(Public.str))
-            {
-                var cmd = new OleDbCommand(sql, conn);
-                foreach (object v in values) cmd.Parameters.AddWithValue("?", v);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
         /// <summary>A fresh database and project folder; line L1 is the line Mainform hands on.</summary>
         static string Line()
         {
@@ -76,10 +54,10 @@ namespace Tower_foundation.Tests
         {
             foreach (int n in Enumerable.Range(1, towers))
                 foreach (string mark in new[] { "master", "A", "B", "C", "D" })
-                    Sql("insert into tower_message_xx(towermessage_no_mark,towermessage_no_xx,towermessage_no_xx_1,towermessage_no,towermessage_name,towermessage_name_1,towermessage_line,towermessage_gelolgical,towermessage_gelolgical_1,towermessage_tower,towermessage_foundation,towermessage_hnt,towermessage_gc,towermessage_gtbh,towermessage_jjm,towermessage_jcbh,towermessage_tzbh,towermessage_tzmc) values (?,?,?,?,?,?,'L1','土1','土1',?,'台阶式基础',?,?,?,'0','J1',?,?)",
+                    Fill("insert into tower_message_xx(towermessage_no_mark,towermessage_no_xx,towermessage_no_xx_1,towermessage_no,towermessage_name,towermessage_name_1,towermessage_line,towermessage_gelolgical,towermessage_gelolgical_1,towermessage_tower,towermessage_foundation,towermessage_hnt,towermessage_gc,towermessage_gtbh,towermessage_jjm,towermessage_jcbh,towermessage_tzbh,towermessage_tzmc) values (?,?,?,?,?,?,'L1','土1','土1',?,'台阶式基础',?,?,?,'0','J1',?,?)",
                         mark, n, n, "L1-" + n, "ZM" + n, "ZM" + n, "ZM" + n, mark == "master" ? "4" : "1", mark == "master" ? "40" : "10", "G" + n, "T" + n, "图" + n);
             string[] flags = ("jjm zxzgc sfdb fthd ftyxyszl ttzxzrdmbg qsd zdbg sjlt xylt hp dzqkhz jcdh jcxs jchntc2 bhm dc jcgc ybgj zzkd dbkd qg jcms dlxh dlzl hbhnt hbgj zdjcbgk dbfz tszl ttzl tqz tqg mmtz yjzdmj djytl ytzl ptjcwf dbjcwf djztf").Split(' ');
-            Sql("insert into line_edit(towermessage_line," + string.Join(",", flags.Select(f => "towermessage_" + f)) + ") values ('L1'" + string.Concat(flags.Select(f => ",0")) + ")");
+            Fill("insert into line_edit(towermessage_line," + string.Join(",", flags.Select(f => "towermessage_" + f)) + ") values ('L1'" + string.Concat(flags.Select(f => ",0")) + ")");
         }
 
         static int Count(string where) => Convert.ToInt32(Scalar("select count(*) from tower_message_xx where towermessage_line='L1'" + where));
@@ -102,12 +80,12 @@ namespace Tower_foundation.Tests
         public void Allocation_builds_the_schedule_and_opens_it()
         {
             string dir = Line();
-            Sql("insert into line_tower(transmission_no,tower_no,tower_type,tower_hg,tower_num,tower_tmax) values ('L1','ZM1-24','ZM1','24','2','800')");
-            Sql("insert into line_tower(transmission_no,tower_no,tower_type,tower_hg,tower_num,tower_tmax) values ('L1','JG1-21','JG1','21','1','800')");
-            Sql("insert into tower_message(towermessage_no,towermessage_name,towermessage_line,towermessage_tower,towermessage_hnt,towermessage_gc) values ('L1-1','ZM1-24','L1','ZM1-24','8','80')");
-            Sql("insert into tower_message(towermessage_no,towermessage_name,towermessage_line,towermessage_tower,towermessage_hnt,towermessage_gc) values ('L1-2','JG1-21','L1','JG1-21','9','90')");
-            Sql("insert into line_geological(transmission_no,geology_no) values ('L1','土1')");
-            Sql("insert into line_geological(transmission_no,geology_no) values ('L1','岩1')");
+            Fill("insert into line_tower(transmission_no,tower_no,tower_type,tower_hg,tower_num,tower_tmax) values ('L1','ZM1-24','ZM1','24','2','800')");
+            Fill("insert into line_tower(transmission_no,tower_no,tower_type,tower_hg,tower_num,tower_tmax) values ('L1','JG1-21','JG1','21','1','800')");
+            Fill("insert into tower_message(towermessage_no,towermessage_name,towermessage_line,towermessage_tower,towermessage_hnt,towermessage_gc) values ('L1-1','ZM1-24','L1','ZM1-24','8','80')");
+            Fill("insert into tower_message(towermessage_no,towermessage_name,towermessage_line,towermessage_tower,towermessage_hnt,towermessage_gc) values ('L1-2','JG1-21','L1','JG1-21','9','90')");
+            Fill("insert into line_geological(transmission_no,geology_no) values ('L1','土1')");
+            Fill("insert into line_geological(transmission_no,geology_no) values ('L1','岩1')");
             using (var form = new frmPathTwo_2())
             {
                 Click(form, "frmPathTwo_2_Load");
@@ -132,8 +110,8 @@ namespace Tower_foundation.Tests
         public void Allocation_refuses_counts_that_do_not_add_up()
         {
             Line();
-            Sql("insert into line_tower(transmission_no,tower_no,tower_num,tower_tmax) values ('L1','ZM1-24','2','800')");
-            Sql("insert into line_geological(transmission_no,geology_no) values ('L1','土1')");
+            Fill("insert into line_tower(transmission_no,tower_no,tower_num,tower_tmax) values ('L1','ZM1-24','2','800')");
+            Fill("insert into line_geological(transmission_no,geology_no) values ('L1','土1')");
             using (var form = new frmPathTwo_2())
             using (var boxes = new MessageBoxes())
             {
@@ -207,7 +185,7 @@ namespace Tower_foundation.Tests
         {
             Line();
             Schedule(1);
-            Sql("update tower_message_xx set towermessage_hnt='2.5' where towermessage_no_mark='C'");
+            Fill("update tower_message_xx set towermessage_hnt='2.5' where towermessage_no_mark='C'");
             using (var form = new frmPathTwo_3())
             {
                 Click(form, "frmPathTwo_3_Load");

@@ -58,7 +58,7 @@ namespace Tower_foundation.Tests
                 Assert.Equal(new[] { "TYPE", "101" }, new[] { dat[0], dat[1].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0] });
                 // The engine handed back the sizes the file holds, and they were written back.
                 Assert.Equal(new object[] { "600" }, Values("select foundation_zzkd from foundation_tjsjc where towermessage_no=?", Tower + Geology));
-                DataRow row = Sql("select * from line_foundation where foundation_no='台阶式基础'").Rows[0];
+                DataRow row = Fill("select * from line_foundation where foundation_no='台阶式基础'").Rows[0];
                 Assert.Equal(new object[] { "0.00", "0.00", true }, new[] { row["foundation_hnt"], row["foundation_gc"], row["xuanze"] });
                 form.Close();
             }
@@ -110,7 +110,7 @@ namespace Tower_foundation.Tests
                 ClickCell(form, "dat");
                 Click(form, "button5_Click");
                 Assert.Equal(new[] { "保存成功" }, boxes.Texts);
-                DataRow row = Sql("select * from tower_message_cs where towermessage_line=?", Line).Rows.Cast<DataRow>().Single();
+                DataRow row = Fill("select * from tower_message_cs where towermessage_line=?", Line).Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { Tower, "ZM1", "30", "2", Geology, "台阶式基础", "0", "0" },
                     new[] { "gtmkbh", "gtmc", "hg", "gtsl", "dztj", "xyjc", "hnt", "gc" }.Select(c => row["towermessage_" + c]));
                 Assert.Equal(new object[] { "other" }, Values("select towermessage_gtmkbh from tower_message_cs where towermessage_line='L2'"));
@@ -237,7 +237,7 @@ namespace Tower_foundation.Tests
                 Assert.Equal(new[] { "ZM1-30,ZM1,30,2,G1,台阶式基础,0.00,0.00" }, Summary(form));
                 Click(form, "button5_Click");
                 Assert.Equal("保存成功", boxes.Texts.Last());
-                DataRow row = Sql("select * from tower_message_xx").Rows.Cast<DataRow>().Single();
+                DataRow row = Fill("select * from tower_message_xx").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "T001", "台阶式基础", "0.00", 1L, "A" },
                     new[] { "no", "foundation", "hnt", "no_xx", "no_mark" }.Select(c => row["towermessage_" + c]));
                 Assert.Equal("0.00", Public.text47);
@@ -258,7 +258,7 @@ namespace Tower_foundation.Tests
                 form.textBox5.Text = Geology;
                 form.textBox3.Text = "2";
                 form.Show();
-                form.dataGridView1.DataSource = Sql("select * from line_foundation where transmission_no=? and tower_no=? and geology_no=?", Line, Tower, Geology);
+                form.dataGridView1.DataSource = Fill("select * from line_foundation where transmission_no=? and tower_no=? and geology_no=?", Line, Tower, Geology);
                 ClickCell(form, "dat");
                 Assert.True(File.Exists(File1(folder, "台阶式基础")));
                 Assert.Equal(new object[] { "0.00" }, Values("select foundation_hnt from line_foundation"));
@@ -287,7 +287,7 @@ namespace Tower_foundation.Tests
                 BL.TYPENAME = "台阶式基础";
                 Call(form, "savedat", file, "台阶式基础");
                 Assert.Empty(boxes.Texts);
-                Assert.Equal(new object[] { "700", "1600" }, Sql("select foundation_zzkd, foundation_zzgd from foundation_tjsjc where towermessage_no=?", Tower + Geology).Rows[0].ItemArray);
+                Assert.Equal(new object[] { "700", "1600" }, Fill("select foundation_zzkd, foundation_zzgd from foundation_tjsjc where towermessage_no=?", Tower + Geology).Rows[0].ItemArray);
                 form.Close();
             }
         }

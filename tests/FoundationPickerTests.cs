@@ -17,26 +17,12 @@ namespace Tower_foundation.Tests
     {
         internal const string Line = "L1", Tower = "ZM1-30", Geology = "G1";
 
-        internal static DataTable Sql(string sql, params object[] values)
-        {
-            var conn = new OleDbConnection(Public.str);
-            var da = new OleDbDataAdapter(sql, conn);
-            foreach (object v in values) da.SelectCommand.Parameters.AddWithValue("?", v);
-            var ds = new DataSet();
-            conn.Open();
-            da.Fill(ds, "t");
-            conn.Close();
-            return ds.Tables.Count > 0 ? ds.Tables["t"] : new DataTable();
-        }
-
-        internal static object[] Values(string sql, params object[] values) => Sql(sql, values).Rows.Cast<DataRow>().Select(r => r[0]).ToArray();
-
         /// <summary>Inserts a row that holds "1" in every column but the ones given.</summary>
         internal static void Row(string table, params (string col, object val)[] values)
         {
-            var cols = Sql("select * from " + table + " where 1=0").Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c != "ID").ToList();
+            var cols = Fill("select * from " + table + " where 1=0").Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c != "ID").ToList();
             var given = values.ToDictionary(v => v.col, v => v.val);
-            Sql("insert into " + table + "(" + string.Join(",", cols.Select(c => "\"" + c + "\"")) + ") values(" + string.Join(",", cols.Select(c => "?")) + ")",
+            Fill("insert into " + table + "(" + string.Join(",", cols.Select(c => "\"" + c + "\"")) + ") values(" + string.Join(",", cols.Select(c => "?")) + ")",
                 cols.Select(c => given.TryGetValue(c, out object v) ? v : "1").ToArray());
         }
 

@@ -235,11 +235,11 @@ namespace Tower_foundation.Tests
         {
             string folder = OptimisationLine();
             string dir = Start();
-            Sql("update line_tower set tower_djlszl=?", "Q235");
-            Sql("update geological_trcs_line set geology_tchd2=?,geology_tchd3=?,geology_tchd4=?,geology_tchd5=?,geology_trrz2=?,geology_trrz3=?,geology_trrz4=?,geology_trrz5=?", "", "", "", "", "", "", "", "");
+            Fill("update line_tower set tower_djlszl=?", "Q235");
+            Fill("update geological_trcs_line set geology_tchd2=?,geology_tchd3=?,geology_tchd4=?,geology_tchd5=?,geology_trrz2=?,geology_trrz3=?,geology_trrz4=?,geology_trrz5=?", "", "", "", "", "", "", "", "");
             Row("geological_zjc_line", ("transmission_no", Line), ("geology_no", Geology), ("geology_jbxs1", "0.7"), ("geology_trlx1", "黏性土"));
             foreach (string c in new[] { "mz", "jxczl", "nmzj", "yxzd", "hd", "jbxs", "jxdczl", "trlx" })
-                for (int i = 2; i <= 10; i++) Sql("update geological_zjc_line set geology_" + c + i + "=?", "");
+                for (int i = 2; i <= 10; i++) Fill("update geological_zjc_line set geology_" + c + i + "=?", "");
             string file = Path.Combine(folder, code + ".dat");
             using (var boxes = new MessageBoxes(DialogResult.Yes))
             {
@@ -247,7 +247,7 @@ namespace Tower_foundation.Tests
                 foreach (var (c, v) in new[] { ("foundation_type", "普通基础"), ("foundation_jslx", "优选"), ("foundation_lntqddj", "C25"), ("foundation_zzzjgg", "HRB400"),
                     ("foundation_tjzjgg", "HRB400"), ("foundation_dbzjgg", "HRB400"), ("foundation_zclx", "支立于土中"), ("foundation_hsxs", "1.35"), ("foundation_sfkd", "0") })
                     foreach (string t in new[] { "foundation_tjsjc", "foundation_btwxzjc", "foundation_ctsyszmjc", "foundation_dctz", "foundation_rgwkz" })
-                        try { Sql("update " + t + " set " + c + "=?", v); } catch { }
+                        try { Fill("update " + t + " set " + c + "=?", v); } catch { }
                 Public.text12 = Tower + Geology;
                 BL.jctypedat = code;
                 var editor = new frmFoundationEdit_1();

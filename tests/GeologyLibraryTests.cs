@@ -9,17 +9,6 @@ namespace Tower_foundation.Tests
 {
     public class GeologyLibraryTests
     {
-        internal static string Scalar(string sql, params object[] args)
-        {
-            using (var conn = new OleDbConnection(Public.str))
-            {
-                var cmd = new OleDbCommand(sql, conn);
-                foreach (object a in args) cmd.Parameters.AddWithValue("?", a);
-                conn.Open();
-                return cmd.ExecuteScalar()?.ToString();
-            }
-        }
-
         static void SaveLibrarySet(string name, string trzd)
         {
             Public.text19 = name;

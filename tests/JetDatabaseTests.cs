@@ -12,19 +12,6 @@ namespace Tower_foundation.Tests
     /// <summary>The rules of the OleDb replacement (stubs/OleDb) that the program's jobs rest on.</summary>
     public class JetDatabaseTests
     {
-        /// <summary>Runs one statement on Public.str the way the program does (adapter Fill).</summary>
-        internal static DataTable Fill(string sql, params object[] values)
-        {
-            var conn = new OleDbConnection(Public.str);
-            var da = new OleDbDataAdapter(sql, conn);
-            foreach (object v in values) da.SelectCommand.Parameters.AddWithValue("?", v);
-            var ds = new DataSet();
-            conn.Open();
-            da.Fill(ds, "t");
-            conn.Close();
-            return ds.Tables["t"];
-        }
-
         [Fact]
         public void Jet_forms_run_parameters_bind_by_position_and_text_compares_without_case()
         {

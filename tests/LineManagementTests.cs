@@ -12,71 +12,9 @@ using static Tower_foundation.Tests.FormTestUtil;
 
 namespace Tower_foundation.Tests
 {
-    /// <summary>
-    /// While alive, answers the modal windows a handler opens instead of blocking: message boxes
-    /// (answered, text kept), file dialogs (FileName typed, opened), folder dialogs (cancelled) and
-    /// any other form (kept in Forms after Seen has looked at it, then closed).
-    /// </summary>
-    sealed class Dialogs : IDisposable
-    {
-        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-        public readonly List<string> Messages = new List<string>();
-        public readonly List<Form> Forms = new List<Form>();
-        public string FileName;
-        public Action<Form> Seen = f => { };
-        readonly Timer timer = new Timer { Interval = 30 };
-
-        public Dialogs(DialogResult answer = DialogResult.OK)
-        {
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Modal || !f.Visible || f.DialogResult != DialogResult.None || Forms.Contains(f)) continue;
-                    object owner = f.GetType().GetField("owner", Private)?.GetValue(f);
-                    if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
-                    {
-                        Messages.Add((string)f.GetType().GetField("msgbox_text", Private).GetValue(f));
-                        f.DialogResult = answer;
-                    }
-                    else if (owner is FileDialog)
-                    {
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(owner)).Text = FileName;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(owner)).PerformClick();
-                    }
-                    else if (owner != null)
-                    {
-                        f.DialogResult = DialogResult.Cancel;
-                    }
-                    else
-                    {
-                        Forms.Add(f);
-                        Seen(f);
-                        f.Close();
-                    }
-                }
-            };
-            timer.Start();
-        }
-
-        public void Dispose() => timer.Dispose();
-    }
-
     /// <summary>Line management: new line, open and edit a line, delete, database select.</summary>
     public class LineManagementTests
     {
-        internal static DataTable Fill(string sql, params object[] values)
-        {
-            var conn = new OleDbConnection(Public.str);
-            var da = new OleDbDataAdapter(sql, conn);
-            foreach (object v in values) da.SelectCommand.Parameters.AddWithValue("?", v);
-            var ds = new DataSet();
-            conn.Open();
-            da.Fill(ds, "t");
-            conn.Close();
-            return ds.Tables["t"];
-        }
-
         internal static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "tfd_" + Guid.NewGuid().ToString("N"));

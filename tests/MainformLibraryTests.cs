@@ -26,12 +26,7 @@ namespace Tower_foundation.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible)
-                        {
-                            object dialog = f.GetType().GetField("owner", Inner).GetValue(f);
-                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Inner).GetValue(dialog)).Text = file;
-                            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Inner).Invoke(dialog, new object[] { null, EventArgs.Empty });
-                        }
+                        Answer.FileDialog(f, file);
                         if (f is frmtt1select && f.Visible)
                             Click(f, overwrite ? "button1_Click" : "button2_Click");
                     }

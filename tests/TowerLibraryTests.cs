@@ -11,17 +11,6 @@ namespace Tower_foundation.Tests
 {
     public class TowerLibraryTests
     {
-        static void Exec(string sql, params object[] args)
-        {
-            using (var conn = new OleDbConnection(Public.str))
-            {
-                var cmd = new OleDbCommand(sql, conn);
-                foreach (object a in args) cmd.Parameters.AddWithValue("?", a);
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         // Opens a tower form, fills 塔型, 呼高 and N, and presses 保存.
         static void SaveTower(frmTowerAdd form, string type, string hg, string n)
         {
@@ -95,7 +84,7 @@ namespace Tower_foundation.Tests
         public void Line_tower_edit_updates_line_tower()
         {
             UseFreshDatabase();
-            Exec("insert into line_tower(transmission_no,tower_no,tower_type,tower_hg,tower_nmax) values (?,?,?,?,?)", "L1", "ZM1-30", "ZM1", "30", "100");
+            Fill("insert into line_tower(transmission_no,tower_no,tower_type,tower_hg,tower_nmax) values (?,?,?,?,?)", "L1", "ZM1-30", "ZM1", "30", "100");
             Public.text33 = "L1"; Public.text18 = "ZM1-30";
             using (var edit = new frmTowerEdit_1()) SaveTower(edit, null, null, "120");
             Assert.Equal("120", Scalar("select tower_nmax from line_tower where transmission_no=? and tower_no=?", "L1", "ZM1-30"));
