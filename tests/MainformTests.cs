@@ -219,5 +219,31 @@ namespace Tower_foundation.Tests
             foreach (var c in components.Where(c => c.Value != main && !(c.Value is Timer) && !(c.Value is DevComponents.DotNetBar.SuperTooltip) && !(c.Value is DataGridViewColumn)))
                 Assert.True(c.Value is ToolStripItem item ? item.Owner != null : ((Control)c.Value).Parent != null, c.Key + " is not placed");
         }
+
+        [Fact]
+        public void A_closed_window_that_showed_a_message_box_is_collected_without_ending_the_run()
+        {
+            UseFreshDatabase();
+            for (int i = 0; i < 10; i++)
+            {
+                Assert.Equal(new[] { "地质参数名称不能为空，请核对" }, AddGeologyWithNoName());
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+        }
+
+        // In a method of its own, so that nothing on the test's stack keeps the closed windows alive.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static List<string> AddGeologyWithNoName()
+        {
+            using (var boxes = new MessageBoxes())
+            using (new Dialogs { Seen = f => Get<Button>(f, "button1").PerformClick() })
+            {
+                Click(new Mainform(), "buttonItem47_Click");
+                return boxes.Texts;
+            }
+        }
     }
 }

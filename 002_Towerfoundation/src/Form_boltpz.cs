@@ -128,7 +128,7 @@ namespace Tower_foundation
 
         private void button_ck_Click(object sender, EventArgs e)
         {
-            BoltDrawingForm f = new BoltDrawingForm();
+            using BoltDrawingForm f = new BoltDrawingForm();
             f.ShowDialog();
         }
     }

@@ -131,7 +131,7 @@ namespace Tower_foundation
             r.Close();
             Public.main1 = true;
             Public.text15 = no;
-            new frmGeologicalZhuangEdit().ShowDialog();
+            using (frmGeologicalZhuangEdit form = new frmGeologicalZhuangEdit()) form.ShowDialog();
             cmd = new OleDbCommand("UPDATE geological SET geology_zjctrcs=?, geology_dmczdzdwy=? WHERE geology_no=?", conn);
             cmd.Parameters.AddWithValue("?", Public.textexra15);
             cmd.Parameters.AddWithValue("?", Public.textexra_15);

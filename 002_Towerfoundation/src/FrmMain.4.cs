@@ -783,7 +783,7 @@ namespace Tower_foundation
 			{
 				if (File.Exists(BL.ProgramPath + "C_B6120.txt"))
 				{
-					new Form_C6120().ShowDialog();
+					using (Form_C6120 form = new Form_C6120()) form.ShowDialog();
 					return;
 				}
 			}
@@ -791,7 +791,7 @@ namespace Tower_foundation
 			{
 				if (File.Exists(BL.ProgramPath + "C_B4312.txt"))
 				{
-					new Frm_Tzdsbj().ShowDialog();
+					using (Frm_Tzdsbj form = new Frm_Tzdsbj()) form.ShowDialog();
 					this.pb._读土重度上拔角4312();
 					// If the custom soil entry is new, it replaces the last item in the list, so
 					// the last entry must be the custom slot.
@@ -811,7 +811,7 @@ namespace Tower_foundation
 		{
 			if (File.Exists(BL.ProgramPath + "C_B5220.txt"))
 			{
-				new Frm_Czlxzxs().ShowDialog();
+				using (Frm_Czlxzxs form = new Frm_Czlxzxs()) form.ShowDialog();
 				this.pb._读宽度深度系数5220();
 				if (this.comboBox_djxz.Items.IndexOf(BL.trlx_xyzdy) == -1)
 				{

@@ -486,7 +486,7 @@ namespace Tower_foundation
         //地栓数据路径配置
         private void 地栓数据路径配置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form_boltpz fbp = new Form_boltpz();
+            using Form_boltpz fbp = new Form_boltpz();
             fbp.ShowDialog();
         }
         //单桩基础

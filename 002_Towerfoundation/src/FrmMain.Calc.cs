@@ -86,7 +86,7 @@ namespace Tower_foundation
             {
                 // The merge names the joined drawing in BL.Mfile.
                 string mfile = BL.Mfile;
-                FrmLYHB lyhb = new FrmLYHB();
+                using FrmLYHB lyhb = new FrmLYHB();
                 if (BL.laya == "1") { lyhb.TextBox_la.Text = dxf[0]; }
                 else { lyhb.TextBox_ya.Text = dxf[0]; }
                 lyhb.ShowDialog();

@@ -679,7 +679,7 @@ namespace Tower_foundation
                         return;
                     }
                 }
-                frmPathOne_2 path = new frmPathOne_2();
+                using frmPathOne_2 path = new frmPathOne_2();
                 path.ShowDialog();
             }
         }

@@ -855,7 +855,7 @@ namespace Tower_foundation
                         return;
                     }
                 }
-                frmPathOne_2 frm1 = new frmPathOne_2();
+                using frmPathOne_2 frm1 = new frmPathOne_2();
                 frm1.ShowDialog();
             }
         }

@@ -21,7 +21,7 @@ namespace Tower_foundation
                     return false;
                 }
             }
-            T form = new T();
+            using T form = new T();
             // ShowDialog blocks, so true is returned only after the new form has closed.
             form.ShowDialog();
             return true;

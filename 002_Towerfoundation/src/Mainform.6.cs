@@ -109,7 +109,7 @@ namespace Tower_foundation
                         }
                         // Shown modally before any row is written, so Public.tt1, tested for
                         // updates, is read only after this dialog closes.
-                        frmtt1select frm = new frmtt1select();
+                        using frmtt1select frm = new frmtt1select();
                         frm.ShowDialog();
                         // Checks run row by row, so a bad row stops the import after the earlier
                         // rows are already written, and the summary message is not shown.
@@ -281,7 +281,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmPathTwo_3 frm = new frmPathTwo_3();
+            using frmPathTwo_3 frm = new frmPathTwo_3();
             frm.ShowDialog();
         }
 
@@ -298,7 +298,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmXlmc frm = new frmXlmc();
+            using frmXlmc frm = new frmXlmc();
             frm.ShowDialog();
         }
 
@@ -317,7 +317,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmDeleteLine frm = new frmDeleteLine();
+            using frmDeleteLine frm = new frmDeleteLine();
             frm.ShowDialog();
         }
 
@@ -338,7 +338,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmXlmc frm = new frmXlmc();
+            using frmXlmc frm = new frmXlmc();
             frm.ShowDialog();
         }
 
@@ -353,7 +353,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmDeleteLine frm = new frmDeleteLine();
+            using frmDeleteLine frm = new frmDeleteLine();
             frm.ShowDialog();
         }
 

@@ -193,7 +193,7 @@ namespace Tower_foundation
                 }
 
             }
-            frmPathOne frmOne = new frmPathOne();
+            using frmPathOne frmOne = new frmPathOne();
            
             // ShowDialog is modal, so the main window is blocked until the route dialog closes.
             frmOne.ShowDialog();
@@ -225,7 +225,7 @@ namespace Tower_foundation
                 }
 
             }
-            frmPathOne frmOne = new frmPathOne();
+            using frmPathOne frmOne = new frmPathOne();
 
             frmOne.ShowDialog();
         }
@@ -248,7 +248,7 @@ namespace Tower_foundation
                 }
 
             }
-            frmPathThree frmThree = new frmPathThree();
+            using frmPathThree frmThree = new frmPathThree();
            
             frmThree.ShowDialog();
         }
@@ -268,7 +268,7 @@ namespace Tower_foundation
                 }
 
             }
-            frmPathThree frmThree = new frmPathThree();
+            using frmPathThree frmThree = new frmPathThree();
           
             frmThree.ShowDialog();
         }

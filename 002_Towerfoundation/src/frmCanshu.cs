@@ -27,102 +27,102 @@ namespace Tower_foundation
 
         private void button1_Click(object sender, EventArgs e)
         {
-            new ConcreteStrengthForm().ShowDialog();
+            using (ConcreteStrengthForm form = new ConcreteStrengthForm()) form.ShowDialog();
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            new SteelStrengthForm().ShowDialog();
+            using (SteelStrengthForm form = new SteelStrengthForm()) form.ShowDialog();
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-            new RebarStrengthForm().ShowDialog();
+            using (RebarStrengthForm form = new RebarStrengthForm()) form.ShowDialog();
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            new BoltStrengthForm().ShowDialog();
+            using (BoltStrengthForm form = new BoltStrengthForm()) form.ShowDialog();
         }
 
         private void button5_Click(object sender, EventArgs e)
         {
-            new AnchorBoltStrengthForm().ShowDialog();
+            using (AnchorBoltStrengthForm form = new AnchorBoltStrengthForm()) form.ShowDialog();
         }
 
         private void button6_Click(object sender, EventArgs e)
         {
-            new ConcretePoForm().ShowDialog();
+            using (ConcretePoForm form = new ConcretePoForm()) form.ShowDialog();
         }
 
         private void button7_Click(object sender, EventArgs e)
         {
-            new FoundationCoefficientForm().ShowDialog();
+            using (FoundationCoefficientForm form = new FoundationCoefficientForm()) form.ShowDialog();
         }
 
         private void button8_Click(object sender, EventArgs e)
         {
-            new UpliftCoefficientForm().ShowDialog();
+            using (UpliftCoefficientForm form = new UpliftCoefficientForm()) form.ShowDialog();
         }
 
         private void button9_Click(object sender, EventArgs e)
         {
-            new SoilWeightCriticalDepthForm().ShowDialog();
+            using (SoilWeightCriticalDepthForm form = new SoilWeightCriticalDepthForm()) form.ShowDialog();
         }
 
         private void button10_Click(object sender, EventArgs e)
         {
-            new Frm_Jqfljsd().ShowDialog();
+            using (Frm_Jqfljsd form = new Frm_Jqfljsd()) form.ShowDialog();
         }
 
         private void button11_Click(object sender, EventArgs e)
         {
-            new Frm_Sphzxs().ShowDialog();
+            using (Frm_Sphzxs form = new Frm_Sphzxs()) form.ShowDialog();
         }
 
         private void button12_Click(object sender, EventArgs e)
         {
-            new Frm_Czlxsh().ShowDialog();
+            using (Frm_Czlxsh form = new Frm_Czlxsh()) form.ShowDialog();
         }
 
         private void button13_Click(object sender, EventArgs e)
         {
-            new Frm_Czlxzxs().ShowDialog();
+            using (Frm_Czlxzxs form = new Frm_Czlxzxs()) form.ShowDialog();
         }
 
         private void button14_Click(object sender, EventArgs e)
         {
-            new Frm_Gjcs().ShowDialog();
+            using (Frm_Gjcs form = new Frm_Gjcs()) form.ShowDialog();
         }
 
         private void button15_Click(object sender, EventArgs e)
         {
-            new Frm_Jgzj().ShowDialog();
+            using (Frm_Jgzj form = new Frm_Jgzj()) form.ShowDialog();
         }
 
         private void button16_Click(object sender, EventArgs e)
         {
-            new Form_GJsymbol().ShowDialog();
+            using (Form_GJsymbol form = new Form_GJsymbol()) form.ShowDialog();
         }
 
         private void button17_Click(object sender, EventArgs e)
         {
-            new DrawingParametersForm().ShowDialog();
+            using (DrawingParametersForm form = new DrawingParametersForm()) form.ShowDialog();
         }
 
         private void button18_Click(object sender, EventArgs e)
         {
-            new PadProtectionCapForm().ShowDialog();
+            using (PadProtectionCapForm form = new PadProtectionCapForm()) form.ShowDialog();
         }
 
         private void button19_Click(object sender, EventArgs e)
         {
-            new Form_Price().ShowDialog();
+            using (Form_Price form = new Form_Price()) form.ShowDialog();
         }
 
         private void button20_Click(object sender, EventArgs e)
         {
-            new OptimizationRangeForm().ShowDialog();
+            using (OptimizationRangeForm form = new OptimizationRangeForm()) form.ShowDialog();
         }
     }
 }

@@ -441,7 +441,7 @@ namespace Tower_foundation
             Public.text33 = textBox1.Text;
             Public.text39 = dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString();
             Public.text40 = dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString();
-            frmYouHa youha = new frmYouHa();
+            using frmYouHa youha = new frmYouHa();
             youha.ShowDialog();
         }
 

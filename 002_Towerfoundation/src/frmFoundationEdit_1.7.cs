@@ -39,7 +39,7 @@ namespace Tower_foundation
             // read it. The range, mode and rebuild flags it sets (fwstart, fwend, sfjs, sfjs1,
             // jcxx, cyxx) are read only after ShowDialog returns.
             Public.text6 = this.textBox1.Text;
-            frmFw frmfw = new frmFw();
+            using frmFw frmfw = new frmFw();
             Public.sfgb = false;
             frmfw.ShowDialog();
 

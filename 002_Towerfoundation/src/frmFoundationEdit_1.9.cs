@@ -271,7 +271,7 @@ namespace Tower_foundation
                             }
                         }
                        
-                        FrmMain frm = new FrmMain();
+                        using FrmMain frm = new FrmMain();
                         // ShowDialog blocks, so the steps below run only after the edit dialog has
                         // closed.
                         frm.ShowDialog();

@@ -257,7 +257,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmGeologicalEdit_1 form2 = new frmGeologicalEdit_1();
+            using frmGeologicalEdit_1 form2 = new frmGeologicalEdit_1();
             form2.ShowDialog();
             // After a successful geology edit, the foundation list is reloaded and the rows for
             // this tower and borehole are removed from DataGridView3.
@@ -329,7 +329,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmTowerEdit_1 form2 = new frmTowerEdit_1();
+            using frmTowerEdit_1 form2 = new frmTowerEdit_1();
             form2.ShowDialog();
         }
         //增加杆塔Button3
@@ -341,7 +341,7 @@ namespace Tower_foundation
                 Public.text21 = comboBox1.Text;
                 Public.text22 = textBox2.Text;
                 Public.zdjs = false;
-                frmFoundationSelect_1 form = new frmFoundationSelect_1();
+                using frmFoundationSelect_1 form = new frmFoundationSelect_1();
                 form.ShowDialog();
                 if (form.DialogResult == DialogResult.OK)
                 {

@@ -271,7 +271,7 @@ namespace Tower_foundation
                                 return;
                             }
                         }
-                        FrmMain vvv = new FrmMain();
+                        using FrmMain vvv = new FrmMain();
                         vvv.ShowDialog();
                         this.Text = "基础优化选型";
                         // Public.baocun is read after the modal editor closes; the editor is

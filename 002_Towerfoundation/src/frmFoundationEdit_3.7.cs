@@ -227,7 +227,7 @@ namespace Tower_foundation
                             }
                         }
 
-                        FrmMain frmMain = new FrmMain();
+                        using FrmMain frmMain = new FrmMain();
                         frmMain.ShowDialog();
                         this.Text = "基础优化选型";
                         if (Public.baocun == true)

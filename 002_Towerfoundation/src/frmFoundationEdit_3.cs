@@ -173,7 +173,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmGeologicalEdit_2 frm = new frmGeologicalEdit_2();
+            using frmGeologicalEdit_2 frm = new frmGeologicalEdit_2();
             frm.ShowDialog();
         }
 
@@ -193,7 +193,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmTowerEdit_2 frm = new frmTowerEdit_2();
+            using frmTowerEdit_2 frm = new frmTowerEdit_2();
             frm.ShowDialog();
         }
         private void button3_Click(object sender, EventArgs e)
@@ -209,7 +209,7 @@ namespace Tower_foundation
                 // The picker is opened with zdjs cleared.
                 Public.zdjs = false;
 
-                FoundationSelectForm2 frm = new FoundationSelectForm2();
+                using FoundationSelectForm2 frm = new FoundationSelectForm2();
                 frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {

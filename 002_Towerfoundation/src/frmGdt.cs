@@ -45,7 +45,7 @@ namespace Tower_foundation
                 Public.text48 = "";
                 Public.text61 = row.Cells["towermessage_name"].Value.ToString();
                 Public.text62 = row.Cells["towermessage_gelolgical"].Value.ToString();
-                new frmFoundationEdit_3().ShowDialog();
+                using (frmFoundationEdit_3 form = new frmFoundationEdit_3()) form.ShowDialog();
                 frmGdt_Load(sender, e);
             }
         }

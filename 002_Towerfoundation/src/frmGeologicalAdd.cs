@@ -61,7 +61,7 @@ namespace Tower_foundation
             {
                 return;
             }
-            frmGeologicalEdit_1 frm = new frmGeologicalEdit_1();
+            using frmGeologicalEdit_1 frm = new frmGeologicalEdit_1();
             if (frm.ShowDialog() != DialogResult.OK)
             {
                 removegeology();

@@ -37,7 +37,7 @@ namespace Tower_foundation
             }
             Public.text19 = dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString();
             Public.main1 = true;
-            frmGeologicalEdit_1 frm = new frmGeologicalEdit_1();
+            using frmGeologicalEdit_1 frm = new frmGeologicalEdit_1();
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 frmGeologicalEdit_Load(sender, e);

@@ -494,7 +494,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmAgrotype1 f = new frmAgrotype1();
+            using frmAgrotype1 f = new frmAgrotype1();
             // ShowDialog blocks until the editor closes. Closing the window with the title-bar
             // button also returns Cancel, so the reload runs on the usual way out.
             if (f.ShowDialog() == DialogResult.Cancel)
@@ -522,7 +522,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmAgrotype2 f = new frmAgrotype2();
+            using frmAgrotype2 f = new frmAgrotype2();
             // The reload runs only on a Cancel result, which includes closing with the title-bar
             // button.
             if (f.ShowDialog() == DialogResult.Cancel)

@@ -299,7 +299,7 @@ namespace Tower_foundation
                     Public.borehole[row.Index, c] = Public.borehole1[row.Index, c] == "0" ? "" : dataGridView3.Columns[c].Name;
                 }
             }
-            frmFoundationEdit_1 form = new frmFoundationEdit_1();
+            using frmFoundationEdit_1 form = new frmFoundationEdit_1();
             FillSummary(form.DataGridView3);
             form.ShowDialog();
         }
@@ -321,7 +321,7 @@ namespace Tower_foundation
                 return;
             }
             DataGridViewRow row = dataGridView3.Rows[e.RowIndex];
-            frmFoundationEdit_2 form = new frmFoundationEdit_2();
+            using frmFoundationEdit_2 form = new frmFoundationEdit_2();
             form.textBox1.Text = comboBox1.Text;
             form.textBox2.Text = Public.text24 = row.Cells[0].Value.ToString();
             form.textBox3.Text = Convert.ToString(row.Cells[e.ColumnIndex].Value);

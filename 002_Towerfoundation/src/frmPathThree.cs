@@ -38,7 +38,7 @@ namespace Tower_foundation
             Public.text38 = comboBox1.Text;
             Public.ksbj = true;
             Public.text36 = "";
-            frmPathOne_2 frm = new frmPathOne_2();
+            using frmPathOne_2 frm = new frmPathOne_2();
             frm.ShowDialog();
             Close();
         }

@@ -1179,7 +1179,7 @@ namespace Tower_foundation
                 #endregion
 
                 mxacc.Close();
-                frmPathTwo_3 frmPathTwo_3 = new frmPathTwo_3();
+                using frmPathTwo_3 frmPathTwo_3 = new frmPathTwo_3();
                 frmPathTwo_3.ShowDialog();
 
 
@@ -1187,7 +1187,7 @@ namespace Tower_foundation
             else
             {
 
-                frmPathTwo_3 frmPathTwo_3 = new frmPathTwo_3();
+                using frmPathTwo_3 frmPathTwo_3 = new frmPathTwo_3();
                 frmPathTwo_3.ShowDialog();
             }
 

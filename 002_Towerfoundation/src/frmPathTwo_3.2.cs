@@ -171,7 +171,7 @@ namespace Tower_foundation
                     return;
                 }
             }
-            frmXuanze frm = new frmXuanze();
+            using frmXuanze frm = new frmXuanze();
             // The dialog is modal, so the reload runs only after it closes.
             frm.ShowDialog();
             frmPathTwo_3_Load(sender, e);

@@ -102,7 +102,7 @@ public partial class frmPathTwo_3 : Form
 						return;
 					}
 				}
-				frmGdt frmGdt = new frmGdt();
+				using frmGdt frmGdt = new frmGdt();
 				frmGdt.ShowDialog();
 				DataGridView1.CurrentRow.Cells["towermessage_hnt"].Value = Public.text49;
 				DataGridView1.CurrentRow.Cells["towermessage_gc"].Value = Public.text50;

@@ -31,7 +31,7 @@ namespace Tower_foundation
 							return;
 						}
 					}
-					new frmGtbh().ShowDialog();
+					using (frmGtbh form = new frmGtbh()) form.ShowDialog();
 					for (int i = 0; i < DataGridView1.RowCount; i++)
 					{
 						if (Convert.ToInt32(DataGridView1.Rows[i].Cells["towermessage_no_xx_1"].Value.ToString()) == Public.text51)
@@ -59,7 +59,7 @@ namespace Tower_foundation
 					Public.text62 = DataGridView1.CurrentRow.Cells["towermessage_gelolgical"].Value.ToString();
 					if (DataGridView1.CurrentRow.Cells["towermessage_name_1"].Value.ToString() != "" && DataGridView1.CurrentRow.Cells["towermessage_gelolgical_1"].Value.ToString() != "")
 					{
-						new frmFoundationEdit_3().ShowDialog();
+						using (frmFoundationEdit_3 form = new frmFoundationEdit_3()) form.ShowDialog();
 					}
 					else
 					{
@@ -114,7 +114,7 @@ namespace Tower_foundation
 								return;
 							}
 						}
-						new frmTowerEdit_2().ShowDialog();
+						using (frmTowerEdit_2 form = new frmTowerEdit_2()) form.ShowDialog();
 					}
 					if (num == 0)
 					{
@@ -126,7 +126,7 @@ namespace Tower_foundation
 								return;
 							}
 						}
-						new frmTowerAdd_2().ShowDialog();
+						using (frmTowerAdd_2 form = new frmTowerAdd_2()) form.ShowDialog();
 					}
 					DataGridView1.CurrentRow.Cells["towermessage_name_1"].Value = Public.text55;
 					button5_Click_1(sender, e);
@@ -164,7 +164,7 @@ namespace Tower_foundation
 								return;
 							}
 						}
-						new frmGeologicalEdit_2().ShowDialog();
+						using (frmGeologicalEdit_2 form = new frmGeologicalEdit_2()) form.ShowDialog();
 					}
 					if (num2 == 0)
 					{
@@ -176,7 +176,7 @@ namespace Tower_foundation
 								return;
 							}
 						}
-						new frmGeologicalAdd_2().ShowDialog();
+						using (frmGeologicalAdd_2 form = new frmGeologicalAdd_2()) form.ShowDialog();
 					}
 					DataGridView1.CurrentRow.Cells["towermessage_gelolgical_1"].Value = Public.text54;
 					button5_Click_1(sender, e);

@@ -37,7 +37,7 @@ namespace Tower_foundation
             }
             Public.text8 = comboBox1.Text;
             Public.text31 = ((DataRowView)comboBox1.SelectedItem)["transmission_lj"].ToString();
-            frmPathTwo_2 frm = new frmPathTwo_2();
+            using frmPathTwo_2 frm = new frmPathTwo_2();
             frm.ShowDialog();
             if (Public.xb)
             {
