@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using AnyCAD.Platform;
@@ -87,6 +88,40 @@ namespace Tower_foundation.Tests
                 }
             }
         }
+
+        [Fact]
+        public void A_dug_a_low_cap_pile_and_a_half_dug_slanted_model_open_again_as_saved()
+        {
+            string dir = UseProgramCopy();
+            string[] models =
+            {
+                "TYPE=全掏挖基础\nH1=1500\nH2=1000\nH3=600\nT=200\nd=1000\nD=1800\nK=1\nKl=0\nS=22\nSn=14\nB=36\nBn=4\nBJ=200\n" +
+                    "BL=1500\nBL1=100\nBS=L\nBhd=10\nBhn=5\nBhi=250\nRhn=12\nRhd=8\n",
+                "TYPE=低承台桩基础\nH1=500\nH2=1000\nH3=15000\nT=100\nB1=4000\nB2=0\nL1=4000\nL2=0\nb=1000\nd=800\nN=4\nJ=2400\n" +
+                    "S=22\nSn=16\nS1=16\nSn1=20\nS2=20\nSn2=12\nB=42\nBN=4\nBJ=250\nBL=1800\nBL1=150\nBS=L\nBhd=10\nBhn=5\nBhi=250\nRhn=8\nRhd=10\nα1=0\nα2=0\n",
+                "TYPE=半掏挖斜柱基础\nH1=1500\nH2=800\nH3=1200\nH4=600\nT=200\nd=1000\nd1=1400\nD=1800\nα1=0.1\nα2=0.12\nS=22\nSn=14\n",
+            };
+            using (var boxes = new MessageBoxes())
+                foreach (string model in models)
+                {
+                    string mod = WriteModel(dir, model);
+                    string[] opened;
+                    using (Form_3d form = Open(mod))
+                    {
+                        opened = Texts(form);
+                        Click(form, "保存ToolStripMenuItem_Click");
+                    }
+                    Assert.Equal(model, string.Concat(File.ReadAllLines(mod, Encoding.UTF8).Select(l => l + "\n")));
+                    using (Form_3d form = Open(mod))
+                        Assert.Equal(opened, Texts(form));
+                    // Only the drawing is refused (no key); the model is read without error.
+                    Assert.All(boxes.Texts, t => Assert.Equal("对不起，该加密锁没有此功能！", t));
+                }
+        }
+
+        /// <summary>The texts of the window's text boxes and combo boxes.</summary>
+        static string[] Texts(Form_3d form) => typeof(Form_3d).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+            .Select(f => f.GetValue(form)).Where(c => c is TextBox || c is ComboBox).Select(c => ((Control)c).Text).ToArray();
 
         [Fact]
         public void Stl_export_writes_the_drawn_solids_and_import_shows_them()

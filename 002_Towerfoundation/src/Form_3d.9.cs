@@ -419,15 +419,15 @@ namespace Tower_foundation
                         sw.WriteLine("K=" + comboBox_kdsl.Text);
                         sw.WriteLine("Kl=" + textBox_kdjj.Text);
                     }
-                    sw.WriteLine("S=" + textBox_zzzjzj.Text);
-                    sw.WriteLine("Sn=" + textBox_zzzjsl.Text);
-
-                    if (JC_TYPE == "半掏挖斜柱基础")
+                    else if (JC_TYPE == "半掏挖斜柱基础")
                     {
                         sw.WriteLine("α1=" + textBox_zmpd.Text);
                         sw.WriteLine("α2=" + textBox_cmpd.Text);
                     }
-                    else
+                    sw.WriteLine("S=" + textBox_zzzjzj.Text);
+                    sw.WriteLine("Sn=" + textBox_zzzjsl.Text);
+
+                    if (JC_TYPE != "半掏挖斜柱基础")
                     {
                         sw.WriteLine("B=" + textBox_dszj.Text);
                         sw.WriteLine("Bn=" + textBox_dssl.Text);
@@ -435,6 +435,14 @@ namespace Tower_foundation
                         sw.WriteLine("BL=" + textBox_dscd.Text);
                         sw.WriteLine("BL1=100");
                         sw.WriteLine("BS=" + textBox_dszl.Text);
+                    }
+                    if (JC_TYPE == "全掏挖基础" || JC_TYPE == "岩石基础-嵌固式2" || JC_TYPE == "人工挖孔桩基础")
+                    {
+                        sw.WriteLine("Bhd=" + textBox_dsgjzj.Text);
+                        sw.WriteLine("Bhn=" + textBox_dsgjsl.Text);
+                        sw.WriteLine("Bhi=" + bhi);
+                        sw.WriteLine("Rhn=" + textBox_zjgjsl.Text);
+                        sw.WriteLine("Rhd=" + textBox_zjgjzj.Text);
                     }
                 }
                 else if (JC_TYPE == "岩石基础-嵌固式1" || JC_TYPE == "岩石基础-嵌固高柱")
@@ -501,6 +509,11 @@ namespace Tower_foundation
                     sw.WriteLine("BL=" + textBox_dscd.Text);
                     sw.WriteLine("BL1=150");
                     sw.WriteLine("BS=" + textBox_dszl.Text);
+                    sw.WriteLine("Bhd=" + textBox_dsgjzj.Text);
+                    sw.WriteLine("Bhn=" + textBox_dsgjsl.Text);
+                    sw.WriteLine("Bhi=" + bhi);
+                    sw.WriteLine("Rhn=" + textBox_zjgjsl.Text);
+                    sw.WriteLine("Rhd=" + textBox_zjgjzj.Text);
                     sw.WriteLine("α1=0");
                     sw.WriteLine("α2=0");
                 }
