@@ -407,6 +407,32 @@ namespace Tower_foundation.Tests
             }
         }
 
+        // Each Load gives the grid a cell style with its alignment only; Mono fills in none of
+        // its colours, so the values were drawn in the empty colour.
+        [Fact]
+        public void Canshu_dialog_grid_draws_its_values_in_a_colour()
+        {
+            UseProgramCopy();
+            var styles = new List<DataGridViewCellStyle>();
+            using (new Dialogs(f => styles.Add(Grid(f, "dataGridView_jcfjfxxs").Rows[1].Cells[1].InheritedStyle)))
+            using (var form = new frmCanshu())
+                Click(form, "button7_Click");
+            Assert.NotEqual(System.Drawing.Color.Empty, Assert.Single(styles).ForeColor);
+        }
+
+        // Under Mono a row's inherited style is its own: without a font there, painting its row number threw.
+        [Fact]
+        public void SoilWeightUpliftAngle_grid_paints()
+        {
+            UseProgramCopy();
+            using (var form = new Frm_Tzdsbj())
+            using (var bitmap = new System.Drawing.Bitmap(600, 300))
+            {
+                Click(form, "Frm_Tzdsbj_Load");
+                Grid(form, "dataGridView_Tzdsbj").DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, 600, 300));
+            }
+        }
+
         [Fact]
         public void Canshu_is_the_edit_path_where_dialogs_save()
         {

@@ -61,6 +61,18 @@ namespace Tower_foundation.Tests
             }
         }
 
+        // Under Mono a row's inherited style is its own: without a font there, painting the step
+        // grid's row numbers threw and ended TFD_3D.
+        [Fact]
+        public void Step_grid_of_an_opened_model_paints()
+        {
+            string dir = UseProgramCopy();
+            using (var boxes = new MessageBoxes())
+            using (Form_3d form = Open(WriteModel(dir, StepModel)))
+            using (var bitmap = new System.Drawing.Bitmap(400, 200))
+                Get<DataGridView>(form, "dataGridView_Tj").DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, 400, 200));
+        }
+
         [Fact]
         public void Saving_writes_the_panels_to_the_model_which_reopens_with_them()
         {

@@ -45,6 +45,7 @@ namespace Tower_foundation
             Djlsqdsjz_dataGridView.RowHeadersVisible = false;
             Djlsqdsjz_dataGridView.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             Djlsqdsjz_dataGridView.RowTemplate.DefaultCellStyle.Font = Djlsqdsjz_dataGridView.Font;// Mono takes a row's font from its own style alone
+            Djlsqdsjz_dataGridView.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = Djlsqdsjz_dataGridView.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
             ////读取文件内容
             StreamReader srReadFile = new StreamReader(BL.ProgramPath + "C_B3022.txt", System.Text.Encoding.UTF8);
             int hang_count, lie_count;
@@ -227,7 +228,7 @@ namespace Tower_foundation
             this.okButton.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.okButton.Location = new System.Drawing.Point(141, 422);
             this.okButton.Name = "okButton";
-            this.okButton.Size = new System.Drawing.Size(75, 24);
+            this.okButton.Size = new System.Drawing.Size(75, 27);
             this.okButton.TabIndex = 9;
             this.okButton.Text = "确定";
             this.okButton.UseVisualStyleBackColor = true;
@@ -238,7 +239,7 @@ namespace Tower_foundation
             this.cansel1.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.cansel1.Location = new System.Drawing.Point(375, 422);
             this.cansel1.Name = "cansel1";
-            this.cansel1.Size = new System.Drawing.Size(75, 24);
+            this.cansel1.Size = new System.Drawing.Size(75, 27);
             this.cansel1.TabIndex = 10;
             this.cansel1.Text = "取消";
             this.cansel1.UseVisualStyleBackColor = true;

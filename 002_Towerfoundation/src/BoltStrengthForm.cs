@@ -27,6 +27,7 @@ namespace Tower_foundation
             t.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridView_Dxlsqdsj.DefaultCellStyle = t;
             dataGridView_Dxlsqdsj.RowTemplate.DefaultCellStyle.Font = dataGridView_Dxlsqdsj.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Dxlsqdsj.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Dxlsqdsj.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 
             // Draws 1-based row numbers in the row headers, since the grid has no row-number
             // column.

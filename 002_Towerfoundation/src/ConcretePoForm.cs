@@ -21,6 +21,7 @@ namespace Tower_foundation
             CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridView_Hntpz.DefaultCellStyle = CellStyle;
             dataGridView_Hntpz.RowTemplate.DefaultCellStyle.Font = dataGridView_Hntpz.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Hntpz.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Hntpz.ForeColor, SelectionForeColor = System.Drawing.SystemColors.HighlightText, SelectionBackColor = System.Drawing.SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
             dataGridView_Hntpz.RowHeadersVisible = false;
             StreamReader sr = new StreamReader(BL.ProgramPath + "C_B7410.txt", System.Text.Encoding.UTF8);
            

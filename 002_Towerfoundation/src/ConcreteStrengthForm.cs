@@ -44,6 +44,7 @@ namespace Tower_foundation
 			dataGridView_Tusjz.RowHeadersVisible = false;//隐藏行标
 			dataGridView_Tusjz.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));//fonts
 			dataGridView_Tusjz.RowTemplate.DefaultCellStyle.Font = dataGridView_Tusjz.Font;// Mono takes a row's font from its own style alone
+			dataGridView_Tusjz.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Tusjz.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 			string ss = BL.ProgramPath + "C_B3018.txt";
 			StreamReader sr = new StreamReader(ss, System.Text.Encoding.UTF8);//列出当前混凝土强度设计值相关数据
 			int I_hang, I_lie;//I_hang，I_lie数组最大行，列      

@@ -28,6 +28,7 @@ namespace Tower_foundation
             Y = this.Height;
             setTag(this);
             dataGridView_Tj.AlternatingRowsDefaultCellStyle.BackColor = Color.LightBlue;
+            dataGridView_Tj.RowTemplate.DefaultCellStyle.Font = dataGridView_Tj.RowsDefaultCellStyle.Font;// Mono takes a row's font from its own style alone
             tabPage1.BackColor = System.Drawing.SystemColors.Control;
             tabPage2.BackColor = System.Drawing.SystemColors.Control;
           string  cg_tm = "";

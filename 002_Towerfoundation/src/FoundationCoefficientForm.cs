@@ -50,6 +50,7 @@ namespace Tower_foundation
 			dataGridView_jcfjfxxs.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 			dataGridView_jcfjfxxs.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));//fonts
 			dataGridView_jcfjfxxs.RowTemplate.DefaultCellStyle.Font = dataGridView_jcfjfxxs.Font;// Mono takes a row's font from its own style alone
+			dataGridView_jcfjfxxs.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_jcfjfxxs.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 			string ss = BL.ProgramPath + "C_B3016.txt";
 			StreamReader sr = new StreamReader(ss, System.Text.Encoding.UTF8);//列出当前基础附加分项系数相关数据
 			int I_hang, I_lie;//I_hang，I_lie数组最大行，列     
@@ -225,7 +226,7 @@ namespace Tower_foundation
 			dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
 			dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
 			this.dataGridView_jcfjfxxs.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
-			this.dataGridView_jcfjfxxs.RowTemplate.Height = 23;
+			this.dataGridView_jcfjfxxs.RowTemplate.Height = 27;
 			this.dataGridView_jcfjfxxs.Size = new System.Drawing.Size(799, 171);
 			this.dataGridView_jcfjfxxs.TabIndex = 0;
 			// 
@@ -284,7 +285,7 @@ namespace Tower_foundation
 			this.jcfjfxxs_sure.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.jcfjfxxs_sure.Location = new System.Drawing.Point(193, 325);
 			this.jcfjfxxs_sure.Name = "jcfjfxxs_sure";
-			this.jcfjfxxs_sure.Size = new System.Drawing.Size(75, 23);
+			this.jcfjfxxs_sure.Size = new System.Drawing.Size(75, 27);
 			this.jcfjfxxs_sure.TabIndex = 4;
 			this.jcfjfxxs_sure.Text = "确定";
 			this.jcfjfxxs_sure.UseVisualStyleBackColor = true;
@@ -295,7 +296,7 @@ namespace Tower_foundation
 			this.jcfjfxxs_cancel.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.jcfjfxxs_cancel.Location = new System.Drawing.Point(543, 325);
 			this.jcfjfxxs_cancel.Name = "jcfjfxxs_cancel";
-			this.jcfjfxxs_cancel.Size = new System.Drawing.Size(75, 23);
+			this.jcfjfxxs_cancel.Size = new System.Drawing.Size(75, 27);
 			this.jcfjfxxs_cancel.TabIndex = 5;
 			this.jcfjfxxs_cancel.Text = "取消";
 			this.jcfjfxxs_cancel.UseVisualStyleBackColor = true;

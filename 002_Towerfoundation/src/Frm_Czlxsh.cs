@@ -24,6 +24,7 @@ namespace Tower_foundation
             dataGridViewStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
             this.dataGridView_czlxsh.DefaultCellStyle = dataGridViewStyle1;//单元格内容居中显示
             dataGridView_czlxsh.RowTemplate.DefaultCellStyle.Font = dataGridView_czlxsh.Font;// Mono takes a row's font from its own style alone
+            dataGridView_czlxsh.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_czlxsh.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
             dataGridView_czlxsh.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 
             StreamReader czlxshinput=new StreamReader(BL.ProgramPath+"C_B5230.txt",Encoding.UTF8);

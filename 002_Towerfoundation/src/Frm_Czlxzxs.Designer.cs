@@ -103,7 +103,7 @@ namespace Tower_foundation
             this.Czlxzxs_sure.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Czlxzxs_sure.Location = new System.Drawing.Point(193, 538);
             this.Czlxzxs_sure.Name = "Czlxzxs_sure";
-            this.Czlxzxs_sure.Size = new System.Drawing.Size(75, 25);
+            this.Czlxzxs_sure.Size = new System.Drawing.Size(75, 27);
             this.Czlxzxs_sure.TabIndex = 9;
             this.Czlxzxs_sure.Text = "确定";
             this.Czlxzxs_sure.UseVisualStyleBackColor = true;
@@ -114,7 +114,7 @@ namespace Tower_foundation
             this.Czlxzxs_button2.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Czlxzxs_button2.Location = new System.Drawing.Point(458, 538);
             this.Czlxzxs_button2.Name = "Czlxzxs_button2";
-            this.Czlxzxs_button2.Size = new System.Drawing.Size(75, 25);
+            this.Czlxzxs_button2.Size = new System.Drawing.Size(75, 27);
             this.Czlxzxs_button2.TabIndex = 10;
             this.Czlxzxs_button2.Text = "取消";
             this.Czlxzxs_button2.UseVisualStyleBackColor = true;
@@ -289,7 +289,7 @@ namespace Tower_foundation
             this.Czlxsh_sure.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Czlxsh_sure.Location = new System.Drawing.Point(198, 418);
             this.Czlxsh_sure.Name = "Czlxsh_sure";
-            this.Czlxsh_sure.Size = new System.Drawing.Size(75, 25);
+            this.Czlxsh_sure.Size = new System.Drawing.Size(75, 27);
             this.Czlxsh_sure.TabIndex = 0;
             this.Czlxsh_sure.Text = "确定";
             this.Czlxsh_sure.UseVisualStyleBackColor = true;
@@ -300,7 +300,7 @@ namespace Tower_foundation
             this.czlxsh_cancel.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.czlxsh_cancel.Location = new System.Drawing.Point(412, 418);
             this.czlxsh_cancel.Name = "czlxsh_cancel";
-            this.czlxsh_cancel.Size = new System.Drawing.Size(75, 25);
+            this.czlxsh_cancel.Size = new System.Drawing.Size(75, 27);
             this.czlxsh_cancel.TabIndex = 5;
             this.czlxsh_cancel.Text = "取消";
             this.czlxsh_cancel.UseVisualStyleBackColor = true;

@@ -27,6 +27,7 @@ namespace Tower_foundation
             dataGridViewStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
             this.dataGridView_Czlxzxss.DefaultCellStyle = dataGridViewStyle1;//单元格内容居中显示
             dataGridView_Czlxzxss.RowTemplate.DefaultCellStyle.Font = dataGridView_Czlxzxss.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Czlxzxss.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Czlxzxss.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 
             dataGridView_Czlxzxss.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
 

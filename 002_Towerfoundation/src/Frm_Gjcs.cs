@@ -22,6 +22,7 @@ namespace Tower_foundation
 			style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 			dataGridView_Gjcs.DefaultCellStyle = style;
 			dataGridView_Gjcs.RowTemplate.DefaultCellStyle.Font = dataGridView_Gjcs.Font;// Mono takes a row's font from its own style alone
+			dataGridView_Gjcs.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Gjcs.ForeColor, SelectionForeColor = System.Drawing.SystemColors.HighlightText, SelectionBackColor = System.Drawing.SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 			StreamReader sr = new StreamReader(BL.ProgramPath + "D_STEEL.txt", Encoding.UTF8);
 			// The header line holds the row count, a second field, and a keep-spacing flag in the
 			// third field. Runs of whitespace become single commas so that any spacing splits

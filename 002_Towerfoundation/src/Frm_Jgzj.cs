@@ -29,8 +29,10 @@ namespace Tower_foundation
             style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridView_Jgzj.DefaultCellStyle = style;
             dataGridView_Jgzj.RowTemplate.DefaultCellStyle.Font = dataGridView_Jgzj.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Jgzj.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Jgzj.ForeColor, SelectionForeColor = System.Drawing.SystemColors.HighlightText, SelectionBackColor = System.Drawing.SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
             dataGridView_Jgzj1.DefaultCellStyle = style;
             dataGridView_Jgzj1.RowTemplate.DefaultCellStyle.Font = dataGridView_Jgzj1.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Jgzj1.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Jgzj1.ForeColor, SelectionForeColor = System.Drawing.SystemColors.HighlightText, SelectionBackColor = System.Drawing.SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 
             // D_JG.txt holds a count line, that many rows of four fields, then a second count line
             // and that many rows of two fields. Save must write the same order.

@@ -53,7 +53,7 @@ namespace Tower_foundation
             this.Jqfljsd_depth});
             this.dataGridView_Jqfljsd.Location = new System.Drawing.Point(12, 160);
             this.dataGridView_Jqfljsd.Name = "dataGridView_Jqfljsd";
-            this.dataGridView_Jqfljsd.RowTemplate.Height = 23;
+            this.dataGridView_Jqfljsd.RowTemplate.Height = 27;
             this.dataGridView_Jqfljsd.Size = new System.Drawing.Size(535, 304);
             this.dataGridView_Jqfljsd.TabIndex = 0;
             // 
@@ -103,7 +103,7 @@ namespace Tower_foundation
             this.Jqfljsd_sure.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Jqfljsd_sure.Location = new System.Drawing.Point(131, 501);
             this.Jqfljsd_sure.Name = "Jqfljsd_sure";
-            this.Jqfljsd_sure.Size = new System.Drawing.Size(75, 25);
+            this.Jqfljsd_sure.Size = new System.Drawing.Size(75, 27);
             this.Jqfljsd_sure.TabIndex = 5;
             this.Jqfljsd_sure.Text = "确定";
             this.Jqfljsd_sure.UseVisualStyleBackColor = true;
@@ -114,7 +114,7 @@ namespace Tower_foundation
             this.Jqfljsd_cancel.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Jqfljsd_cancel.Location = new System.Drawing.Point(312, 501);
             this.Jqfljsd_cancel.Name = "Jqfljsd_cancel";
-            this.Jqfljsd_cancel.Size = new System.Drawing.Size(75, 25);
+            this.Jqfljsd_cancel.Size = new System.Drawing.Size(75, 27);
             this.Jqfljsd_cancel.TabIndex = 6;
             this.Jqfljsd_cancel.Text = "取消";
             this.Jqfljsd_cancel.UseVisualStyleBackColor = true;

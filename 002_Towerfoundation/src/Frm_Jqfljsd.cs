@@ -28,6 +28,7 @@ namespace Tower_foundation
 
             dataGridView_Jqfljsd.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             dataGridView_Jqfljsd.RowTemplate.DefaultCellStyle.Font = dataGridView_Jqfljsd.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Jqfljsd.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Jqfljsd.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 
             this.dataGridView_Jqfljsd.Rows.Clear();
             this.dataGridView_Jqfljsd.Rows.Add(6);

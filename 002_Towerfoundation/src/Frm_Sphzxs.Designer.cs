@@ -71,7 +71,7 @@ namespace Tower_foundation
             this.dataGridView_Sphzxs.RowHeadersDefaultCellStyle = dataGridViewCellStyle1;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.dataGridView_Sphzxs.RowsDefaultCellStyle = dataGridViewCellStyle2;
-            this.dataGridView_Sphzxs.RowTemplate.Height = 23;
+            this.dataGridView_Sphzxs.RowTemplate.Height = 27;
             this.dataGridView_Sphzxs.Size = new System.Drawing.Size(676, 124);
             this.dataGridView_Sphzxs.TabIndex = 0;
             // 

@@ -37,6 +37,7 @@ namespace Tower_foundation
 
             dataGridView_Sphzxs.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             dataGridView_Sphzxs.RowTemplate.DefaultCellStyle.Font = dataGridView_Sphzxs.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Sphzxs.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Sphzxs.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 
             StreamReader sr = new StreamReader(BL.ProgramPath + "C_B4211.txt", System.Text.Encoding.UTF8);
 

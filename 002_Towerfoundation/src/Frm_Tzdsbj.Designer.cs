@@ -69,7 +69,7 @@ namespace Tower_foundation
             this.dataGridView_Tzdsbj.Location = new System.Drawing.Point(63, 105);
             this.dataGridView_Tzdsbj.Name = "dataGridView_Tzdsbj";
             this.dataGridView_Tzdsbj.ReadOnly = true;
-            this.dataGridView_Tzdsbj.RowTemplate.Height = 23;
+            this.dataGridView_Tzdsbj.RowTemplate.Height = 27;
             this.dataGridView_Tzdsbj.Size = new System.Drawing.Size(554, 292);
             this.dataGridView_Tzdsbj.TabIndex = 0;
             // 
@@ -119,7 +119,7 @@ namespace Tower_foundation
             this.Tzdsbj_sure.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Tzdsbj_sure.Location = new System.Drawing.Point(159, 520);
             this.Tzdsbj_sure.Name = "Tzdsbj_sure";
-            this.Tzdsbj_sure.Size = new System.Drawing.Size(75, 25);
+            this.Tzdsbj_sure.Size = new System.Drawing.Size(75, 27);
             this.Tzdsbj_sure.TabIndex = 9;
             this.Tzdsbj_sure.Text = "确定";
             this.Tzdsbj_sure.UseVisualStyleBackColor = true;
@@ -130,7 +130,7 @@ namespace Tower_foundation
             this.Tzdsbj_cancel.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Tzdsbj_cancel.Location = new System.Drawing.Point(446, 521);
             this.Tzdsbj_cancel.Name = "Tzdsbj_cancel";
-            this.Tzdsbj_cancel.Size = new System.Drawing.Size(75, 25);
+            this.Tzdsbj_cancel.Size = new System.Drawing.Size(75, 27);
             this.Tzdsbj_cancel.TabIndex = 10;
             this.Tzdsbj_cancel.Text = "取消";
             this.Tzdsbj_cancel.UseVisualStyleBackColor = true;

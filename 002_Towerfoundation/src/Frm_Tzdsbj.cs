@@ -23,6 +23,8 @@ namespace Tower_foundation
             dataGridView_Tzdsbj.DefaultCellStyle = dgvc;
             this.dataGridView_Tzdsbj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
             dataGridView_Tzdsbj.Font = new Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            dataGridView_Tzdsbj.RowTemplate.DefaultCellStyle.Font = dataGridView_Tzdsbj.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Tzdsbj.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Tzdsbj.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
             StreamReader sr = new StreamReader(BL.ProgramPath + @"C_B4312.txt", Encoding.UTF8);
             rs.DealString(sr.ReadLine());
             // The count includes the custom-soil line, so all - 1 table rows are read. With 11

@@ -236,7 +236,7 @@ namespace Tower_foundation
             this.Tzfljsd_dataGridView_tuzhong.GridColor = System.Drawing.SystemColors.ControlText;
             this.Tzfljsd_dataGridView_tuzhong.Location = new System.Drawing.Point(68, 111);
             this.Tzfljsd_dataGridView_tuzhong.Name = "Tzfljsd_dataGridView_tuzhong";
-            this.Tzfljsd_dataGridView_tuzhong.RowTemplate.Height = 23;
+            this.Tzfljsd_dataGridView_tuzhong.RowTemplate.Height = 27;
             this.Tzfljsd_dataGridView_tuzhong.Size = new System.Drawing.Size(605, 128);
             this.Tzfljsd_dataGridView_tuzhong.TabIndex = 0;
             // 

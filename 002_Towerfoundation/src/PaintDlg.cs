@@ -26,6 +26,7 @@ namespace Tower_foundation
             this.dataGridView_Kbttjqm.DefaultCellStyle = columnHeaderStyle;
             this.dataGridView_Kbttjqm.Font = new System.Drawing.Font("宋体", 12.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             dataGridView_Kbttjqm.RowTemplate.DefaultCellStyle.Font = dataGridView_Kbttjqm.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Kbttjqm.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Kbttjqm.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
             this.dataGridView_Kbttjqm.Rows.Clear();
             // These six rows are placeholders; they are cleared and replaced by the row count read
             // from the file.
@@ -131,6 +132,7 @@ namespace Tower_foundation
             this.Tzfljsd_dataGridView_tuzhong.RowHeadersVisible = false;
             this.Tzfljsd_dataGridView_tuzhong.Font = new System.Drawing.Font("宋体", 12.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             Tzfljsd_dataGridView_tuzhong.RowTemplate.DefaultCellStyle.Font = Tzfljsd_dataGridView_tuzhong.Font;// Mono takes a row's font from its own style alone
+            Tzfljsd_dataGridView_tuzhong.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = Tzfljsd_dataGridView_tuzhong.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 
             StreamReader SR_Cu_LinJie = new StreamReader(BL.ProgramPath + "C_B4311.txt", System.Text.Encoding.UTF8);
             int t;

@@ -50,6 +50,7 @@ namespace Tower_foundation
             dataGridView_Gjqdsj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
             dataGridView_Gjqdsj.Font = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             dataGridView_Gjqdsj.RowTemplate.DefaultCellStyle.Font = dataGridView_Gjqdsj.Font;// Mono takes a row's font from its own style alone
+            dataGridView_Gjqdsj.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Gjqdsj.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
             ////读取文件内容
             StreamReader srReadFile = new StreamReader(BL.ProgramPath + "C_B3020.txt", System.Text.Encoding.UTF8);
             int hang_count, lie_count;

@@ -42,6 +42,7 @@ public class SteelStrengthForm : Form
         dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleCenter;
         this.dataGridView_Gcqdsj.DefaultCellStyle = dataGridViewCellStyle2;
         dataGridView_Gcqdsj.RowTemplate.DefaultCellStyle.Font = dataGridView_Gcqdsj.Font;// Mono takes a row's font from its own style alone
+        dataGridView_Gcqdsj.DefaultCellStyle.ApplyStyle(new DataGridViewCellStyle { ForeColor = dataGridView_Gcqdsj.ForeColor, SelectionForeColor = SystemColors.HighlightText, SelectionBackColor = SystemColors.Highlight });// Mono fills in no colour the grid's style lacks
 
 
         this.dataGridView_Gcqdsj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_Tu_RowPostPaint);
