@@ -138,6 +138,38 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
+        public void An_import_after_a_line_was_opened_edits_the_imported_line_and_line_edit_then_lists_every_line()
+        {
+            string dir = TempDir();
+            string source = ProjectDatabase(dir, "L9");
+            UseFreshDatabase();
+            NewLine("L1", dir);
+            var main = new Mainform();
+            Click(main, "buttonItem35_Click_1");
+            var grid = Get<DataGridView>(main, "dataGridView1");
+            grid.CurrentCell = grid.Rows[0].Cells["transmission_no"];
+            string opened = null;
+            object[] listed = null;
+            using (var boxes = new MessageBoxes())
+            using (var dialogs = new Dialogs { FileName = source })
+            {
+                Call(main, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                dialogs.Seen = f =>
+                {
+                    opened = Get<ComboBox>(f, "comboBox1").Text;
+                    Get<GroupBox>(f, "groupBox1").Controls["transmission_dydj"].Text = "750kV";
+                    Click(f, "button1_Click");
+                };
+                Click(main, "buttonItem44_Click");
+                dialogs.Seen = f => listed = Get<ComboBox>(f, "comboBox1").Items.Cast<DataRowView>().Select(r => r["transmission_no"]).ToArray();
+                Click(main, "buttonItem58_Click_1");
+            }
+            Assert.Equal("L9", opened);
+            Assert.Equal("750kV", Scalar("select transmission_dydj from transmission_line where transmission_no=?", "L9"));
+            Assert.Equal(new object[] { "L1", "L9" }, listed);
+        }
+
+        [Fact]
         public void Reset_ID_numbers_the_rows_from_one()
         {
             UseFreshDatabase();

@@ -200,6 +200,7 @@ namespace Tower_foundation
         private void buttonItem58_Click_1(object sender, EventArgs e)
         {
             Public.ksbj = false;
+            Public.text36 = "";
             ActivateOrShow<frmPathOne_2>();
         }
 

@@ -51,7 +51,8 @@ namespace Tower_foundation
             comboBox1.ValueMember = "transmission_no";
             comboBox1.DisplayMember = "transmission_no";
             comboBox1.DataSource = lines;
-            if (Public.ksbj)
+            // After an import the list holds the imported line alone, and that line is shown.
+            if (Public.ksbj && Public.text36 == "")
             {
                 comboBox1.SelectedValue = Public.text38;
             }
