@@ -49,6 +49,27 @@ namespace Tower_foundation.Tests
             f.Dispose();
         }
 
+        // 优化 → 优选范围 edits the ranges of the open file's type in that type's file; 上次值 reads them back.
+        [Fact]
+        public void Optimisation_ranges_of_the_open_type_are_saved_to_its_file_and_read_back_as_last_values()
+        {
+            string dir = Start();
+            var f = Show();
+            string last = null;
+            using (new MessageBoxes())
+            using (var dialogs = new Dialogs())
+            {
+                Click(f, "全掏挖基础隔壁碎石ToolStripMenuItem_Click");
+                dialogs.Seen = r => { Get<ComboBox>(r, "comboBox_zkmin").Text = "850"; Click(r, "button1_Click"); };
+                Click(f, "button_yxfw_Click");
+                dialogs.Seen = r => { Get<RadioButton>(r, "radioButton_sc").Checked = true; last = Get<ComboBox>(r, "comboBox_zkmin").Text; };
+                Click(f, "button_yxfw_Click");
+            }
+            Assert.Equal("850  1000", File.ReadLines(dir + "OptiTw.txt").First());
+            Assert.Equal("850", last);
+            f.Dispose();
+        }
+
         // The foundation editors' way in: Public.main false and the tower's file in BL.CurrentFileName.
         static FrmMain OpenAsEditor(string file)
         {

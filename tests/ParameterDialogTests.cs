@@ -316,28 +316,6 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
-        public void OptimizationRanges_save_the_current_type_and_read_it_back_as_last_values()
-        {
-            string dir = UseProgramCopy();
-            BL.TYPENAME = "台阶式基础";
-            BL.jctypedat = "101";
-            LoadEditSave<OptimizationRangeForm>("Frm_YHFW_Load", "button1_Click", f =>
-            {
-                Assert.Equal("500", Get<TextBox>(f, "textbox_hnt").Text);
-                Get<ComboBox>(f, "comboBox_msmax").Text = "4500";
-            });
-            Assert.Equal("1800  4500", Lines(dir, "OptiGx.txt")[4]);
-            Assert.Equal("确定", BL.YHyorn);
-            using (var form = new OptimizationRangeForm())
-            {
-                Click(form, "Frm_YHFW_Load");
-                Assert.Equal("4000", Get<ComboBox>(form, "comboBox_msmax").Text);
-                Get<RadioButton>(form, "radioButton_sc").Checked = true;
-                Assert.Equal("4500", Get<ComboBox>(form, "comboBox_msmax").Text);
-            }
-        }
-
-        [Fact]
         public void A_bad_table_line_is_refused_with_its_line_number()
         {
             string dir = UseProgramCopy();
@@ -389,21 +367,19 @@ namespace Tower_foundation.Tests
         public void Canshu_opens_each_parameter_dialog_on_its_shipped_file()
         {
             UseProgramCopy();
-            BL.TYPENAME = "台阶式基础";
-            BL.jctypedat = "101";
             var counts = new List<int>();
             using (var boxes = new MessageBoxes())
             using (var dialogs = new Dialogs(f => counts.Add(Rows(f))))
             using (var form = new frmCanshu())
             {
-                for (int i = 1; i <= 20; i++)
+                for (int i = 1; i <= 19; i++)
                     Click(form, "button" + i + "_Click");
                 Assert.Empty(boxes.Texts);
                 Assert.Equal(new[] { "ConcreteStrengthForm", "SteelStrengthForm", "RebarStrengthForm", "BoltStrengthForm", "AnchorBoltStrengthForm",
                     "ConcretePoForm", "FoundationCoefficientForm", "UpliftCoefficientForm", "SoilWeightCriticalDepthForm", "Frm_Jqfljsd", "Frm_Sphzxs",
                     "Frm_Czlxsh", "Frm_Czlxzxs", "Frm_Gjcs", "Frm_Jgzj", "Form_GJsymbol", "DrawingParametersForm", "PadProtectionCapForm",
-                    "Form_Price", "OptimizationRangeForm" }, dialogs.Opened.Select(f => f.GetType().Name));
-                Assert.Equal(new[] { 7, 8, 4, 5, 4, 3, 4, 6, 4, 10, 3, 21, 11, 13, 27, 4, 0, 0, 0, 0 }, counts);
+                    "Form_Price" }, dialogs.Opened.Select(f => f.GetType().Name));
+                Assert.Equal(new[] { 7, 8, 4, 5, 4, 3, 4, 6, 4, 10, 3, 21, 11, 13, 27, 4, 0, 0, 0 }, counts);
             }
         }
 

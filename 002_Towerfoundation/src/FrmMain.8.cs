@@ -500,6 +500,12 @@ namespace Tower_foundation
 			form_zkjiao.Show();
 		}
 
+		//优选范围 of the type of the open file (BL.TYPENAME, BL.jctypedat)
+		private void button_yxfw_Click(object sender, EventArgs e)
+		{
+			using (OptimizationRangeForm form = new OptimizationRangeForm()) form.ShowDialog();
+		}
+
 		private void button_dkwyhfwzdtz_Click(object sender, EventArgs e)
 		{
 			this._大开挖优化范围调整();

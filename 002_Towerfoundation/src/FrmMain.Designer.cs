@@ -387,6 +387,7 @@ namespace Tower_foundation
             this.label343 = new System.Windows.Forms.Label();
             this.comboBox_qtwzkmax = new System.Windows.Forms.ComboBox();
             this.button_qtwzkj = new System.Windows.Forms.Button();
+            this.button_yxfw = new System.Windows.Forms.Button();
             this.label344 = new System.Windows.Forms.Label();
             this.comboBox_qtwmsmin = new System.Windows.Forms.ComboBox();
             this.label345 = new System.Windows.Forms.Label();
@@ -4744,6 +4745,16 @@ namespace Tower_foundation
             this.button_qtwzkj.Text = "扩底角";
             this.button_qtwzkj.UseVisualStyleBackColor = true;
             this.button_qtwzkj.Click += new System.EventHandler(this.button_qtwzkj_Click);
+            // 
+            // button_yxfw
+            // 
+            this.button_yxfw.Location = new System.Drawing.Point(590, 32);
+            this.button_yxfw.Name = "button_yxfw";
+            this.button_yxfw.Size = new System.Drawing.Size(260, 23);
+            this.button_yxfw.TabIndex = 7;
+            this.button_yxfw.Text = "优选范围";
+            this.button_yxfw.UseVisualStyleBackColor = true;
+            this.button_yxfw.Click += new System.EventHandler(this.button_yxfw_Click);
             // 
             // label344
             // 
@@ -13655,6 +13666,7 @@ namespace Tower_foundation
             this.tabPage_ttjc_load.Controls.Add(this.label201);
             this.tabPage_ttjc_load.Controls.Add(this.comboBox_tjjclx);
             this.tabPage_ttjc_load.Controls.Add(this.checkBox_zls);
+            this.tabPage_ttjc_load.Controls.Add(this.button_yxfw);
             this.tabPage_ttjc_load.Controls.Add(this.checkBox_bzjg);
             this.tabPage_ttjc_load.Controls.Add(this.panel_ctzmzxgf);
             this.tabPage_ttjc_load.Controls.Add(this.label203);
@@ -15679,6 +15691,7 @@ namespace Tower_foundation
         private System.Windows.Forms.Label label343;
         private System.Windows.Forms.ComboBox comboBox_qtwzkmax;
         private System.Windows.Forms.Button button_qtwzkj;
+        private System.Windows.Forms.Button button_yxfw;
         private System.Windows.Forms.Label label344;
         private System.Windows.Forms.ComboBox comboBox_qtwmsmin;
         private System.Windows.Forms.Label label345;

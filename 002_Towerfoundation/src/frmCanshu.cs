@@ -119,10 +119,5 @@ namespace Tower_foundation
         {
             using (Form_Price form = new Form_Price()) form.ShowDialog();
         }
-
-        private void button20_Click(object sender, EventArgs e)
-        {
-            using (OptimizationRangeForm form = new OptimizationRangeForm()) form.ShowDialog();
-        }
     }
 }
