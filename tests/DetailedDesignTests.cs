@@ -107,6 +107,21 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
+        public void A_tower_at_two_positions_gets_a_schedule_row_per_position()
+        {
+            LineManagementTests.SharedLine(Line());
+            using (var form = new frmPathTwo_2())
+            {
+                Click(form, "frmPathTwo_2_Load");
+                var grid = Get<DataGridView>(form, "DataGridView1");
+                grid[4, 0].Value = grid[5, 0].Value = grid[4, 1].Value = "1";
+                using (new OnShown<frmPathTwo_3>(f => f.Close()))
+                    Click(form, "button8_Click");
+            }
+            Assert.Equal(3, Count(" and towermessage_no_mark='master'"));
+        }
+
+        [Fact]
         public void Allocation_refuses_counts_that_do_not_add_up()
         {
             Line();

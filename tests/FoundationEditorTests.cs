@@ -82,6 +82,27 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
+        public void Adopting_a_row_of_a_line_shared_out_in_the_line_window_copies_its_files()
+        {
+            UseFreshDatabase();
+            string folder = ProjectFolder();
+            LineManagementTests.SharedLine(folder);
+            // What the editor's 增加杆塔 hands the picker for its first tower.
+            Public.text11 = Line;
+            Public.text21 = Geology;
+            Public.text22 = Tower;
+            using (new MessageBoxes())
+            {
+                var form = OptimisationEditor("台阶式基础");
+                Get<ComboBox>(form, "comboBox1").SelectedItem = Geology;
+                ClickCell(form, "dat");
+                ClickCell(form, "xuanze");
+                Assert.NotEmpty(Directory.GetFiles(Path.Combine(folder, Line, Tower + Geology), "*.dat"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void A_candidates_range_menu_lists_the_ranges_of_towers_of_like_uplift()
         {
             OptimisationLine();

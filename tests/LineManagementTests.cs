@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using program::System.Data.OleDb;
 using Xunit;
 using static Tower_foundation.Tests.FormTestUtil;
+using static Tower_foundation.Tests.LineFixture;
 
 namespace Tower_foundation.Tests
 {
@@ -45,6 +46,35 @@ namespace Tower_foundation.Tests
             var form = new frmPathOne_2();
             Click(form, "frmPathOne_2_Load");
             return form;
+        }
+
+        /// <summary>Line L1 made in the line window: ZM1-30 (2) at G1 and G2, JG1-24 (1) at G1, shared out and
+        /// handed to the foundation selection (基础优化选型, its window closed).</summary>
+        internal static void SharedLine(string dir)
+        {
+            NewLine(Line, dir);
+            Row("tower", ("tower_no", Tower), ("tower_type", "ZM1"), ("tower_hg", "30"), ("tower_classify", "悬垂型"), ("tower_nmax", "300"), ("tower_tmax", "250"), ("tower_djlsxs", "L型"));
+            Row("tower", ("tower_no", "JG1-24"), ("tower_type", "JG1"), ("tower_hg", "24"), ("tower_classify", "耐张型"), ("tower_nmax", "300"), ("tower_tmax", "250"), ("tower_djlsxs", "L型"));
+            foreach (string geology in new[] { Geology, "G2" })
+            {
+                Row("geological", ("geology_no", geology), ("geology_lx", "回填土基础"), ("geology_trlx", "可塑黏土(粉质黏土)"), ("geology_trlb", "人工填土"));
+                Row("geological_trcs", ("geology_no", geology));
+            }
+            frmPathOne_2 form = OpenLine(Line);
+            foreach (var tower in new[] { new[] { Tower, "2" }, new[] { "JG1-24", "1" } })
+            {
+                Get<ComboBox>(form, "comboBox2").SelectedItem = tower[0];
+                Get<TextBox>(form, "textBox1").Text = tower[1];
+                Click(form, "button2_Click");
+            }
+            foreach (string geology in new[] { Geology, "G2" })
+            {
+                Get<ComboBox>(form, "comboBox3").SelectedItem = geology;
+                Click(form, "button4_Click");
+            }
+            var share = Get<DataGridView>(form, "dataGridView3");
+            share.Rows[0].Cells[4].Value = share.Rows[0].Cells[5].Value = share.Rows[1].Cells[4].Value = "1";
+            using (new Dialogs()) Click(form, "button6_Click");
         }
 
         [Fact]
@@ -169,7 +199,7 @@ namespace Tower_foundation.Tests
                 Call(form, "dataGridView3_CellDoubleClick", share, new DataGridViewCellEventArgs(5, 0));
             Assert.Equal(new[] { "ZM1-30", "1", "G2" }, selection);
 
-            Assert.Equal(new[] { "1 ZM1-30 G1", "2 ZM1-30 G1", "3 ZM1-30 G2", "4 JG1-24 G1" },
+            Assert.Equal(new[] { "ZM1-30 ZM1-30 G1,G1,G2", "JG1-24 JG1-24 G1" },
                 Fill("select * from tower_message where towermessage_line='L1' order by ID").Rows.Cast<DataRow>()
                     .Select(r => r["towermessage_no"] + " " + r["towermessage_tower"] + " " + r["towermessage_gelolgical"]));
             Assert.Equal(new object[] { "ZM1-30", "JG1-24", "ZM1", "JG1", "30", "24" }, Public.Arra6.Cast<object>().Concat(Public.Arra3.Cast<object>()).Concat(Public.Arra4.Cast<object>()));

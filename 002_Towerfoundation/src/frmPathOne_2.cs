@@ -91,7 +91,7 @@ namespace Tower_foundation
                 int r = dataGridView3.Rows.Add(row["tower_no"], row["tower_type"], row["tower_hg"], row["tower_num"]);
                 for (int c = 4; c < dataGridView3.ColumnCount; c++)
                 {
-                    dataGridView3.Rows[r].Cells[c].Value = placed.Select("towermessage_tower='" + row["tower_no"].ToString().Replace("'", "''") + "' and towermessage_gelolgical='" + dataGridView3.Columns[c].Name.Replace("'", "''") + "'").Length.ToString();
+                    dataGridView3.Rows[r].Cells[c].Value = placed.Select("towermessage_tower='" + row["tower_no"].ToString().Replace("'", "''") + "'").SelectMany(p => p["towermessage_gelolgical"].ToString().Split(',')).Count(g => g == dataGridView3.Columns[c].Name).ToString();
                 }
             }
             for (int c = 0; c < 4; c++)
@@ -233,8 +233,9 @@ namespace Tower_foundation
             comboBox1_SelectedIndexChanged(sender, e);
         }
     
-        //基础优化选型: the line's tower positions (tower_message) as shared out, and the towers and
-        //geology of the line for the foundation selection (Public.Arra6/3/4, borehole/borehole1, text42)
+        //基础优化选型: the line's towers (tower_message, a row per tower numbered by the tower number, with
+        //the geology of each of its positions) as shared out, and the towers and geology of the line
+        //for the foundation selection (Public.Arra6/3/4, borehole/borehole1, text42)
         private void button6_Click(object sender, EventArgs e)
         {
             if (comboBox1.Text == "")
@@ -244,6 +245,7 @@ namespace Tower_foundation
             List<string[]> positions = new List<string[]>();
             foreach (DataGridViewRow row in dataGridView3.Rows)
             {
+                List<string> geologies = new List<string>();
                 int sum = 0;
                 for (int c = 4; c < dataGridView3.ColumnCount; c++)
                 {
@@ -252,7 +254,7 @@ namespace Tower_foundation
                     sum += n;
                     for (int k = 0; k < n; k++)
                     {
-                        positions.Add(new[] { row.Cells[0].Value.ToString(), dataGridView3.Columns[c].Name });
+                        geologies.Add(dataGridView3.Columns[c].Name);
                     }
                 }
                 if (sum.ToString() != row.Cells[3].Value.ToString())
@@ -260,6 +262,7 @@ namespace Tower_foundation
                     MessageBox.Show("杆塔未分配完成，请核对");
                     return;
                 }
+                positions.Add(new[] { row.Cells[0].Value.ToString(), string.Join(",", geologies) });
             }
             // Kept as they are when the sharing is unchanged: the foundation editors write into them.
             DataTable placed = Fill(" SELECT * from tower_message where towermessage_line=? order by ID", comboBox1.Text);
@@ -273,7 +276,7 @@ namespace Tower_foundation
                 for (int i = 0; i < positions.Count; i++)
                 {
                     cmd = new OleDbCommand("insert into tower_message(towermessage_no,towermessage_name,towermessage_line,towermessage_gelolgical,towermessage_tower) VALUES (?,?,?,?,?)", conn);
-                    foreach (string value in new[] { (i + 1).ToString(), positions[i][0], comboBox1.Text, positions[i][1], positions[i][0] })
+                    foreach (string value in new[] { positions[i][0], positions[i][0], comboBox1.Text, positions[i][1], positions[i][0] })
                     {
                         cmd.Parameters.AddWithValue("?", value);
                     }
