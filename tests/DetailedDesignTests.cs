@@ -180,6 +180,27 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
+        public void Deleting_the_last_towers_removes_their_rows_and_selects_the_row_left()
+        {
+            Line();
+            Schedule(2);
+            using (var form = new frmPathTwo_3())
+            using (new MessageBoxes(DialogResult.Yes))
+            {
+                Click(form, "frmPathTwo_3_Load");
+                var grid = Get<DataGridView>(form, "DataGridView1");
+                grid.CurrentCell = grid.Rows[1].Cells["towermessage_gtbh"];
+                Click(form, "toolStripMenuItem1_Click");
+                Assert.Equal("G1", grid.Rows.Cast<DataGridViewRow>().Single().Cells["towermessage_gtbh"].Value);
+                Assert.True(grid.Rows[0].Selected);
+                Assert.Equal(0, Count(" and towermessage_no_xx=2"));
+                Click(form, "toolStripMenuItem1_Click");
+                Assert.Equal(0, grid.RowCount);
+            }
+            Assert.Equal(0, Count(""));
+        }
+
+        [Fact]
         public void Towers_swap_places()
         {
             Line();

@@ -290,6 +290,28 @@ namespace Tower_foundation.Tests
                 Assert.Equal(new object[] { "台阶式基础" }, Values("select towermessage_xyjc from tower_message_cs where towermessage_line=? and towermessage_gtmkbh=?", Line, Tower));
             }
         }
+
+        [Fact]
+        public void Module_editor_opened_from_a_share_cell_saves_one_summary_row_per_module_and_geology()
+        {
+            UseFreshDatabase();
+            LineManagementTests.SharedLine(ProjectFolder());
+            Public.text11 = Line;
+            Public.text21 = Geology;
+            Public.text22 = Tower;
+            AddCandidate(new frmFoundationSelect_1(), "台阶式基础");
+            // What 计算 and 保存 of frmFoundationEdit_1 leave: a row per module and geology.
+            foreach (var (module, geology) in new[] { (Tower, Geology), (Tower, "G2"), ("JG1-24", Geology) })
+                Row("tower_message_cs", ("towermessage_line", Line), ("towermessage_gtmkbh", module), ("towermessage_dztj", geology), ("towermessage_xyjc", "全掏挖基础"));
+            frmPathOne_2 lineWindow = LineManagementTests.OpenLine(Line);
+            using (new MessageBoxes())
+            using (new Dialogs { Seen = f => { ClickCell(f, "dat"); ClickCell(f, "xuanze"); Click(f, "button5_Click"); } })
+                for (int save = 1; save <= 2; save++)
+                    Call(lineWindow, "dataGridView3_CellDoubleClick", Get<DataGridView>(lineWindow, "dataGridView3"), new DataGridViewCellEventArgs(4, 0));
+            Assert.Equal(new[] { "ZM1-30 G2 全掏挖基础", "JG1-24 G1 全掏挖基础", "ZM1-30 G1 台阶式基础" },
+                Fill("select * from tower_message_cs where towermessage_line=? order by ID", Line).Rows.Cast<DataRow>()
+                    .Select(r => r["towermessage_gtmkbh"] + " " + r["towermessage_dztj"] + " " + r["towermessage_xyjc"]));
+        }
     
         [Fact]
         public void Saving_an_edited_data_file_writes_its_sizes_into_the_design_rows()

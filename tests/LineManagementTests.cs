@@ -38,7 +38,7 @@ namespace Tower_foundation.Tests
             }
         }
 
-        static frmPathOne_2 OpenLine(string name)
+        internal static frmPathOne_2 OpenLine(string name)
         {
             Public.ksbj = true;
             Public.text38 = name;

@@ -252,7 +252,7 @@ namespace Tower_foundation
             this.Button_laya.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Button_laya.Location = new System.Drawing.Point(41, 141);
             this.Button_laya.Name = "Button_laya";
-            this.Button_laya.Size = new System.Drawing.Size(104, 24);
+            this.Button_laya.Size = new System.Drawing.Size(104, 27);
             this.Button_laya.TabIndex = 58;
             this.Button_laya.Text = "拉压合并";
             this.Button_laya.UseVisualStyleBackColor = false;
@@ -275,7 +275,7 @@ namespace Tower_foundation
             this.Button_ya.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Button_ya.Location = new System.Drawing.Point(41, 93);
             this.Button_ya.Name = "Button_ya";
-            this.Button_ya.Size = new System.Drawing.Size(104, 24);
+            this.Button_ya.Size = new System.Drawing.Size(104, 27);
             this.Button_ya.TabIndex = 56;
             this.Button_ya.Text = "压基础文件";
             this.Button_ya.UseVisualStyleBackColor = false;
@@ -287,7 +287,7 @@ namespace Tower_foundation
             this.Button2.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
             this.Button2.Location = new System.Drawing.Point(233, 237);
             this.Button2.Name = "Button2";
-            this.Button2.Size = new System.Drawing.Size(64, 24);
+            this.Button2.Size = new System.Drawing.Size(64, 27);
             this.Button2.TabIndex = 55;
             this.Button2.Text = "取消";
             this.Button2.Click += new System.EventHandler(this.Button2_Click);
@@ -298,7 +298,7 @@ namespace Tower_foundation
             this.Button_ok.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
             this.Button_ok.Location = new System.Drawing.Point(113, 237);
             this.Button_ok.Name = "Button_ok";
-            this.Button_ok.Size = new System.Drawing.Size(64, 24);
+            this.Button_ok.Size = new System.Drawing.Size(64, 27);
             this.Button_ok.TabIndex = 54;
             this.Button_ok.Text = "确定";
             this.Button_ok.Click += new System.EventHandler(this.Button_ok_Click);
@@ -320,7 +320,7 @@ namespace Tower_foundation
             this.Button_la.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Button_la.Location = new System.Drawing.Point(41, 45);
             this.Button_la.Name = "Button_la";
-            this.Button_la.Size = new System.Drawing.Size(104, 24);
+            this.Button_la.Size = new System.Drawing.Size(104, 27);
             this.Button_la.TabIndex = 52;
             this.Button_la.Text = "拉基础文件";
             this.Button_la.UseVisualStyleBackColor = false;

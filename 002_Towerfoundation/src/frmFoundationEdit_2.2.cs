@@ -221,19 +221,14 @@ namespace Tower_foundation
                 string sql = "";
                 if (Public.db)
                 {
-                    // The delete covers only the current module and soil type, but every grid row
-                    // is inserted below, so rows for other modules are added again on each save
-                    // and pile up as duplicates.
-                    sql = " delete * from  tower_message_cs where towermessage_line=? and towermessage_gtmkbh=? and towermessage_dztj=?";
+                    sql = " delete * from  tower_message_cs where towermessage_line=?";
                 }
                 else
                 {
-                    sql = " delete  from  tower_message_cs where towermessage_line=? and towermessage_gtmkbh=? and towermessage_dztj=?";
+                    sql = " delete  from  tower_message_cs where towermessage_line=?";
                 }
                 OleDbCommand cmdTemp = new OleDbCommand(sql, conn);
                 cmdTemp.Parameters.AddWithValue("@towermessage_line", this.textBox1.Text);
-                cmdTemp.Parameters.AddWithValue("@towermessage_gtmkbh", Public.text24);
-                cmdTemp.Parameters.AddWithValue("@towermessage_dztj", this.textBox5.Text);
                 OleDbDataAdapter dpTemp = new OleDbDataAdapter(cmdTemp);
                 DataSet dsTemp = new DataSet();
                 conn.Open();

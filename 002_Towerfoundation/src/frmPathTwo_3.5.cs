@@ -21,9 +21,9 @@ namespace Tower_foundation
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // This is the index of the row below the current one, reselected after the grid
-            // reloads.
-            int xzhs = DataGridView1.CurrentRow.Index + 1;
+            // The deleted row's index: the row that takes its place (or the last row) is selected
+            // after the grid reloads.
+            int xzhs = DataGridView1.CurrentRow.Index;
             if (MessageBoxEx.Show("\n是否删除   \n\n\n    删除/取消(Y/N)", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
             {
                 try
@@ -95,7 +95,11 @@ namespace Tower_foundation
                 frmPathTwo_3_Load(sender, e);
                 button5_Click_1(sender, e);
                 frmPathTwo_3_Load(sender, e);
-                DataGridView1.Rows[xzhs].Selected = true;
+                if (DataGridView1.RowCount == 0)
+                {
+                    return;
+                }
+                DataGridView1.Rows[Math.Min(xzhs, DataGridView1.RowCount - 1)].Selected = true;
 
                 // This moves the current cell to column 1 of the last row so editing starts there.
                 DataGridView1.CurrentCell = this.DataGridView1[1, (this.DataGridView1.RowCount - 1)];
