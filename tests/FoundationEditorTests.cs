@@ -304,6 +304,7 @@ namespace Tower_foundation.Tests
             foreach (var (module, geology) in new[] { (Tower, Geology), (Tower, "G2"), ("JG1-24", Geology) })
                 Row("tower_message_cs", ("towermessage_line", Line), ("towermessage_gtmkbh", module), ("towermessage_dztj", geology), ("towermessage_xyjc", "全掏挖基础"));
             frmPathOne_2 lineWindow = LineManagementTests.OpenLine(Line);
+            // The boxes the editor shows while Seen runs wait for MessageBoxes: Dialogs' timer does not tick again until Seen returns.
             using (new MessageBoxes())
             using (new Dialogs { Seen = f => { ClickCell(f, "dat"); ClickCell(f, "xuanze"); Click(f, "button5_Click"); } })
                 for (int save = 1; save <= 2; save++)
