@@ -265,7 +265,8 @@ namespace Tower_foundation
                 }
                 positions.Add(new[] { row.Cells[0].Value.ToString(), string.Join(",", geologies) });
             }
-            // Kept as they are when the sharing is unchanged: the foundation editors write into them.
+            // Kept as they are when the sharing is unchanged, so what a line import brought into them
+            // (foundation, heights, design numbers) stays.
             DataTable placed = Fill(" SELECT * from tower_message where towermessage_line=? order by ID", comboBox1.Text);
             if (placed.Rows.Count != positions.Count || positions.Where((p, i) => p[0] != placed.Rows[i]["towermessage_tower"].ToString() || p[1] != placed.Rows[i]["towermessage_gelolgical"].ToString()).Any())
             {
