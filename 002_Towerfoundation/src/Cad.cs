@@ -21,6 +21,7 @@ namespace Tower_foundation
             AcadApplication app;
             AcadDocument doc;
             double[] pt = new double[3] { 0, 0, 0 };
+            bool created = false;
             try
             {
                 // Attaches to an already running instance; if none is registered the call throws
@@ -34,6 +35,7 @@ namespace Tower_foundation
                 // Reached when attaching fails, so doc stays unassigned here and is set by the
                 // Open call below.
                 app = (AcadApplication)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("BD0DEB94-63DB-4392-9420-6EEE05094B1F")));
+                created = true;
             }
             try
             {
@@ -51,7 +53,7 @@ namespace Tower_foundation
                 catch
                 {
                     MessageBox.Show("缺少字库文件，请从安装目录Program下拷贝tssdeng.shx和hztxt.shx到Cad字库下！");
-                    app.Quit(); return;
+                    if (created) app.Quit(); return;
                 }
                 // Inserts the exchange file at the origin with scale 1.
                 doc.Import(dxfname, pt, 1);
@@ -71,7 +73,7 @@ namespace Tower_foundation
             catch
             {
                 MessageBox.Show("请先打开2014CAD软件。", "CAD成图");
-                app.Quit();
+                if (created) app.Quit();
             }
 
         }
