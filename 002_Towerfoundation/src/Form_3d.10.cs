@@ -28,6 +28,7 @@ namespace Tower_foundation
             if (JC_TYPE == "板式直柱基础(梯型台阶)")
             {
                 Taijie_T(new Vector3(v3.X - ch * ax, v3.Y - ch * ay, v3.Z - ch), cw, Tb, H1, H2, tmd);
+                ajh[TJN - 1] = H1 + H2;
                 if (checkBox_dm.Checked)
                 {
                     dm(new Vector3(v3.X - eh * ax, v3.Y - eh * ay, v3.Z - eh), "FANG", Tb, Tb, cw, 0);
