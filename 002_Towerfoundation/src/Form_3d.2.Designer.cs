@@ -608,7 +608,7 @@ namespace Tower_foundation
 
 
                 //构造平移矩阵
-                Matrix4 xTranslate = GlobalInstance.MatrixBuilder.MakeTranslate(V3.X, V3.Y, V3.Z-70-i*jj);
+                Matrix4 xTranslate = GlobalInstance.MatrixBuilder.MakeTranslate(0, 0, -i*jj);
 
 
                 //两个变换矩阵合成一个
