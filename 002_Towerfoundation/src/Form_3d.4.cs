@@ -40,7 +40,7 @@ namespace Tower_foundation
             // arc bulges (rd + rhd) / 2 past that line. The outer leg of the closing corner is
             // raised by rhd so the two overlapping ends sit one bar apart instead of intersecting.
             Vector3 p5 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2-(thick45 + rhd + rd / 2) + (rd + rhd) / 2, V3.Z - high + rhd);
-            Vector3 p6 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2-(thick45 + rhd + rd / 2), V3.Z - 70);
+            Vector3 p6 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2-(thick45 + rhd + rd / 2), V3.Z - high);
 
             //23
             Vector3 p10 = new Vector3(V3.X - cw / 2+(thick45+ rhd + rd / 2), V3.Y + cw / 2-(thick45 + rhd + rd / 2) + (rd + rhd) / 2, V3.Z - high);
@@ -264,7 +264,7 @@ namespace Tower_foundation
             RenderableEntity line_entity_bd_1 = GlobalInstance.TopoShapeConvert.ToEntity(result_ts_bd, 1);
 
             // The loop starts at 1, so it places rhn − 1 copies, each jj lower than the last. With
-            // rhn = 5 and jj = 200, copies drop by 200, 400, 600 and 800 below V3.Z − 70. When rhn
+            // rhn = 5 and jj = 200, copies drop by 200, 400, 600 and 800 below V3.Z − high. When rhn
             // is 1 or less, only the hoop shown above is drawn.
             for (int i = 1; i < rhn; i++)
             {
@@ -274,7 +274,7 @@ namespace Tower_foundation
                 lineEntityNode_1.SetId(new ElementId(2000 + i));
                 // The scale is the identity, so the product leaves only the translation.
                 Matrix4 m_scale = GlobalInstance.MatrixBuilder.MakeScale(1, 1, 1);
-                Matrix4 m_translate = GlobalInstance.MatrixBuilder.MakeTranslate(V3.X, V3.Y, V3.Z - 70- i*jj);
+                Matrix4 m_translate = GlobalInstance.MatrixBuilder.MakeTranslate(0, 0, - i*jj);
                 Matrix4 matrix4 = GlobalInstance.MatrixBuilder.Multiply(m_translate, m_scale);
                 lineEntityNode_1.SetTransform(matrix4);
 
