@@ -260,7 +260,7 @@ namespace Tower_foundation
             /*地脚螺栓*/
             if (Gl > 0.1)
             {
-                TopoShape GL = GlobalInstance.BrepTools.MakeCylinder(new Vector3(V3.X , V3.Y, V3.Z - Fodeheight[Sn - 1] - Gl),
+                TopoShape GL = GlobalInstance.BrepTools.MakeCylinder(new Vector3(V3.X , V3.Y, V3.Z - (H1 > 0.1 ? H1 + H2 : Fodeheight[Sn - 1]) - Gl),
                  Vector3.UNIT_Z, Gd / 2, Gl, 0);//地脚螺栓Gl
 
                 SceneNode glNode = renderView.ShowGeometry(GL, ++shapeId);
@@ -373,7 +373,7 @@ namespace Tower_foundation
                 }
                 // The second step mirrors the first between jh[0] and Fodeheight[1], with rd1
                 // still used as the layer offset.
-                for (int i = 0; i < rn2; i++)
+                for (int i = 0; Sn > 1 && i < rn2; i++)
                 {
                     jgw[i] = GlobalInstance.BrepTools.MakeCylinder(new Vector3(V3.X - jw[1] / 2 + 50 + i * jgpm2, V3.Y - jw[1] / 2 + 50, V3.Z - jh[0] - 50), new Vector3(0, 1, 0), rd2 / 2, jw[1] - 100, 0);//横向钢筋
                     jhw[i] = GlobalInstance.BrepTools.MakeCylinder(new Vector3(V3.X - jw[1] / 2 + 50 + i * jgpm2, V3.Y - jw[1] / 2 + 50, V3.Z - Fodeheight[1] + 50), new Vector3(0, 1, 0), rd2 / 2, jw[1] - 100, 0);//横向钢筋
