@@ -26,10 +26,9 @@ namespace Tower_foundation
             TopoShape[] mb_j2 = new TopoShape[20];
             TopoShape[] bolt_d = new TopoShape[20];
             TopoShape[] Kh_yuan = new TopoShape[20];
-            // Angle step between bars, so bar i sits at i * n radians. With rn = 13 the step is 30
-            // degrees, and bars 0 and 12 land on the same spot at 0 and 360 degrees. With rn = 1
-            // this divides by zero and the bar coordinates become NaN.
-            double n = 2 * Math.PI / (rn - 1);
+            // Angle step between bars, so bar i sits at i * n radians. With rn = 12 the step is 30
+            // degrees, and the rn bars are spread evenly around the full circle.
+            double n = 2 * Math.PI / rn;
             // This alpha value makes the concrete faces 30% opaque, so the bars and bolt ends
             // inside them stay visible.
             double e = 0.3f;
@@ -164,6 +163,7 @@ namespace Tower_foundation
                 }
             }
             group.Add(tf_jiao1);
+            group.Add(tf_jiao2);
             group.Add(tf_roudui);
             group.Add(tf_roudui2);
             renderView.FitAll();
@@ -182,7 +182,7 @@ namespace Tower_foundation
             FaceStyle falcon_face_style4 = new FaceStyle();
             PhongMaterial mat1 = new PhongMaterial();
             FaceStyle falcon_face_style6 = new FaceStyle();
-            double n = 2 * Math.PI / (rn - 1);
+            double n = 2 * Math.PI / rn;
             double e = 0.3f;
             renderView.ClearScene();
             TopoShape tf_jiao1 = GlobalInstance.BrepTools.MakeCylinder(new Vector3(V3.X, V3.Y, V3.Z), Vector3.UNIT_Z, Tw_d / 2, eh, 0);
@@ -258,6 +258,7 @@ namespace Tower_foundation
                 group.Add(bolt_d[i]);
             }
             group.Add(tf_jiao1);
+            group.Add(tf_lhszt);
             if (checkBox_gj.Checked)
             {
                 for (int i = 0; i < rn; i++)
