@@ -310,9 +310,9 @@ namespace Tower_foundation
             {
                 // Ground ring: the ct_b1 square minus the cw column footprint at height H1 - eh,
                 // extruded 1 thick and textured from a file.
-                TopoShape tc = GlobalInstance.BrepTools.MakeRectangle(ct_b1, ct_b1, 0, new Coordinate3(new Vector3(-ct_b1 / 2, -ct_b1 / 2, H1 - eh),
+                TopoShape tc = GlobalInstance.BrepTools.MakeRectangle(ct_b1, ct_b1, 0, new Coordinate3(new Vector3(-ct_b1 / 2 + v3.X, -ct_b1 / 2 + v3.Y, H1 - eh + v3.Z),
                                              Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
-                TopoShape tcct = GlobalInstance.BrepTools.MakeRectangle(cw, cw, 0, new Coordinate3(new Vector3(-cw / 2, -cw / 2, H1 - eh),
+                TopoShape tcct = GlobalInstance.BrepTools.MakeRectangle(cw, cw, 0, new Coordinate3(new Vector3(-cw / 2 + v3.X, -cw / 2 + v3.Y, H1 - eh + v3.Z),
                                                  Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
                 gj_ct = GlobalInstance.BrepTools.BooleanCut(GlobalInstance.BrepTools.MakeFace(tc), GlobalInstance.BrepTools.MakeFace(tcct));
                 gj_ct1 = GlobalInstance.BrepTools.Extrude(gj_ct, 1, Vector3.UNIT_Z);
@@ -356,7 +356,7 @@ namespace Tower_foundation
                 // Lower beams step along Y by Sb + Lb from -Bl / 2 and lie below the upper beams,
                 // starting Hl + Hb under the column base.
                 TCt[i] = GlobalInstance.BrepTools.MakeBox(new Vector3(-Bb / 2 + V3.X, -Bl / 2 + i * (Sb + Lb) + V3.Y, -(Hg - eh + Hl + Hb) + V3.Z),
-                                           new Vector3(0, 0, 1), new Vector3(Bb, Hb, Lb));
+                                           new Vector3(0, 0, 1), new Vector3(Bb, Lb, Hb));
                 SceneNode node = renderView.ShowGeometry(TCt[i], ++shapeId);
                 style1.SetColor(new ColorValue(0.752941167f, 0.752941167f, 0.752941167f, (float)trans));
                 style1.SetTransparent(true);
@@ -385,9 +385,9 @@ namespace Tower_foundation
             node1.SetFaceStyle(style1);
 
             //底盘
-            rect1 = GlobalInstance.BrepTools.MakeRectangle(Bf, Bf, 0, new Coordinate3(new Vector3(-Bf / 2, -Bf / 2, -(Hg - eh)),
+            rect1 = GlobalInstance.BrepTools.MakeRectangle(Bf, Bf, 0, new Coordinate3(new Vector3(-Bf / 2 + V3.X, -Bf / 2 + V3.Y, -(Hg - eh) + V3.Z),
                                          Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
-            rect2 = GlobalInstance.BrepTools.MakeCircle(new Vector3(0, 0, -(Hg - eh)), Zj / 2, Vector3.UNIT_Z);
+            rect2 = GlobalInstance.BrepTools.MakeCircle(new Vector3(V3.X, V3.Y, -(Hg - eh) + V3.Z), Zj / 2, Vector3.UNIT_Z);
             zp_tc = GlobalInstance.BrepTools.BooleanCut(GlobalInstance.BrepTools.MakeFace(rect1), GlobalInstance.BrepTools.MakeFace(rect2));
             zp_tc1 = GlobalInstance.BrepTools.Extrude(zp_tc, 20, Vector3.UNIT_Z);
 
