@@ -296,9 +296,9 @@ namespace Tower_foundation
             // Only the first three slots are filled: compression, horizontal force and moment. The
             // rest stay null.
             string[] zyl = new string[10];
-            zyl[0] = dataGridView_zyl.Rows[dataGridView_zyl.CurrentRow.Index].Cells[2].Value.ToString();
-            zyl[1] = dataGridView_zyl.Rows[dataGridView_zyl.CurrentRow.Index].Cells[3].Value.ToString();
-            zyl[2] = dataGridView_zyl.Rows[dataGridView_zyl.CurrentRow.Index].Cells[4].Value.ToString();
+            zyl[0] = Convert.ToString(dataGridView_zyl.Rows[dataGridView_zyl.CurrentRow.Index].Cells[2].Value);
+            zyl[1] = Convert.ToString(dataGridView_zyl.Rows[dataGridView_zyl.CurrentRow.Index].Cells[3].Value);
+            zyl[2] = Convert.ToString(dataGridView_zyl.Rows[dataGridView_zyl.CurrentRow.Index].Cells[4].Value);
             // The owner must assign change before the user can double-click, because it is invoked
             // without a check.
             change(zyl);
