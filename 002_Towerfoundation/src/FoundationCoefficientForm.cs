@@ -120,6 +120,17 @@ namespace Tower_foundation
 			{
 				string saa;
 				StreamWriter sw;//根目录文件txt
+				for (int i = 1; i < 4; i++)
+				{
+					for (int j = 1; j < 5; j++)
+					{
+						if (Convert.ToString(this.dataGridView_jcfjfxxs.Rows[i].Cells[j].Value).Trim().Length == 0)
+						{
+							MessageBox.Show("第" + i.ToString() + "行第" + j.ToString() + "列数据为空，请核对", "保存基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							return;
+						}
+					}
+				}
 				// Opening the writer truncates the file at once. Its default UTF-8 encoding
 				// matches the reader in the load handler.
 				sw = new StreamWriter(BL.ProgramPath + "C_B3016.txt");
@@ -133,8 +144,8 @@ namespace Tower_foundation
 						saa = Convert.ToString(i);
 						for (int j = 1; j < 5; j++)
 						{
-							// A null cell is written as empty text, which leaves that line one
-							// field short for the next load.
+							// Empty cells are rejected before the file is opened, so each line
+							// keeps all its fields for the next load.
 							saa = saa + "  " + this.dataGridView_jcfjfxxs.Rows[i].Cells[j].Value;
 						}
 						sw.WriteLine(saa);
