@@ -100,9 +100,10 @@ namespace Tower_foundation
                 MessageBox.Show("数据保存出错，请检查数据！", "保存基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Stop); return 0;
             }
             //创建写文件
-            StreamWriter sw = new StreamWriter(BL.CurrentFileName, false, Encoding.UTF8);
-            // A failure inside this block leaves a truncated file on disk, because the writer has
-            // already overwritten BL.CurrentFileName.
+            MemoryStream ms = new MemoryStream();
+            StreamWriter sw = new StreamWriter(ms, Encoding.UTF8);
+            // The content is built in memory and written to BL.CurrentFileName only after every
+            // section has been produced, so a failure inside this block leaves the existing file as it was.
             try
              {
                 //TYPE
@@ -397,6 +398,7 @@ namespace Tower_foundation
                 sw.WriteLine("END");
                 // Close flushes the buffer. Skipping it would leave the file incomplete.
                 sw.Close();
+                File.WriteAllBytes(BL.CurrentFileName, ms.ToArray());
 
             }
             catch
