@@ -45,10 +45,11 @@ namespace Tower_foundation
 			{
 				txt = "B5";
 			}
-			// The file is created or truncated before the try block, so a path or access failure
-			// here escapes the handler below instead of showing the message box, and an earlier
-			// file's contents are already lost by the time any write fails.
-			StreamWriter streamWriter = new StreamWriter(BL.CurrentFileName, append: false, Encoding.UTF8);
+			// The text is built in memory and written to the file only once it is complete, so a
+			// data error leaves an earlier file as it was and a path or access failure is reported
+			// by the handler below.
+			MemoryStream memoryStream = new MemoryStream();
+			StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
 			try
 			{
 				// The first checkbox takes precedence: if both are ticked, laya is 1.
@@ -373,14 +374,16 @@ namespace Tower_foundation
 					}
 				}
 				streamWriter.WriteLine("END");
-				// Closing inside try flushes the buffered text; a failure during that flush is
-				// reported like any other write error.
+				// Writing the file inside try means a failure there is reported like any other
+				// write error.
+				streamWriter.Flush();
+				File.WriteAllBytes(BL.CurrentFileName, memoryStream.ToArray());
 				streamWriter.Close();
 			}
 			catch
 			{
 				MessageBox.Show("保存文件出错，请检查填写数据是否正确！", "保存基础绘图数据文件", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				// The partly written file stays on disk and the title is not updated.
+				// The file on disk is left as it was and the title is not updated.
 				streamWriter.Close();
 				return;
 			}
