@@ -62,9 +62,9 @@ namespace Tower_foundation
             g.DrawLine(penrect, -xzx, -yzx, -xzx, yzx);
             g.DrawLine(penrect, xzx - 1, -yzx, xzx - 1, yzx);
 
-            // The spacing warning is written first. For 4, 5, 8, 9 and 16 piles the edge-distance
-            // message below always overwrites it. It is only seen for other counts, and it is
-            // never cleared when the spacing is adequate.
+            // The spacing warning is written first. For 4, 5, 8, 9 and 16 piles it is put back in
+            // front of the edge-distance message after the layout is drawn. It is never cleared
+            // when the spacing is adequate.
             if (L / Z < 3)
             {
                 label_zjby_ggg.Text = "桩中心距小于3倍桩径，请增大桩中心距！";
@@ -318,6 +318,10 @@ namespace Tower_foundation
                 }
 
 
+            }
+            if (L / Z < 3 && label_zjby_ggg.Text != "桩中心距小于3倍桩径，请增大桩中心距！")
+            {
+                label_zjby_ggg.Text = "桩中心距小于3倍桩径，请增大桩中心距！ " + label_zjby_ggg.Text;
             }
             // The graphics object is released on every path that draws. The early return above
             // happens before any graphics object is created.
