@@ -8,7 +8,7 @@ namespace Tower_foundation
     {		
         /// <summary>
         /// Recursively copies every file and subfolder of sourcePath into savePath. Existing files
-        /// are overwritten. Returns false when a copy step at this level throws.
+        /// are overwritten. Returns false when a copy step at this level or in a subfolder throws.
         /// </summary>
         public bool CopyOldLabFilesToNewLab(string sourcePath, string savePath)
         {
@@ -35,7 +35,10 @@ namespace Tower_foundation
                         String[] fileList = Directory.GetDirectories(sourcePath + "\\" + Path.GetFileName(dirs[j]));
                         // The recursive call first creates the same-named subfolder under
                         // savePath.
-                        CopyOldLabFilesToNewLab(sourcePath + "\\" + Path.GetFileName(dirs[j]), savePath + "\\" + Path.GetFileName(dirs[j]));
+                        if (!CopyOldLabFilesToNewLab(sourcePath + "\\" + Path.GetFileName(dirs[j]), savePath + "\\" + Path.GetFileName(dirs[j])))
+                        {
+                            return false;
+                        }
                     }
                 }
             }
