@@ -115,7 +115,7 @@ namespace Tower_foundation
                 while (odrm.Read())
                 {
                     System.Data.DataSet dsleg1 = new DataSet();
-                    string wordd = "insert into transmission_line(transmission_no,transmission_number,transmission_geolocial,transmission_tower,transmission_foundation,transmission_sjjd,transmission_jchgcdh,transmission_hltzxs,transmission_dydj,transmission_hhs,transmission_xlcd,transmission_towerlj,transmission_lj) VALUES ('" + xlname + "','" + odrm["transmission_number"].ToString() + "','" + odrm["transmission_geolocial"].ToString() + "','" + odrm["transmission_tower"].ToString() + "','" + odrm["transmission_foundation"].ToString() + "','" + odrm["transmission_sjjd"].ToString() + "','" + odrm["transmission_jchgcdh"].ToString() + "','" + odrm["transmission_hltzxs"].ToString() + "','" + odrm["transmission_dydj"].ToString() + "','" + odrm["transmission_hhs"].ToString() + "','" + odrm["transmission_xlcd"].ToString() + "','" + odrm["transmission_towerlj"].ToString() + "','" + odrm["transmission_lj"].ToString() + "')";
+                    string wordd = "insert into transmission_line(transmission_no,transmission_number,transmission_geolocial,transmission_tower,transmission_foundation,transmission_sjjd,transmission_jchgcdh,transmission_hltzxs,transmission_dydj,transmission_hhs,transmission_xlcd,transmission_towerlj,transmission_lj) VALUES ('" + SqlText(xlname) + "','" + SqlText(odrm["transmission_number"]) + "','" + SqlText(odrm["transmission_geolocial"]) + "','" + SqlText(odrm["transmission_tower"]) + "','" + SqlText(odrm["transmission_foundation"]) + "','" + SqlText(odrm["transmission_sjjd"]) + "','" + SqlText(odrm["transmission_jchgcdh"]) + "','" + SqlText(odrm["transmission_hltzxs"]) + "','" + SqlText(odrm["transmission_dydj"]) + "','" + SqlText(odrm["transmission_hhs"]) + "','" + SqlText(odrm["transmission_xlcd"]) + "','" + SqlText(odrm["transmission_towerlj"]) + "','" + SqlText(odrm["transmission_lj"]) + "')";
                     condulic.Open();
                     OleDbDataAdapter errm3 = new OleDbDataAdapter(wordd, condulic);
                     errm3.Fill(dsleg1, "transmission_line");
@@ -310,14 +310,14 @@ namespace Tower_foundation
 
                 //线路杆塔提资
                 OleDbConnection shijiecon13 = new OleDbConnection(oldmdbpath);
-                OleDbCommand addd12 = new OleDbCommand(" SELECT * from  " + xlname, shijiecon13);
+                OleDbCommand addd12 = new OleDbCommand(" SELECT * from  [" + xlname + "]", shijiecon13);
                 shijiecon13.Open();
                 OleDbDataReader odrm13 = addd12.ExecuteReader();
 
                 while (odrm13.Read())
                 {
                     System.Data.DataSet ggg13 = new DataSet();
-                    OleDbDataAdapter err12 = new OleDbDataAdapter(" insert into  " + xlname + "(tahao,taxing,hugao,jishu,zifuchuan) values('" + odrm13["tahao"].ToString() + "','" + odrm13["taxing"].ToString() + "','" + odrm13["hugao"].ToString() + "','" + odrm13["jishu"].ToString() + "','" + odrm13["zifuchuan"].ToString() + "')", condulic);
+                    OleDbDataAdapter err12 = new OleDbDataAdapter(" insert into  [" + xlname + "](tahao,taxing,hugao,jishu,zifuchuan) values('" + SqlText(odrm13["tahao"]) + "','" + SqlText(odrm13["taxing"]) + "','" + SqlText(odrm13["hugao"]) + "','" + SqlText(odrm13["jishu"]) + "','" + SqlText(odrm13["zifuchuan"]) + "')", condulic);
                     condulic.Open();
                     err12.Fill(ggg13, xlname);
                     condulic.Close();
@@ -858,6 +858,11 @@ namespace Tower_foundation
                 using frmPathOne_2 frm1 = new frmPathOne_2();
                 frm1.ShowDialog();
             }
+        }
+
+        private static string SqlText(object value)
+        {
+            return value.ToString().Replace("'", "''");
         }
     }
 }
