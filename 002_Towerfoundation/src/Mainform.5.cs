@@ -357,6 +357,10 @@ namespace Tower_foundation
         {
             // Uses the current row rather than e.RowIndex. The transmission_no column must be
             // present in the grid.
+            if (dataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             OpenLine(dataGridView1.CurrentRow.Cells["transmission_no"].Value.ToString());
         }
 
