@@ -36,10 +36,11 @@ namespace Tower_foundation
                 Public.text13 = path.Substring(path.LastIndexOf("\\") + 1, path.LastIndexOf(".") - path.LastIndexOf("\\") - 1);
                 OleDbConnectionStringBuilder sbConnection = new OleDbConnectionStringBuilder();
                 sbConnection.DataSource = path;
-                sbConnection.Provider = "Microsoft.Jet.OLEDB.4.0";
+                bool isXlsx = path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase);
+                sbConnection.Provider = isXlsx ? "Microsoft.ACE.OLEDB.12.0" : "Microsoft.Jet.OLEDB.4.0";
                 // Jet treats the first sheet row as column names, which is why the header text is
                 // compared below.
-                sbConnection.Add("Extended Properties", "Excel 8.0");
+                sbConnection.Add("Extended Properties", isXlsx ? "Excel 12.0 Xml" : "Excel 8.0");
                 using (OleDbConnection objConn = new OleDbConnection(sbConnection.ConnectionString))
                 {
                     DataSet CtlSet = new DataSet();
@@ -269,6 +270,11 @@ namespace Tower_foundation
             conn.Open();
             da.Fill(myds, "tower_message_xx");
             int count = myds.Tables[0].Rows.Count;//判断记录数大于等于1
+            if (count < 2)
+            {
+                conn.Close();
+                return;
+            }
             // Uses the second row by ID, so the chosen line needs at least two rows in
             // tower_message_xx.
             Public.text31 = myds.Tables[0].Rows[1]["towermessage_lj"].ToString();
