@@ -26,11 +26,12 @@ namespace Tower_foundation.Tests
         }
 
         [Fact]
-        public void Start_up_makes_the_database_beside_the_working_folder_and_the_dictionary_lists_and_keeps_them()
+        public void Start_up_makes_the_database_beside_the_program_folder_whatever_the_working_folder_and_the_dictionary_lists_and_keeps_them()
         {
-            string root = TempDir();
-            string work = Directory.CreateDirectory(Path.Combine(root, "program")).FullName;
+            string work = TempDir();
             string exe = AppDomain.CurrentDomain.BaseDirectory;
+            string root = Path.GetFullPath(Path.Combine(exe, ".."));
+            File.Delete(Path.Combine(root, "database", "Tower_foundation.mdb"));
             File.Delete(exe + "D_Bolt.txt");
             File.Delete(exe + "D_NameSm2019.txt");
             string cwd = Environment.CurrentDirectory;
@@ -46,7 +47,7 @@ namespace Tower_foundation.Tests
                 Assert.Equal(Enumerable.Range(1, 5).Select(i => exe + "D_SmFILE" + i + ".txt"), File.ReadAllLines(exe + "D_NameSm2019.txt"));
 
                 // A second start keeps the database and the lists as they are.
-                NewLine("L1", root);
+                NewLine("L1", work);
                 File.WriteAllText(exe + "D_Bolt.txt", "edited");
                 Click(new Mainform(), "Mainform_Load");
                 Assert.Single(Fill("select * from transmission_line").Rows);

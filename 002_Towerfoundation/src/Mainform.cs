@@ -75,10 +75,10 @@ namespace Tower_foundation
         private void Mainform_Load(object sender, EventArgs e)
         {
 
-            // "..", resolved against the current working directory rather than the exe folder,
-            // gives the database location. A working directory of C:\Tool\bin gives
+            // "..", resolved against the exe folder rather than the current working directory,
+            // gives the database location. An exe folder of C:\Tool\bin gives
             // C:\Tool\database\Tower_foundation.mdb.
-            string theDbPath = Path.GetFullPath("..");
+            string theDbPath = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."));
 
             // ProgramPath is set before the dictionary lists are written, because every path they
             // contain is built from it.
