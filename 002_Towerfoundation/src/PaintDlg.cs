@@ -47,7 +47,14 @@ namespace Tower_foundation
             this.dataGridView_Kbttjqm.Rows.Add(t1);
             for (int i = 0; i < t1; i++)
             {
-                data = System.Text.RegularExpressions.Regex.Replace(SR_Cu_kouziJbsj.ReadLine().Trim(), @"\s+", ",");
+                string line = SR_Cu_kouziJbsj.ReadLine();
+                if (line == null)
+                {
+                    System.Windows.Forms.MessageBox.Show("C_B4232.txt第" + Convert.ToString(i + 1) + "行数据有误，请核对", "打开基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    SR_Cu_kouziJbsj.Close();
+                    return;
+                }
+                data = System.Text.RegularExpressions.Regex.Replace(line.Trim(), @"\s+", ",");
                 datasplit = data.Split(',');
 
                 for (int j = 0; j < t2; j++)
