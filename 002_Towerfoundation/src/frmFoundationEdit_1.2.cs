@@ -19,14 +19,16 @@ namespace Tower_foundation
         {
             using (OleDbConnection conn = new OleDbConnection(Public.str))
             {
+                FileStream fs = null;
+                StreamWriter sw = null;
 
                 try
                 {
                     string towerMessageNo = Public.text12 + "";
                     conn.Open();
-                    FileStream fs = new FileStream(strPwd, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                    fs = new FileStream(strPwd, FileMode.Create, FileAccess.ReadWrite);
 
-                    StreamWriter sw = new StreamWriter(fs, Encoding.UTF8);
+                    sw = new StreamWriter(fs, Encoding.UTF8);
                     sw.Write("TYPE");
                     sw.Write("\r\n");
                     sw.Write("  ");
@@ -1523,7 +1525,7 @@ namespace Tower_foundation
                                 sw.WriteLine(yhwd["twjcsmmin"].ToString() + "  " + yhwd["twjcsmmax"].ToString());
                                 sw.WriteLine(yhwd["twjdzkjmin"].ToString() + "  " + yhwd["twjdzkjmax"].ToString());
                             }
-                            else if (foundation_type == "台阶式基础" || foundation_type == "台阶式基础(钢管杆)" || foundation_type == "板式直柱基础" || foundation_type == "板式直柱基础(钢管杆)" || foundation_type == "板式斜柱基础" || foundation_type == "板式斜柱地栓式基础" || foundation_type == "板式直柱下沉式基础" || foundation_type == "板式斜柱下沉式基础" || foundation_type == "板式直柱斜坡底板基础")
+                            else if (foundation_type == "台阶式基础" || foundation_type == "台阶式基础(钢管杆)" || foundation_type == "板式直柱基础" || foundation_type == "板式直柱基础(钢管杆)" || foundation_type == "板式斜柱基础" || foundation_type == "板式斜柱地栓式基础" || foundation_type == "板式直柱下沉式基础" || foundation_type == "板式斜柱下沉式基础" || foundation_type == "板式直柱斜坡底板基础" || foundation_type == "岩石地面重力式基础")
                             {
                                 // BL.jctypedat "109" replaces all spread-type ranges with two
                                 // fixed range lines.
@@ -1584,8 +1586,8 @@ namespace Tower_foundation
                         sw.Write("END");
                         fourea.Close();
                         read.Close();
-                        // Only this path closes the writer and stream; the return statements above
-                        // skip it.
+                        // This path closes the writer and stream here; after the return statements
+                        // above, the finally block closes them.
                         sw.Close();
                         fs.Close();
                     }
@@ -4313,7 +4315,7 @@ namespace Tower_foundation
                 catch (Exception e)
                 {
                     // Any failure, including a missing row, an unparsable number or an overflow,
-                    // ends up here. The file keeps whatever was already flushed to it.
+                    // ends up here. The file keeps whatever was written before the failure.
                     MessageBox.Show(e.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 finally
@@ -4321,6 +4323,8 @@ namespace Tower_foundation
                     // The connection is also closed on the success path above; closing it a second
                     // time has no effect.
                     conn.Close();
+                    if (sw != null) sw.Close();
+                    if (fs != null) fs.Close();
                 }
             }
         }
