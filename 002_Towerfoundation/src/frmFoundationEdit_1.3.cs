@@ -196,13 +196,12 @@ namespace Tower_foundation
                     curRow = myTable.NewRow();                                              //使用 NewRow 增加行
 
                     curRow["transmission_no"] = textBox1.Text;//工程号
-                    // Value.ToString() throws on an empty cell. Any row with a blank field aborts
-                    // the whole save in the catch, after the delete has run.
-                    curRow["foundation_no"] = dataGridView1.Rows[j].Cells["foundation_no"].Value.ToString();//基础类型
-                    curRow["tower_no"] = dataGridView1.Rows[j].Cells["tower_no1"].Value.ToString();//塔位号
-                    curRow["geology_no"] = dataGridView1.Rows[j].Cells["geology_no"].Value.ToString();//地质号
-                    curRow["foundation_hnt"] = dataGridView1.Rows[j].Cells["foundation_hnt"].Value.ToString();//混凝土量
-                    curRow["foundation_gc"] = dataGridView1.Rows[j].Cells["foundation_gc"].Value.ToString();//钢材量
+                    // Convert.ToString gives an empty string for an empty cell.
+                    curRow["foundation_no"] = Convert.ToString(dataGridView1.Rows[j].Cells["foundation_no"].Value);//基础类型
+                    curRow["tower_no"] = Convert.ToString(dataGridView1.Rows[j].Cells["tower_no1"].Value);//塔位号
+                    curRow["geology_no"] = Convert.ToString(dataGridView1.Rows[j].Cells["geology_no"].Value);//地质号
+                    curRow["foundation_hnt"] = Convert.ToString(dataGridView1.Rows[j].Cells["foundation_hnt"].Value);//混凝土量
+                    curRow["foundation_gc"] = Convert.ToString(dataGridView1.Rows[j].Cells["foundation_gc"].Value);//钢材量
                     curRow["xuanze"] = dataGridView1.Rows[j].Cells["xuanze"].Value;
                     myTable.Rows.Add(curRow);                                              //使用 Add方法添加进 DataTable
                 }
