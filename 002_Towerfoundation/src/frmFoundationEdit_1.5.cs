@@ -224,8 +224,8 @@ namespace Tower_foundation
                                 sql_sr = "update " + sql_text + " set foundation_zzkd='" + otl.Program_Gr.opti_cw.ToString() + "',foundation_zzgd='" + otl.Program_Gr.opti_ch.ToString() + "'where transmission_no= '" + SqlLiteral(this.textBox1.Text) + "'and towermessage_no='" + SqlLiteral(foundation_count55) + "'";
                                 updatedat(sql_sr, sql_text);
                                 // This branch and the rock-socket branch with a cap build the file
-                                // from the grid's current row, not from row i.
-                                datcreate(foundation_no1, saveFileDialog1.FileName, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(),"1");
+                                // from row i, as the other branches do.
+                                datcreate(foundation_no1, saveFileDialog1.FileName, dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString(), dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString(), dataGridView1.Rows[i].Cells["geology_no"].Value.ToString(),"1");
                             }
                             catch { }
                             #endregion
@@ -399,7 +399,7 @@ namespace Tower_foundation
                                     updatedat(sql_sr, sql_text1);
                                 }
 
-                                datcreate(foundation_no1, saveFileDialog1.FileName, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(),"1");
+                                datcreate(foundation_no1, saveFileDialog1.FileName, dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString(), dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString(), dataGridView1.Rows[i].Cells["geology_no"].Value.ToString(),"1");
                             }
                             catch { }
                             #endregion
