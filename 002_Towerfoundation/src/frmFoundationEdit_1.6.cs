@@ -44,8 +44,8 @@ namespace Tower_foundation
                     MessageBox.Show("请选择基础后计算");
                     return;
                 }
-                // Input is locked while the loop runs. These controls are unlocked again only on
-                // the success path, not in the outer catch.
+                // Input is locked while the loop runs. These controls are unlocked again on the
+                // success path and in the outer catch.
                 groupBox1.Enabled = false;
                 button8.Enabled = false;
                 button9.Enabled = false;
@@ -896,6 +896,14 @@ namespace Tower_foundation
             {
                 conn.Close();
                 MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+                groupBox1.Enabled = true;
+                button8.Enabled = true;
+                button9.Enabled = true;
+                dataGridView1.Enabled = true;
+                DataGridView3.Enabled = true;
+                button5.Enabled = true;
+                button6.Enabled = true;
             }
 
         }
