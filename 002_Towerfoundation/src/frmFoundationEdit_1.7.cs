@@ -58,9 +58,8 @@ namespace Tower_foundation
             // Each foundation family gets seven parallel arrays indexed by its own counter. The
             // bare array holds the file path stem, "1" the result table name, "2" the
             // tower-number-plus-borehole key, "3" the foundation name, "4" the line, "5" the tower
-            // and "6" the borehole. Every array holds 1000 entries, so more than 1000 designs in
-            // one family throws IndexOutOfRangeException. The empty catch below swallows it, and
-            // the run then stops without any message.
+            // and "6" the borehole. Every array starts with 1000 entries, and a family's seven
+            // arrays are doubled together whenever its counter reaches their length.
             string[] htt = new string[1000];
             string[] htt1 = new string[1000];
             string[] htt2 = new string[1000];
@@ -127,8 +126,7 @@ namespace Tower_foundation
                         Stopwatch stopwatch = new Stopwatch();
                         stopwatch.Start();
                         // The controls stay disabled for the whole pass. If an exception is
-                        // thrown, the catch below skips the re-enable block, so these controls
-                        // stay disabled until the form is reopened.
+                        // thrown, the catch below enables them again and shows the error.
                         this.label13.Visible = true;
                         this.label13.Text = "多线程数据准备，请稍后...";
                         this.groupBox1.Enabled = false;
@@ -278,6 +276,13 @@ namespace Tower_foundation
                                         // number.
                                         string txt = dataSet4.Tables[0].Rows[count2 - 1]["towermessage_no"].ToString() + this.comboBox1.Text;
                                         //多线程赋值
+                                        GrowIfFull(httnum, ref htt, ref htt1, ref htt2, ref htt3, ref htt4, ref htt5, ref htt6);
+                                        GrowIfFull(yztnum, ref yzt, ref yzt1, ref yzt2, ref yzt3, ref yzt4, ref yzt5, ref yzt6);
+                                        GrowIfFull(yztgbssnum, ref yztgbss, ref yztgbss1, ref yztgbss2, ref yztgbss3, ref yztgbss4, ref yztgbss5, ref yztgbss6);
+                                        GrowIfFull(ysnum, ref ys, ref ys1, ref ys2, ref ys3, ref ys4, ref ys5, ref ys6);
+                                        GrowIfFull(yssnum, ref yss, ref yss1, ref yss2, ref yss3, ref yss4, ref yss5, ref yss6);
+                                        GrowIfFull(zjcnum, ref zjc, ref zjc1, ref zjc2, ref zjc3, ref zjc4, ref zjc5, ref zjc6);
+                                        GrowIfFull(rgwkznum, ref rgwkz, ref rgwkz1, ref rgwkz2, ref rgwkz3, ref rgwkz4, ref rgwkz5, ref rgwkz6);
 
                                         if (empty == "台阶式基础")
                                         {
@@ -533,7 +538,7 @@ namespace Tower_foundation
                         // The seven families run at the same time, and Parallel.Invoke blocks the
                         // UI thread until all of them finish. The workers must not touch controls,
                         // and they share only the list field. If any worker throws,
-                        // Parallel.Invoke raises an AggregateException, the empty catch swallows
+                        // Parallel.Invoke raises an AggregateException, the catch below reports
                         // it, and the database write below does not happen.
                         Parallel.Invoke(() => {dxcjshtt(htt, htt1, htt2, htt3, htt4, httnum, htt5, htt6);},
                                         () => {dxcjsyzt(yzt, yzt1, yzt2, yzt3, yzt4, yztnum, yzt5, yzt6); },
@@ -648,8 +653,19 @@ namespace Tower_foundation
                         oleDbConnection.Close();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Public.zdjs = false;
+                    this.label13.Visible = false;
+                    this.groupBox1.Enabled = true;
+                    this.button8.Enabled = true;
+                    this.button9.Enabled = true;
+                    this.dataGridView1.Enabled = true;
+                    this.DataGridView3.Enabled = true;
+                    this.button5.Enabled = true;
+                    this.button6.Enabled = true;
+                    this.button10.Enabled = true;
+                    MessageBox.Show("计算出错：" + ex.GetBaseException().Message);
                 }
                 finally { oleDbConnection.Close(); }
             }
@@ -765,11 +781,38 @@ namespace Tower_foundation
                     }
                     oleDbConnection.Close();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Public.zdjs = false;
+                    this.label13.Visible = false;
+                    this.groupBox1.Enabled = true;
+                    this.button8.Enabled = true;
+                    this.button9.Enabled = true;
+                    this.dataGridView1.Enabled = true;
+                    this.DataGridView3.Enabled = true;
+                    this.button5.Enabled = true;
+                    this.button6.Enabled = true;
+                    this.button10.Enabled = true;
+                    MessageBox.Show("计算出错：" + ex.GetBaseException().Message);
                 }
                 finally { oleDbConnection.Close(); }
             }
+        }
+
+        private static void GrowIfFull(int count, ref string[] a, ref string[] a1, ref string[] a2, ref string[] a3, ref string[] a4, ref string[] a5, ref string[] a6)
+        {
+            if (count < a.Length)
+            {
+                return;
+            }
+            int size = a.Length * 2;
+            Array.Resize(ref a, size);
+            Array.Resize(ref a1, size);
+            Array.Resize(ref a2, size);
+            Array.Resize(ref a3, size);
+            Array.Resize(ref a4, size);
+            Array.Resize(ref a5, size);
+            Array.Resize(ref a6, size);
         }
     }
 }
