@@ -380,7 +380,7 @@ namespace Tower_foundation
         }
         /// <summary>
         /// Fills a DataSet named by a from the given SQL and keeps no result. The connection is
-        /// closed only when Fill throws.
+        /// closed after Fill returns or when it throws.
         /// </summary>
         private void updatedat(string sql, string a)
         {
@@ -391,6 +391,7 @@ namespace Tower_foundation
                 DataSet ds = new DataSet();
                 conn.Open();
                 da.Fill(ds, a);
+                conn.Close();
             }
             catch
             {
