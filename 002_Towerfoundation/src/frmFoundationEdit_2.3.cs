@@ -264,18 +264,18 @@ namespace Tower_foundation
                     s = cc.ReadLine();
                     subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');//
                     sqlstr1 = "update line_tower set tower_nmax="
-                                + "'" + subs[0] + "'" + "," + "tower_nx=" + "'" + subs[1] + "'" + "," + "tower_ny="
-                                + "'" + subs[2] + "'" + "where tower_no= " + "'" +
-                              Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                                + "'" + subs[0].Replace("'", "''") + "'" + "," + "tower_nx=" + "'" + subs[1].Replace("'", "''") + "'" + "," + "tower_ny="
+                                + "'" + subs[2].Replace("'", "''") + "'" + "where tower_no= " + "'" +
+                              Public.text24.Replace("'", "''") + "'" + "and transmission_no=" + "'" + this.textBox1.Text.Replace("'", "''") + "'";
                     tabelname4 = "line_tower";
                     updatedat(sqlstr1, tabelname4);
 
                     subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');//
                     subs[0] = Convert.ToString(Math.Abs(Convert.ToDouble(subs[0])));
                     sqlstr1 = "update line_tower set tower_tmax="
-                                + "'" + subs[0] + "'" + "," + "tower_tx=" + "'" + subs[1] + "'" + "," + "tower_ty="
-                                + "'" + subs[2] + "'" + "where tower_no= " + "'" +
-                              Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                                + "'" + subs[0].Replace("'", "''") + "'" + "," + "tower_tx=" + "'" + subs[1].Replace("'", "''") + "'" + "," + "tower_ty="
+                                + "'" + subs[2].Replace("'", "''") + "'" + "where tower_no= " + "'" +
+                              Public.text24.Replace("'", "''") + "'" + "and transmission_no=" + "'" + this.textBox1.Text.Replace("'", "''") + "'";
                     tabelname4 = "line_tower";
                     updatedat(sqlstr1, tabelname4);
                 }
@@ -1942,7 +1942,7 @@ namespace Tower_foundation
                                     else
                                     { s = s + rd.result[j] + ","; }
                                 }
-                                sqlstr1 = "update " + tabelname1 + " set foundation_cszjdzs=" + "'" + rd.result[0] + "'" + "," + "foundation_cszjdzh= " + "'" + s + "'" +
+                                sqlstr1 = "update " + tabelname1 + " set geology_cszjdzs=" + "'" + rd.result[0] + "'" + "," + "geology_cszjdzh= " + "'" + s + "'" +
                                                              "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
                                 updatedat(sqlstr1, tabelname1);
                             }
