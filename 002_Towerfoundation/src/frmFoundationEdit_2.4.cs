@@ -21,7 +21,7 @@ namespace Tower_foundation
             {
               // The file is opened for read/write and written through a UTF-8 StreamWriter. Every
               // exit below that closes the writer also closes the stream.
-              FileStream fs = new FileStream(dir, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+              FileStream fs = new FileStream(dir, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
               StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.UTF8);
                 sw.Write("TYPE");
                 sw.Write("\r\n");
@@ -3844,14 +3844,15 @@ namespace Tower_foundation
                         }
                         str19xcvcz1.Open();
                         OleDbDataReader psd19xcvcz2 = aso19sdczzx1.ExecuteReader();
-                        // For pile types, OPTI and END are written only when a range row exists.
+                        // For pile types, OPTI and END are always written, and the range lines
+                        // only when a range row exists.
                         // The 411 check here depends on BL.jctypedat, not on jclx.
+                        if (jclx != "岩石直锚基础")
+                        {
+                            sw.WriteLine("OPTI");
+                        }
                         if (psd19xcvcz2.Read())
                         {
-                            if (jclx != "岩石直锚基础")
-                            {
-                                sw.WriteLine("OPTI");
-                            }
                             sw.WriteLine("  " + psd19xcvcz2["zjmin_gzz"].ToString() + " " + psd19xcvcz2["zjmax_gzz"].ToString() + " " + psd19xcvcz2["zjbc_gzz"].ToString());
 
                             sw.WriteLine("  " + psd19xcvcz2["zmsmin_gzz"].ToString() + " " + psd19xcvcz2["zmsmax_gzz"].ToString() + " " + psd19xcvcz2["zmsbc_gzz"].ToString());
@@ -3878,8 +3879,8 @@ namespace Tower_foundation
                                     sw.WriteLine("  3");
                                 }
                             }
-                            sw.Write("END");
                         }
+                        sw.Write("END");
                     }
                     psd1.Close();
                     str.Close();
