@@ -753,7 +753,7 @@ namespace Tower_foundation
                     }
                 }
                 MessageBox.Show("计算完成");
-                // The controls are re-enabled only on this path.
+                // The controls are re-enabled here, and again in the finally block on every path.
                 groupBox1.Enabled = true;
                 button8.Enabled = true;
 
@@ -765,6 +765,16 @@ namespace Tower_foundation
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            finally
+            {
+                groupBox1.Enabled = true;
+                button8.Enabled = true;
+
+                dataGridView1.Enabled = true;
+                DataGridView3.Enabled = true;
+                button5.Enabled = true;
+                button6.Enabled = true;
             }
             
         }
