@@ -77,14 +77,14 @@ namespace Tower_foundation
                     // as-is, so the saved choice can be read back later.
                     DataRow newRow1 = dt1.NewRow();
                     newRow1["transmission_no"] = textBox1.Text;
-                    // Value.ToString() throws on a null cell. That jumps to the catch before
-                    // Update, so nothing is inserted for this tower.
-                    newRow1["foundation_no"] = dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString();
-                    newRow1["tower_no"] = dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString();
-                    newRow1["geology_no"] = dataGridView1.Rows[i].Cells["geology_no"].Value.ToString();
-                    newRow1["foundation_hnt"] = dataGridView1.Rows[i].Cells["foundation_hnt"].Value.ToString();
-                    newRow1["foundation_gc"] = dataGridView1.Rows[i].Cells["foundation_gc"].Value.ToString();
-                    newRow1["xuanze"] = dataGridView1.Rows[i].Cells["xuanze"].Value;
+                    // Convert.ToString turns a null cell into "", and a null checkbox is stored
+                    // as DBNull, so every grid row reaches Update.
+                    newRow1["foundation_no"] = Convert.ToString(dataGridView1.Rows[i].Cells["foundation_no"].Value);
+                    newRow1["tower_no"] = Convert.ToString(dataGridView1.Rows[i].Cells["tower_no1"].Value);
+                    newRow1["geology_no"] = Convert.ToString(dataGridView1.Rows[i].Cells["geology_no"].Value);
+                    newRow1["foundation_hnt"] = Convert.ToString(dataGridView1.Rows[i].Cells["foundation_hnt"].Value);
+                    newRow1["foundation_gc"] = Convert.ToString(dataGridView1.Rows[i].Cells["foundation_gc"].Value);
+                    newRow1["xuanze"] = dataGridView1.Rows[i].Cells["xuanze"].Value ?? DBNull.Value;
                     newRow1["tower_no_xx"] = Public.text45;
                     newRow1["tower_no_mark"] = Public.text46;
                     dt1.Rows.Add(newRow1);
@@ -260,11 +260,11 @@ namespace Tower_foundation
                             DataGridViewRow gridrow = new DataGridViewRow();
                             int k = DataGridView3.Rows.Add(gridrow);
                             DataGridView3.Rows[k].Cells["DataGridViewTextBoxColumn1"].Value = textBox4.Text;
-                            // Public.text24 is split at a fixed position, so it must be at least 3
+                            // Public.text24 is split before its number, so it must be at least 2
                             // characters long or Substring throws. Example: "ZM-24" gives "ZM"
-                            // here and "24" in column 3. "ZM-9" gives "Z" here and "-9", which
+                            // here and "24" in column 3. "ZM-9" gives "ZM" here and "-9", which
                             // becomes "9".
-                            DataGridView3.Rows[k].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Public.text24.Length - 3);
+                            DataGridView3.Rows[k].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Math.Max(0, Public.text24.Length - (Public.text24.Substring(Public.text24.Length - 2).Contains("-") ? 2 : 3)));
                             // The last two characters keep a "-" when the number after it has one
                             // digit, so the "-" is stripped before storing.
                             if (Public.text24.Substring(Public.text24.Length - 2).Contains("-"))
