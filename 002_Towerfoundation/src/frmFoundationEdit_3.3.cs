@@ -141,28 +141,28 @@ namespace Tower_foundation
 
                             //复制砼图纸
 
-                            if (Directory.Exists(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString()))
+                            if (Directory.Exists(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString()))
                             {
 
                                 // The target folder is deleted and created again, so afterwards it
                                 // holds only the drawing copied next.
-                                DirectoryInfo diii = new DirectoryInfo(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
+                                DirectoryInfo diii = new DirectoryInfo(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString());
                                 diii.Delete(true);
                             }
 
-                            if (!Directory.Exists(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString()))
+                            if (!Directory.Exists(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString()))
                             {
-                                Directory.CreateDirectory(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
+                                Directory.CreateDirectory(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString());
                             }
 
 
                             // The source drawing sits under tower\foundation\ and is named "L_" +
                             // b + geology + foundation + ".ycad". If it does not exist, nothing is
                             // copied and no message is shown.
-                            if (File.Exists(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "\\" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad"))
+                            if (File.Exists(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + "\\" + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad"))
                             {
 
-                                File.Copy(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "\\" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad", Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad", true);
+                                File.Copy(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + "\\" + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad", Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad", true);
                             }
 
 
@@ -180,10 +180,10 @@ namespace Tower_foundation
                                 Directory.CreateDirectory(Public.text31 + "\\" + textBox1.Text + "\\" + "详细设计" + "\\" + "提资数据");
                             }
 
-                            if (File.Exists(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "\\" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad"))
+                            if (File.Exists(Public.text31 + "\\" + textBox1.Text + "\\详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + "\\" + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad"))
                             {
 
-                                File.Copy(Public.text31 + "\\" + textBox1.Text + "\\" + "详细设计" + "\\" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "\\" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad", Public.text31 + "\\" + textBox1.Text + "\\" + "详细设计" + "\\" + "提资数据" + "\\" + "L_" + b + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad", true);
+                                File.Copy(Public.text31 + "\\" + textBox1.Text + "\\" + "详细设计" + "\\" + dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + "\\" + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + "\\" + "L_" + b + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad", Public.text31 + "\\" + textBox1.Text + "\\" + "详细设计" + "\\" + "提资数据" + "\\" + "L_" + b + dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad", true);
                             }
                             // Entries with the same leg name (textBox4) and Column1 value
                             // (textBox5) are removed first, so that adding again replaces an entry
@@ -288,6 +288,7 @@ namespace Tower_foundation
                     objconn8.Open();
                     objcmd8.Fill(ds8, "tower_message_xx");
                     int t81 = ds8.Tables[0].Rows.Count;
+                    string no8 = ds8.Tables[0].Rows[t81 - 1]["towermessage_no"].ToString();
 
 
 
@@ -335,7 +336,7 @@ namespace Tower_foundation
                         drz = dtz.NewRow();
                         // Every new record takes the same towermessage_no, the one from the last
                         // tower record read above.
-                        drz["towermessage_no"] = ds8.Tables[0].Rows[t81 - 1]["towermessage_no"].ToString();
+                        drz["towermessage_no"] = no8;
                         drz["towermessage_line"] = textBox1.Text;
                         drz["towermessage_name"] = DataGridView3.Rows[j].Cells["DataGridViewTextBoxColumn1"].Value.ToString();
                         drz["towermessage_tower"] = Public.text61;
