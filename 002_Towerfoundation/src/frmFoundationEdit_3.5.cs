@@ -23,14 +23,16 @@ namespace Tower_foundation
             // the OLE DB provider has to accept more than one active reader.
             using (OleDbConnection conn = new OleDbConnection(Public.str))
             {
+                FileStream fs1 = null;
+                StreamWriter sw = null;
                 try
                 {
                     conn.Open();
                     // The file is UTF-8 with CRLF line ends written by hand. Only the DRAW values,
                     // the OPTI lines and a few fixed rows use WriteLine, which also ends with the
                     // platform newline (CRLF on Windows).
-                    FileStream fs1 = new FileStream(path1, FileMode.OpenOrCreate, FileAccess.ReadWrite); //创建写入文件
-                    StreamWriter sw = new StreamWriter(fs1, Encoding.UTF8);
+                    fs1 = new FileStream(path1, FileMode.Create, FileAccess.ReadWrite); //创建写入文件
+                    sw = new StreamWriter(fs1, Encoding.UTF8);
                     // First section header. The numeric type code, the check-or-design flag and
                     // the load-case flag follow on the next line.
                     sw.Write("TYPE");
@@ -620,7 +622,7 @@ namespace Tower_foundation
                         sw.Write("  ");
 
                         // An empty tower class stops the method before DESI is written. The method
-                        // returns while the stream is still unclosed.
+                        // returns and the finally block closes the stream.
                         if (read_linetower["tower_classify"].ToString() == "")
                         {
                             MessageBox.Show("杆塔类型未确定，请补齐杆塔数据");
@@ -1366,7 +1368,7 @@ namespace Tower_foundation
                             // Each range line is "min  max" in the order the reader expects for
                             // that family. The full undercut type puts a fixed "0   0" slope range
                             // in second place.
-                            if (type == "全掏挖基础")
+                            if (type == "全掏挖基础" || type == "全掏挖基础(戈壁碎石土)")
                             {
                                 sw.WriteLine(read_yhfwzb["twytgdmin"].ToString() + "  " + read_yhfwzb["twytgdmax"].ToString());
                                 sw.WriteLine("0   0");//外延坡度
@@ -1384,7 +1386,7 @@ namespace Tower_foundation
                                 sw.WriteLine(read_yhfwzb["twjdzkjmin"].ToString() + "  " + read_yhfwzb["twjdzkjmax"].ToString());
 
                             }
-                            else if (type == "台阶式基础" || type == "台阶式基础(钢管杆)" || type == "板式直柱基础" || type == "板式直柱基础(钢管杆)" || type == "板式斜柱基础" || type == "板式斜柱地栓式基础"
+                            else if (type == "台阶式基础" || type == "台阶式基础(钢管杆)" || type == "板式直柱基础" || type == "板式直柱基础(钢管杆)" || type == "板式斜柱基础" || type == "板式斜柱地栓式基础" || type == "岩石地面重力式基础"
                                 || type == "板式直柱下沉式基础" || type == "板式斜柱下沉式基础" || type == "板式直柱斜坡底板基础")
                             {
                                 // When BL.jctypedat is "109", fixed top and bottom width ranges of
@@ -1528,9 +1530,11 @@ namespace Tower_foundation
                             sw.Write("GEOL");
                             sw.Write("\r\n");
                             sw.Write("  ");
-                            OleDbCommand line_geological = new OleDbCommand("Select * from line_geological_xx where geology_no= ? and transmission_no= ?", conn);
+                            OleDbCommand line_geological = new OleDbCommand("Select * from line_geological_xx where geology_no= ? and transmission_no= ? and tower_no_xx= ? and tower_no_mark= ?", conn);
                             line_geological.Parameters.AddWithValue("@geology_no", dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             line_geological.Parameters.AddWithValue("@transmission_no", textBox1.Text);
+                            line_geological.Parameters.AddWithValue("@tower_no_xx", Public.text45);
+                            line_geological.Parameters.AddWithValue("@tower_no_mark", Public.text46);
                             OleDbDataReader read_linegeological = line_geological.ExecuteReader();
                             if (read_linegeological.Read())
                             {
@@ -2512,9 +2516,11 @@ namespace Tower_foundation
                         }
                         sw.Write("\r\n");
 
-                        OleDbCommand geological = new OleDbCommand("Select * from geological_zjc_line_xx where geology_no= ? and transmission_no= ?", conn);
+                        OleDbCommand geological = new OleDbCommand("Select * from geological_zjc_line_xx where geology_no= ? and transmission_no= ? and tower_no_xx= ? and tower_no_mark= ?", conn);
                         geological.Parameters.AddWithValue("@geology_no", dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         geological.Parameters.AddWithValue("@transmission_no", textBox1.Text);
+                        geological.Parameters.AddWithValue("@tower_no_xx", Public.text45);
+                        geological.Parameters.AddWithValue("@tower_no_mark", Public.text46);
                         OleDbDataReader read_geological = geological.ExecuteReader();
                         if (read_geological.Read())
                         {
@@ -3838,16 +3844,15 @@ namespace Tower_foundation
                             foundation_yhfwzb.Parameters.AddWithValue("@foundation_no", a1);
                             foundation_yhfwzb.Parameters.AddWithValue("@geology_no", a2);
                         }
+                        // Pile OPTI header and END are written whether or not a range row
+                        // exists.
+                        if(type != "岩石直锚基础")
+                        {
+                            sw.WriteLine("OPTI");
+                        }
                         OleDbDataReader read_yhfwzb = foundation_yhfwzb.ExecuteReader();
                         if (read_yhfwzb.Read())
                         {
-                            // Pile OPTI is written only when a range row exists, and END is
-                            // written in the same case, so a missing row leaves the file without
-                            // END.
-                            if(type != "岩石直锚基础")
-                            {
-                                sw.WriteLine("OPTI");
-                            }
                             sw.WriteLine("  " + read_yhfwzb["zjmin_gzz"].ToString() + " " + read_yhfwzb["zjmax_gzz"].ToString() + " " + read_yhfwzb["zjbc_gzz"].ToString());
                             sw.WriteLine("  " + read_yhfwzb["zmsmin_gzz"].ToString() + " " + read_yhfwzb["zmsmax_gzz"].ToString() + " " + read_yhfwzb["zmsbc_gzz"].ToString());
                             // BL.jctypedat "411" writes the enlarged-base range. Cap types write
@@ -3874,8 +3879,8 @@ namespace Tower_foundation
                                     sw.WriteLine("  3");
                                 }
                             }
-                            sw.Write("END");
                         }
+                        sw.Write("END");
                     }
                     read_basis_bzfhzz.Close();
                     sw.Close();       //刷新并关闭文件
@@ -3893,6 +3898,8 @@ namespace Tower_foundation
             }
             finally
             {
+                if (sw != null) sw.Close();
+                if (fs1 != null) fs1.Close();
                 conn.Close();
             }
             }
