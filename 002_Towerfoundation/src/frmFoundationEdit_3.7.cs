@@ -474,7 +474,7 @@ namespace Tower_foundation
                             str1 = myDataSet1.Tables[0].Rows[k11 - 1]["towermessage_no"].ToString() + myDataSet1.Tables[0].Rows[k11 - 1]["towermessage_no_mark"].ToString() + myDataSet1.Tables[0].Rows[k11 - 1]["towermessage_no_xx"].ToString();
                             string str11 = str1 + textBox5.Text;
                             myConn1.Close();
-                            myString1 = "update " + ssss31 + " set foundation_zzkd='" + otl.Program_Gr.opti_cw.ToString() + "',foundation_zzgd='" + otl.Program_Gr.opti_ch.ToString() + "'where transmission_no= '" + textBox1.Text + "'and towermessage_no='" + str11 + "'";
+                            myString1 = "update " + ssss31 + " set foundation_zzkd='" + otl.Program_Gr.opti_cw.ToString() + "',foundation_zzgd='" + otl.Program_Gr.opti_ch.ToString() + "'where transmission_no= '" + textBox1.Text.Replace("'", "''") + "'and towermessage_no='" + str11.Replace("'", "''") + "'";
                             updatedat(myString1, ssss31);
                             BL.TJ_N = Convert.ToInt32(otl.Program_Gr.opti_jn);
 
