@@ -43,6 +43,15 @@ namespace Tower_foundation
         }
 
         /// <summary>
+        /// Attaches the given transaction to a command and returns the same command.
+        /// </summary>
+        private static OleDbCommand WithTransaction(OleDbCommand command, OleDbTransaction transaction)
+        {
+            command.Transaction = transaction;
+            return command;
+        }
+
+        /// <summary>
         /// Saves a named geological parameter set in several steps. The first is one row for the
         /// selected tower mark (Public.text46) plus one row for each leg A to D in
         /// line_geological_xx. The second links the name to the tower in tower_message_xx. The last
@@ -172,9 +181,12 @@ namespace Tower_foundation
 
                         DataSet set = new DataSet();
                         conn.Open();
+                        OleDbTransaction tx = conn.BeginTransaction();
+                        try
+                        {
                         // OleDbDataAdapter.Fill is used here only to run the INSERT. The statement
                         // returns no rows, so the DataSet gains no data.
-                        new OleDbDataAdapter(CreateParameterizedCommand(sqlCommandText1, conn, strArray19)).Fill(set, "line_geological_xx");
+                        new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText1, conn, strArray19), tx)).Fill(set, "line_geological_xx");
 
                         // The same name goes into both towermessage_gelolgical_1 and
                         // towermessage_gelolgical. This is why the array repeats the text box
@@ -183,7 +195,7 @@ namespace Tower_foundation
                         string sqlCommandText2 = "update tower_message_xx set towermessage_gelolgical_1= ?,towermessage_gelolgical= ? where  towermessage_line= ? and towermessage_no_xx= ? and towermessage_no_mark= ?";
                         // The tower is linked by line, tower number and tower mark. If no tower
                         // row matches, the update changes nothing and no error is raised.
-                        new OleDbDataAdapter(CreateParameterizedCommand(sqlCommandText2, conn, strArray25)).Fill(set, "tower_message_xx");
+                        new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText2, conn, strArray25), tx)).Fill(set, "tower_message_xx");
                         // These are the four leg marks. Each one gets its own copy of the
                         // parameter set, stored under tower_no_mark A, B, C or D instead of the
                         // tower mark.
@@ -202,12 +214,11 @@ namespace Tower_foundation
                                                  geology_cszjdzhTextBox.Text, geology_zdcssdTextBox.Text, geology_zjwzlwxTextBox.Text, geology_zjwzlwzTextBox.Text };
                             string sqlCommandText3 = "insert into line_geological_xx(transmission_no,tower_no_xx,tower_no_mark,geology_no,geology_trlx,geology_trcs,geology_trzd,geology_trsbj,geology_trlb,geology_trkdxzxs,geology_trsdxzxs,geology_trczltzz,geology_trfzd,geology_trgsw,geology_trdsw,geology_trxwcsd,geology_trylkzj,geology_trxwcjbrxczl,geology_trnjl,geology_trnmzj,geology_trdjxs,geology_trkbtthdmxtcs,geology_ysdajxjqqd,geology_gjysjhxtsjnjqd,geology_ysysjhxtsjnjqd,geology_ysczl," +
                                                  "geology_fhcd,geology_zjctrcs,geology_dmczdzdwy,geology_lx,geology_dxs,geology_rwxwc,geology_hyxx,geology_twcs,geology_yscs,geology_zcs,geology_zjw,geology_slsvx,geology_slsvz,geology_hsgd,geology_cszjdzs,geology_cszjdzh,geology_zdcssd,geology_zjwzlwx,geology_zjwzlwz) VALUES (" + BuildPlaceholders(strArray20.Length) + ")";
-                            new OleDbDataAdapter(CreateParameterizedCommand(sqlCommandText3, conn, strArray20)).Fill(set, "line_geological_xx");
+                            new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText3, conn, strArray20), tx)).Fill(set, "line_geological_xx");
                         }
                         // The first connection stays open across the tower insert, the link update
-                        // and the four leg inserts. It is closed only after all six statements
-                        // have run.
-                        conn.Close();
+                        // and the four leg inserts, and on through the soil-layer and zjc inserts.
+                        // It is closed only after all statements have run.
 
 
                     // Reads five soil layers from dataGridView1, two cells each: column 0 goes to
@@ -225,12 +236,11 @@ namespace Tower_foundation
                     string sqlCommandText4 = "insert into geological_trcs_line_xx(transmission_no,tower_no_xx,tower_no_mark,geology_no,geology_tchd1,geology_trrz1,geology_tchd2,geology_trrz2,geology_tchd3,geology_trrz3,geology_tchd4,geology_trrz4,geology_tchd5,geology_trrz5) VALUES (" + BuildPlaceholders(strArray13.Length) + ")";
 
                     DataSet set3 = new DataSet();
-                    // The soil-layer and zjc inserts each open a separate connection from
-                    // Public.str. They run only after the first connection has been closed.
-                    OleDbConnection conn1 = new OleDbConnection(Public.str);
+                    // The soil-layer and zjc inserts reuse the first connection, so they run
+                    // inside the same transaction as the tower and leg rows.
+                    OleDbConnection conn1 = conn;
 
-                    conn1.Open();
-                    new OleDbDataAdapter(CreateParameterizedCommand(sqlCommandText4, conn1, strArray13)).Fill(set3, "geological_trcs_line_xx");
+                    new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText4, conn1, strArray13), tx)).Fill(set3, "geological_trcs_line_xx");
 
                     for (int i = 0; i < 4; i++)
                     {
@@ -245,11 +255,10 @@ namespace Tower_foundation
                         string sqlCommandText6 = "insert into geological_trcs_line_xx(transmission_no,tower_no_xx,tower_no_mark,geology_no,geology_tchd1,geology_trrz1,geology_tchd2,geology_trrz2,geology_tchd3,geology_trrz3,geology_tchd4,geology_trrz4,geology_tchd5,geology_trrz5) VALUES (" + BuildPlaceholders(strArray102.Length) + ")";
                         // This Fill targets the first DataSet, set. Because the INSERT returns no
                         // rows, the choice of DataSet has no effect on what is stored.
-                        new OleDbDataAdapter(CreateParameterizedCommand(sqlCommandText6, conn1, strArray102)).Fill(set, "geological_trcs_line_xx");
+                        new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText6, conn1, strArray102), tx)).Fill(set, "geological_trcs_line_xx");
                     }
 
 
-                    conn1.Close();
 
 
                     // Reads ten layers from dataGridView2, eight cells each, row by row. Cells 0
@@ -310,9 +319,8 @@ namespace Tower_foundation
                     string sqlCommandText5 = "insert into geological_zjc_line_xx(transmission_no,tower_no_xx,tower_no_mark,geology_no,geology_mz1,geology_jxczl1,geology_nmzj1,geology_yxzd1,geology_hd1,geology_jbxs1,geology_jxdczl1,geology_trlx1,geology_mz2,geology_jxczl2,geology_nmzj2,geology_yxzd2,geology_hd2,geology_jbxs2,geology_jxdczl2,geology_trlx2,geology_mz3,geology_jxczl3,geology_nmzj3,geology_yxzd3,geology_hd3,geology_jbxs3,geology_jxdczl3,geology_trlx3,geology_mz4,geology_jxczl4,geology_nmzj4,geology_yxzd4,geology_hd4,geology_jbxs4,geology_jxdczl4,geology_trlx4,geology_mz5,geology_jxczl5,geology_nmzj5,geology_yxzd5,geology_hd5,geology_jbxs5,geology_jxdczl5,geology_trlx5,geology_mz6,geology_jxczl6,geology_nmzj6,geology_yxzd6,geology_hd6,geology_jbxs6,geology_jxdczl6,geology_trlx6,geology_mz7,geology_jxczl7,geology_nmzj7,geology_yxzd7,geology_hd7,geology_jbxs7,geology_jxdczl7,geology_trlx7,geology_mz8,geology_jxczl8,geology_nmzj8,geology_yxzd8,geology_hd8,geology_jbxs8,geology_jxdczl8,geology_trlx8,geology_mz9,geology_jxczl9,geology_nmzj9,geology_yxzd9,geology_hd9,geology_jbxs9,geology_jxdczl9,geology_trlx9,geology_mz10,geology_jxczl10,geology_nmzj10,geology_yxzd10,geology_hd10,geology_jbxs10,geology_jxdczl10,geology_trlx10) VALUES (" + BuildPlaceholders(strArray12.Length) + ")";
 
                     DataSet set4 = new DataSet();
-                    OleDbConnection conn2 = new OleDbConnection(Public.str);
-                    conn2.Open();
-                    new OleDbDataAdapter(CreateParameterizedCommand(sqlCommandText5, conn2, strArray12)).Fill(set4, "geological_zjc_line_xx");
+                    OleDbConnection conn2 = conn;
+                    new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText5, conn2, strArray12), tx)).Fill(set4, "geological_zjc_line_xx");
 
                     for (int i = 0; i < 4; i++)
                     {
@@ -369,9 +377,19 @@ namespace Tower_foundation
                                                 this.dataGridView2.Rows[9].Cells[4].Value?.ToString(), this.dataGridView2.Rows[9].Cells[5].Value?.ToString(), 
                                                 this.dataGridView2.Rows[9].Cells[6].Value?.ToString(), this.dataGridView2.Rows[9].Cells[7].Value?.ToString() };
                         string sqlCommandText7 = "insert into geological_zjc_line_xx(transmission_no,tower_no_xx,tower_no_mark,geology_no,geology_mz1,geology_jxczl1,geology_nmzj1,geology_yxzd1,geology_hd1,geology_jbxs1,geology_jxdczl1,geology_trlx1,geology_mz2,geology_jxczl2,geology_nmzj2,geology_yxzd2,geology_hd2,geology_jbxs2,geology_jxdczl2,geology_trlx2,geology_mz3,geology_jxczl3,geology_nmzj3,geology_yxzd3,geology_hd3,geology_jbxs3,geology_jxdczl3,geology_trlx3,geology_mz4,geology_jxczl4,geology_nmzj4,geology_yxzd4,geology_hd4,geology_jbxs4,geology_jxdczl4,geology_trlx4,geology_mz5,geology_jxczl5,geology_nmzj5,geology_yxzd5,geology_hd5,geology_jbxs5,geology_jxdczl5,geology_trlx5,geology_mz6,geology_jxczl6,geology_nmzj6,geology_yxzd6,geology_hd6,geology_jbxs6,geology_jxdczl6,geology_trlx6,geology_mz7,geology_jxczl7,geology_nmzj7,geology_yxzd7,geology_hd7,geology_jbxs7,geology_jxdczl7,geology_trlx7,geology_mz8,geology_jxczl8,geology_nmzj8,geology_yxzd8,geology_hd8,geology_jbxs8,geology_jxdczl8,geology_trlx8,geology_mz9,geology_jxczl9,geology_nmzj9,geology_yxzd9,geology_hd9,geology_jbxs9,geology_jxdczl9,geology_trlx9,geology_mz10,geology_jxczl10,geology_nmzj10,geology_yxzd10,geology_hd10,geology_jbxs10,geology_jxdczl10,geology_trlx10) VALUES (" + BuildPlaceholders(strArray104.Length) + ")";
-                        new OleDbDataAdapter(CreateParameterizedCommand(sqlCommandText7, conn2, strArray104)).Fill(set, "geological_zjc_line_xx");
+                        new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText7, conn2, strArray104), tx)).Fill(set, "geological_zjc_line_xx");
                     }
-                    conn2.Close();
+                    tx.Commit();
+                        }
+                        catch
+                        {
+                            tx.Rollback();
+                            throw;
+                        }
+                        finally
+                        {
+                            conn.Close();
+                        }
 
 
                     // The saved name is handed back through Public.text54 before the form closes,

@@ -59,6 +59,18 @@ namespace System.Data.OleDb
         public void Dispose() => Close();
 
         public OleDbCommand CreateCommand() => new OleDbCommand(null, this);
+
+        public OleDbTransaction BeginTransaction() => new OleDbTransaction(Sqlite.BeginTransaction());
+    }
+
+    /// <summary>An SQLite transaction on the connection's database: commands given it run inside it.</summary>
+    public sealed class OleDbTransaction
+    {
+        internal readonly SqliteTransaction Sqlite;
+        internal OleDbTransaction(SqliteTransaction inner) { Sqlite = inner; }
+
+        public void Commit() => Sqlite.Commit();
+        public void Rollback() => Sqlite.Rollback();
     }
 
     public sealed class OleDbConnectionStringBuilder : DbConnectionStringBuilder
@@ -87,11 +99,12 @@ namespace System.Data.OleDb
         public string CommandText { get; set; }
         public OleDbConnection Connection { get; set; }
         public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
+        public OleDbTransaction Transaction { get; set; }
 
         /// <summary>The SQLite command: the text translated, the k-th ? bound to the k-th value.</summary>
         internal SqliteCommand ToSqlite()
         {
-            var cmd = new SqliteCommand(JetSql.Translate(CommandText), Connection.Sqlite);
+            var cmd = new SqliteCommand(JetSql.Translate(CommandText), Connection.Sqlite, Transaction?.Sqlite);
             for (int k = 0; k < Parameters.Values.Count; k++)
                 cmd.Parameters.AddWithValue("@p" + k, Parameters.Values[k] ?? DBNull.Value);
             return cmd;
