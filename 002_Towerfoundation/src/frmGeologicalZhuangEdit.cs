@@ -41,8 +41,18 @@ namespace Tower_foundation
             {
 
 
-                // With N = 0 the grid is left with no rows at all.
+                // With N = 0 all ten rows are still built, then all of them are hidden.
                 dataGridView2.Rows.Clear();
+                for (int i = 0; i < 10; i++)
+                {
+                    System.Windows.Forms.DataGridViewRow newDataRow = new System.Windows.Forms.DataGridViewRow();
+                    dataGridView2.Rows.Add(newDataRow);
+                }
+                getdata();
+                for (int i = 0; i < 10; i++)
+                {
+                    dataGridView2.Rows[i].Visible = false;
+                }
             }
             if (comboBox5.Text == "1")
             {
@@ -496,6 +506,10 @@ namespace Tower_foundation
             // matter. a is not recounted later.
             a = int.Parse(myCmd.ExecuteScalar().ToString());
             myConn.Close();
+            while (dataGridView2.Rows.Count < 10)
+            {
+                dataGridView2.Rows.Add(new System.Windows.Forms.DataGridViewRow());
+            }
             getdata();
             dataGridView2.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.False;
             dataGridView2.ColumnHeadersDefaultCellStyle.Font = new Font("黑体", 11, FontStyle.Bold);
