@@ -22,7 +22,7 @@ namespace Tower_foundation
 
             string ptrojec7 = Public.text8;
 
-            fileName = Public.text31 + "\\" + Public.text8 + "\\提资文件\\" + ptrojec7 + "岩土信息";
+            fileName = Public.text31 + "\\" + Public.text8 + "\\提资文件\\" + ptrojec7 + "岩土信息.xls";
 
             // An existing file at the target path is deleted first so SaveAs does not stop on an
             // overwrite prompt.
