@@ -93,6 +93,25 @@ namespace Tower_foundation
 
             if (mxxs == 0)
             {
+                for (int i = 0; i < Arr5.Count; i++)
+                {
+                    int js = 0;
+                    for (int x = 4; x < DataGridView1.ColumnCount; x++)
+                    {
+                        if (DataGridView1.Rows[i].Cells[x].Value == null || !IsNumeric((DataGridView1.Rows[i].Cells[x].Value).ToString()))
+                        {
+                            DataGridView1.Rows[i].Cells[x].Value = "0";
+                        }
+
+                        js = js + Convert.ToInt32((DataGridView1.Rows[i].Cells[x].Value).ToString());
+                    }
+                    if (Convert.ToInt32((DataGridView1.Rows[i].Cells[3].Value).ToString()) != js)
+                    {
+                        MessageBox.Show("杆塔未分配完成，请核对");
+                        return;
+                    }
+
+                }
 
                 string[] towerA = new string[5];
                 towerA[0] = "A";
@@ -242,25 +261,6 @@ namespace Tower_foundation
                 }
                 #endregion
                 #region 添加主柱地质条件
-                for (int i = 0; i < Arr5.Count; i++)
-                {
-                    int js = 0;
-                    for (int x = 4; x < DataGridView1.ColumnCount; x++)
-                    {
-                        if (DataGridView1.Rows[i].Cells[x].Value == null || !IsNumeric((DataGridView1.Rows[i].Cells[x].Value).ToString()))
-                        {
-                            DataGridView1.Rows[i].Cells[x].Value = "0";
-                        }
-
-                        js = js + Convert.ToInt32((DataGridView1.Rows[i].Cells[x].Value).ToString());
-                    }
-                    if (Convert.ToInt32((DataGridView1.Rows[i].Cells[3].Value).ToString()) != js)
-                    {
-                        MessageBox.Show("杆塔未分配完成，请核对");
-                        return;
-                    }
-
-                }
 
                 #region 新建地质表
                 OleDbCommand dz = new OleDbCommand(" SELECT * from line_geological where transmission_no='" + Public.text8 + "' order by ID", mxacc);
