@@ -113,9 +113,9 @@ namespace Tower_foundation
 			string filePath = Public.text31 + "\\" + Public.text8 + "\\提资文件\\" + transmissionNo + "杆塔信息";
 			checked
 			{
-				FileInfo fileInfo = new FileInfo(filePath);
-				// An existing file at the same path is deleted first so that SaveAs does not stop
-				// to ask about overwriting.
+				FileInfo fileInfo = new FileInfo(filePath + ".xls");
+				// An existing file at the same path with the ".xls" extension Excel appends is
+				// deleted first so that SaveAs does not stop to ask about overwriting.
 				if (fileInfo.Exists)
 				{
 					fileInfo.Delete();
@@ -143,9 +143,23 @@ namespace Tower_foundation
 					// not matter; a null Public.text8 is sent as DBNull.
 					adapter.SelectCommand.Parameters.AddWithValue("@transmission_no", (object)Public.text8 ?? DBNull.Value);
 					DataSet dataSet = new DataSet();
-					connection.Open();
-					adapter.Fill(dataSet, "line_tower");
-					connection.Close();
+					try
+					{
+						connection.Open();
+						adapter.Fill(dataSet, "line_tower");
+					}
+					catch
+					{
+						workbook.Close(false, Missing.Value, Missing.Value);
+						application.Quit();
+						Marshal.ReleaseComObject(workbook);
+						Marshal.ReleaseComObject(application);
+						throw;
+					}
+					finally
+					{
+						connection.Close();
+					}
 					// Fill always adds the named table, so this branch only runs if Fill throws
 					// before adding it; an empty result still produces a workbook with only
 					// headers.
