@@ -237,9 +237,8 @@ public partial class frmPathTwo_3 : Form
 				oleDbDataAdapter6.SelectCommand.Parameters.AddWithValue("?", Public.text8 ?? "");
 				dataSet3 = new DataSet();
 				oleDbDataAdapter6.Fill(dataSet3, "geological_trcs_line_xx");
-				// "no_xx <> null" is kept as written; in SQL a comparison with null is not true
-				// for any row.
-				OleDbDataAdapter oleDbDataAdapter7 = new OleDbDataAdapter(" delete * from  yhfw where transmission_no=? and no_xx <> null", oleDbConnection);
+				// Removes the line's yhfw rows that have a no_xx value.
+				OleDbDataAdapter oleDbDataAdapter7 = new OleDbDataAdapter(" delete * from  yhfw where transmission_no=? and no_xx is not null", oleDbConnection);
 				oleDbDataAdapter7.SelectCommand.Parameters.AddWithValue("?", Public.text8 ?? "");
 				dataSet3 = new DataSet();
 				oleDbDataAdapter7.Fill(dataSet3, "yhfw");
