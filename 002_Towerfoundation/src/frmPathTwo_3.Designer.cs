@@ -104,6 +104,8 @@ namespace Tower_foundation
 					{
 						num++;
 					}
+					oleDbDataReader.Close();
+					oleDbConnection.Close();
 					if (num != 0)
 					{
 						foreach (Form form in base.MdiChildren)
@@ -154,6 +156,8 @@ namespace Tower_foundation
 					{
 						num2++;
 					}
+					oleDbDataReader2.Close();
+					oleDbConnection2.Close();
 					if (num2 != 0)
 					{
 						foreach (Form form3 in base.MdiChildren)
@@ -272,7 +276,7 @@ namespace Tower_foundation
 		private void CreateExcel1(string title, string fileName, string sheetNames)
 		{
 			string text = Public.text8 + "配置表";
-			string text2 = Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表\\" + text;
+			string text2 = Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表\\" + text + ".xls";
 			FileInfo fileInfo = new FileInfo(text2);
 			IntPtr intPtr = _lopen(text2, 66);
 			bool flag = intPtr == this.HFILE_ERROR && fileInfo.Exists;
