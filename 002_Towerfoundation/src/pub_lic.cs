@@ -370,6 +370,7 @@ namespace Tower_foundation {
                     BL.boltzj[i] = arr.result[0];
                 }
             } catch {
+                BL.boltn = 0;
                 MessageBox.Show("地栓绘图文件数据有误，请核对", "打开基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 reader.Close();
                 return;
