@@ -110,15 +110,18 @@ namespace System.Data.OleDb
             return cmd;
         }
 
-        public int ExecuteNonQuery() => ToSqlite().ExecuteNonQuery();
+        // Each SQLite command is disposed once it has run (a reader's when the reader closes), so
+        // no statement is left for Mono's finalizer thread to free beside the UI thread.
+        public int ExecuteNonQuery() { using (var cmd = ToSqlite()) return cmd.ExecuteNonQuery(); }
 
-        public object ExecuteScalar() => ToSqlite().ExecuteScalar();
+        public object ExecuteScalar() { using (var cmd = ToSqlite()) return cmd.ExecuteScalar(); }
 
         public OleDbDataReader ExecuteReader()
         {
             if (Connection.ExcelFile != null)
                 return new OleDbDataReader(ExcelSheet.Read(Connection.ExcelFile, CommandText).CreateDataReader());
-            return new OleDbDataReader(ToSqlite().ExecuteReader());
+            var cmd = ToSqlite();
+            return new OleDbDataReader(cmd.ExecuteReader(), cmd);
         }
     }
 
@@ -126,12 +129,13 @@ namespace System.Data.OleDb
     public sealed class OleDbDataReader : DbDataReader
     {
         readonly DbDataReader r;
-        internal OleDbDataReader(DbDataReader inner) { r = inner; }
+        readonly IDisposable command;
+        internal OleDbDataReader(DbDataReader inner, IDisposable command = null) { r = inner; this.command = command; }
 
         public override object this[string name] => r[name];
         public override object this[int ordinal] => r[ordinal];
         public override bool Read() => r.Read();
-        public override void Close() => r.Close();
+        public override void Close() { r.Close(); command?.Dispose(); }
         public override DataTable GetSchemaTable() => r.GetSchemaTable();
         public override int Depth => r.Depth;
         public override int FieldCount => r.FieldCount;
@@ -176,13 +180,20 @@ namespace System.Data.OleDb
         /// <summary>Runs any statement, as Jet's adapter does: INSERT/UPDATE/DELETE/DDL add no rows.</summary>
         public int Fill(DataSet dataSet, string srcTable)
         {
-            inner = new SqliteDataAdapter(SelectCommand.ToSqlite());
-            return inner.Fill(dataSet, srcTable);
+            using (var cmd = SelectCommand.ToSqlite())
+            {
+                inner = new SqliteDataAdapter(cmd);
+                return inner.Fill(dataSet, srcTable);
+            }
         }
 
         public int Update(DataTable dataTable) => inner.Update(dataTable);
 
-        internal void BuildCommands() => new SqliteCommandBuilder(inner);
+        internal void BuildCommands()
+        {
+            inner.SelectCommand = SelectCommand.ToSqlite();
+            new SqliteCommandBuilder(inner);
+        }
     }
 
     /// <summary>Gives its adapter's Update the INSERT/UPDATE/DELETE commands, built from the SELECT.</summary>
