@@ -1363,7 +1363,7 @@ namespace Tower_foundation
                                         s = s + st1.result[i] + ',';
                                     }
                                 }
-                                sql = "update " + tablename2 + " set foundation_cszjdzs='" + st1.result[0] + "'" + ",foundation_cszjdzh= '" + s.ToString() + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + "and tower_no_mark='" + Public.text46 + "'";
+                                sql = "update " + tablename2 + " set geology_cszjdzs='" + st1.result[0] + "'" + ",geology_cszjdzh= '" + s.ToString() + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + "and tower_no_mark='" + Public.text46 + "'";
                                 updatedat(sql, tablename2);
                             }
                         }
