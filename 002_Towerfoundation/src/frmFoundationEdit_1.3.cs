@@ -352,11 +352,11 @@ namespace Tower_foundation
 
                             int index = selectedindex;
                             DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn1"].Value = comboBox2.Text;
-                            // Drops the last three characters of textBox2 and keeps the rest. For
-                            // example, "ZB1-24" gives "ZB1" here and "24" in the next column. Text
-                            // shorter than three characters throws, and the message box below
-                            // reports it.
-                            DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn2"].Value = textBox2.Text.Substring(0, textBox2.Text.Length - 3);
+                            // Drops "-" and the height from textBox2 and keeps the rest. For
+                            // example, "ZB1-24" gives "ZB1" here and "24" in the next column, and
+                            // "ZB1-9" gives "ZB1" and "9". Text shorter than two characters throws,
+                            // and the message box below reports it.
+                            DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn2"].Value = textBox2.Text.Substring(0, Math.Max(0, textBox2.Text.Length - (textBox2.Text.Substring(textBox2.Text.Length - 2).Contains("-") ? 2 : 3)));
                             // Takes the last two characters and strips a dash. For example,
                             // "ZB1-5" ends in "-5", so "5" is stored, and "ZB" goes in the
                             // previous column.

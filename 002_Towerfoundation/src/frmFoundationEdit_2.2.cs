@@ -155,12 +155,12 @@ namespace Tower_foundation
                             DataGridViewRow dgvr = new DataGridViewRow();
                             int newrow = this.DataGridView3.Rows.Add(dgvr);
                             this.DataGridView3.Rows[newrow].Cells["DataGridViewTextBoxColumn1"].Value = this.textBox4.Text;
-                            // Public.text24 is split into tower name and height: everything except
-                            // the last three characters is the name, and the last two are the
+                            // Public.text24 is split into tower name and height: everything before
+                            // "-" and the height is the name, and the last two characters are the
                             // height with any "-" dropped. For example "ZM1-24" gives "ZM1" and
-                            // "24", and "ZM1-9" gives "ZM1" and "9". Text shorter than three
+                            // "24", and "ZM1-9" gives "ZM1" and "9". Text shorter than two
                             // characters throws.
-                            this.DataGridView3.Rows[newrow].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Public.text24.Length - 3);
+                            this.DataGridView3.Rows[newrow].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Math.Max(0, Public.text24.Length - (Public.text24.Substring(Public.text24.Length - 2).Contains("-") ? 2 : 3)));
                             if (Public.text24.Substring(Public.text24.Length - 2).Contains("-"))
                             {
                                 this.DataGridView3.Rows[newrow].Cells["DataGridViewTextBoxColumn3"].Value = Public.text24.Substring(Public.text24.Length - 2).Replace("-", "");

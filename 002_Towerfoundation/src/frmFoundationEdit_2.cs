@@ -225,13 +225,12 @@ namespace Tower_foundation
                             DataGridViewRow row = new DataGridViewRow();
                             int num15 = this.DataGridView3.Rows.Add(row);
                             this.DataGridView3.Rows[num15].Cells["DataGridViewTextBoxColumn1"].Value = this.textBox4.Text;
-                            // Public.text24 is split by position. Everything except the last three
-                            // characters goes to column 2, and the last two characters, with any
-                            // "-" removed, go to column 3. For example, "N12-05" gives "N12" and
-                            // "05", and "A-1" gives "" and "1". The character third from the end
-                            // is dropped. A value shorter than three characters throws, and the
-                            // catch reports it.
-                            this.DataGridView3.Rows[num15].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Public.text24.Length - 3);
+                            // Public.text24 is split by position. Everything before "-" and the
+                            // height goes to column 2, and the last two characters, with any "-"
+                            // removed, go to column 3. For example, "N12-05" gives "N12" and "05",
+                            // and "A-1" gives "A" and "1". A value shorter than two characters
+                            // throws, and the catch reports it.
+                            this.DataGridView3.Rows[num15].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Math.Max(0, Public.text24.Length - (Public.text24.Substring(Public.text24.Length - 2).Contains("-") ? 2 : 3)));
                             if (Public.text24.Substring(Public.text24.Length - 2).Contains("-"))
                             {
                                 this.DataGridView3.Rows[num15].Cells["DataGridViewTextBoxColumn3"].Value = Public.text24.Substring(Public.text24.Length - 2).Replace("-", "");

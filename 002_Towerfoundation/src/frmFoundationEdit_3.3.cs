@@ -204,8 +204,9 @@ namespace Tower_foundation
                             DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn1"].Value = textBox4.Text;
                             // Public.text24 is split into two parts. For "T1-24",
                             // DataGridViewTextBoxColumn2 gets "T1" and DataGridViewTextBoxColumn3
-                            // gets "24". A value shorter than three characters throws here.
-                            DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Public.text24.Length - 3);
+                            // gets "24"; "T1-9" gives "T1" and "9". A value shorter than two
+                            // characters throws here.
+                            DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Math.Max(0, Public.text24.Length - (Public.text24.Substring(Public.text24.Length - 2).Contains("-") ? 2 : 3)));
                             // When the last two characters contain "-", as in "T2-5", the dash is
                             // dropped and "5" is kept.
                             if (Public.text24.Substring(Public.text24.Length - 2).Contains("-"))
