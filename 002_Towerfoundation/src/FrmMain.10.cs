@@ -140,7 +140,8 @@ namespace Tower_foundation
             // non-standard angle steel.
             if (BL.jctypedat == "101" || BL.jctypedat == "104") { BL.jctypedat = checkBox_zls.Checked ? "104" : "101"; }
             if (BL.jctypedat == "103" || BL.jctypedat == "106") { BL.jctypedat = checkBox_bzjg.Checked ? "106" : "103"; }
-            StreamWriter sw = new StreamWriter(BL.CurrentFileName, false, Encoding.UTF8);
+            MemoryStream ms = new MemoryStream();
+            StreamWriter sw = new StreamWriter(ms, Encoding.UTF8);
             try
             {
                 sw.WriteLine("TYPE");
@@ -357,6 +358,7 @@ namespace Tower_foundation
                 }
                 sw.WriteLine("END");
                 sw.Close();
+                File.WriteAllBytes(BL.CurrentFileName, ms.ToArray());
             }
             catch
             {

@@ -397,7 +397,8 @@ namespace Tower_foundation
             {
                 MessageBox.Show("数据保存出错，请检查数据！", "保存基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Stop); return 0;
             }
-            StreamWriter sw = new StreamWriter(BL.CurrentFileName, false, Encoding.UTF8);
+            MemoryStream ms = new MemoryStream();
+            StreamWriter sw = new StreamWriter(ms, Encoding.UTF8);
             try
             {
                 sw.WriteLine("TYPE");
@@ -434,6 +435,7 @@ namespace Tower_foundation
                 sw.WriteLine("  " + comboBox_kdmin.Text + " " + comboBox_kdmax.Text);
                 sw.WriteLine("END");
                 sw.Close();
+                File.WriteAllBytes(BL.CurrentFileName, ms.ToArray());
             }
             catch
             {

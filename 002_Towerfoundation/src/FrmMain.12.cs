@@ -46,7 +46,8 @@ namespace Tower_foundation
         /// </summary>
         public int _保存DAT_联合基础()
         {
-            StreamWriter sw = new StreamWriter(BL.CurrentFileName, false, Encoding.UTF8);
+            MemoryStream ms = new MemoryStream();
+            StreamWriter sw = new StreamWriter(ms, Encoding.UTF8);
             try
             {
                 sw.WriteLine("TYPE");
@@ -76,6 +77,7 @@ namespace Tower_foundation
                 _写范围(sw, comboBox_msmin_lhjc, comboBox_msmax_lhjc);
                 sw.WriteLine("END");
                 sw.Close();
+                File.WriteAllBytes(BL.CurrentFileName, ms.ToArray());
             }
             catch
             {
@@ -188,7 +190,8 @@ namespace Tower_foundation
         /// </summary>
         public int _保存DAT_钢管杆桩基础()
         {
-            StreamWriter sw = new StreamWriter(BL.CurrentFileName, false, Encoding.UTF8);
+            MemoryStream ms = new MemoryStream();
+            StreamWriter sw = new StreamWriter(ms, Encoding.UTF8);
             try
             {
                 sw.WriteLine("TYPE");
@@ -219,6 +222,7 @@ namespace Tower_foundation
                 }
                 sw.WriteLine("END");
                 sw.Close();
+                File.WriteAllBytes(BL.CurrentFileName, ms.ToArray());
             }
             catch
             {

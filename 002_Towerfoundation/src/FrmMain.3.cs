@@ -408,7 +408,8 @@ namespace Tower_foundation
 		/// </summary>
 		public void _保存CAD_桩基础()
 		{
-			StreamWriter streamWriter = new StreamWriter(BL.CurrentFileName, append: false, Encoding.UTF8);
+			MemoryStream memoryStream = new MemoryStream();
+			StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
 			try
 			{
 				streamWriter.WriteLine("TYPE");
@@ -561,6 +562,7 @@ namespace Tower_foundation
 				}
 				streamWriter.WriteLine("END");
 				streamWriter.Close();
+				File.WriteAllBytes(BL.CurrentFileName, memoryStream.ToArray());
 			}
 			catch
 			{
@@ -577,9 +579,10 @@ namespace Tower_foundation
 		/// </summary>
 		public void _保存CAD_联合基础()
 		{
-			// Opened before the bolt mapping and try block, so the same creation and truncation
-			// rules as above apply.
-			StreamWriter streamWriter = new StreamWriter(BL.CurrentFileName, append: false, Encoding.UTF8);
+			// Built in memory before the bolt mapping and try block, and written to the file only
+			// once complete, as above.
+			MemoryStream memoryStream = new MemoryStream();
+			StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
 			// This combo box uses plain J and ratchet names, so the extended codes B21 and B31
 			// never arise here.
 			string txt = "B2";
@@ -652,6 +655,7 @@ namespace Tower_foundation
 				}
 				streamWriter.WriteLine("END");
 				streamWriter.Close();
+				File.WriteAllBytes(BL.CurrentFileName, memoryStream.ToArray());
 			}
 			catch
 			{

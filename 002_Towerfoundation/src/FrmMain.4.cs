@@ -85,10 +85,10 @@ namespace Tower_foundation
                 }
             }
 
-            // The file at BL.CurrentFileName is overwritten, not appended, and written as UTF-8;
-            // the constructor sits outside the try, so a bad path throws to the caller instead of
-            // showing the message box.
-            StreamWriter streamWriter = new StreamWriter(BL.CurrentFileName, false, Encoding.UTF8);
+            // The UTF-8 text is built in memory and overwrites the file at BL.CurrentFileName only
+            // once complete, inside the try, so a bad path shows the message box.
+            MemoryStream memoryStream = new MemoryStream();
+            StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
 			try
 			{
                 // Section order TYPE, DESI, SIZE, BOLT, DRAW, END and the count of values on each
@@ -283,12 +283,12 @@ namespace Tower_foundation
                 // Close flushes the buffered text; without it the file may be left empty or cut
                 // short.
                 streamWriter.Close();
+                File.WriteAllBytes(BL.CurrentFileName, memoryStream.ToArray());
             }
             catch
 			{
 				MessageBox.Show("保存文件出错，请检查填写数据是否正确！", "保存基础绘图数据文件", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				// Close runs on failure too so the file handle is released, but what was written
-				// up to the error stays in the file.
+				// Close runs on failure too; the file on disk is left as it was.
 				streamWriter.Close();
 				return;
 			}
