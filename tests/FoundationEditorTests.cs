@@ -231,6 +231,8 @@ namespace Tower_foundation.Tests
                 var form = OptimisationEditor(type);
                 string file = File1(folder, type);
                 Directory.CreateDirectory(Path.GetDirectoryName(file));
+                // A longer file from an earlier run is replaced whole, so nothing follows END.
+                File.WriteAllText(file, new string('9', 100000));
                 Call(form, "datcreate", type, file, Tower, type, Geology, "1");
                 var lines = File.ReadAllLines(file).Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToList();
                 Assert.Equal(code, lines[1].Split(' ')[0]);

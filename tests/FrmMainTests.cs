@@ -157,6 +157,30 @@ namespace Tower_foundation.Tests
             }
         }
 
+        // A pile spacing with a decimal part passes the checks but not the layout's whole-number
+        // step: the save is refused and the file saved before stays as it was.
+        [Fact]
+        public void A_save_that_fails_partway_leaves_the_earlier_file_as_it_was()
+        {
+            string dir = Start();
+            string file = dir + "f403.dat";
+            using (var boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                var f = Show();
+                Click(f, "低桩承台基础ToolStripMenuItem_Click");
+                foreach (string e in "textBox_Na_zjc=1350;textBox_zj=1000;comboBox_sjbzzxj=3000;textBox_ctzmkd=6000;textBox_bzbg=1500;comboBox_zhuangN=5".Split(';')) { Put(f, e); }
+                SaveOnClose(f, file);
+                string saved = File.ReadAllText(file);
+
+                var g = OpenAsEditor(file);
+                Put(g, "comboBox_sjbzzxj=3000.5");
+                Assert.Equal(0, Call(g, "_保存DAT_桩基础"));
+                Assert.Equal("保存文件出错，请检查填写数据是否正确！", boxes.Texts.Last());
+                Assert.Equal(saved, File.ReadAllText(file));
+                g.Dispose();
+            }
+        }
+
         [Fact]
         public void Recent_files_keep_ten_and_reopen_from_the_menu()
         {
