@@ -1,339 +1,739 @@
-using Microsoft.Office.Interop.Excel;
 using System;
-using System.ComponentModel;
-using System.Data;
-using System.Data.OleDb;
-using System.Diagnostics;
-using System.IO;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Application = Microsoft.Office.Interop.Excel.Application;
 
 namespace Tower_foundation
 {
-	public partial class frmPathTwo_3 : System.Windows.Forms.Form
-	{
+    public partial class frmPathTwo_3 : Form
+    {
+        /// <summary>
+        /// Designer layout; grid column order defines cell indexes, so reordering columns shifts
+        /// them.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle gdtCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
+            DataGridView1 = new System.Windows.Forms.DataGridView();
+            towermessage_no_xx = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_no_xx_1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_gtbh = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_name = new System.Windows.Forms.DataGridViewButtonColumn();
+            towermessage_name_1 = new System.Windows.Forms.DataGridViewButtonColumn();
+            towermessage_hg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_gelolgical = new System.Windows.Forms.DataGridViewButtonColumn();
+            towermessage_gelolgical_1 = new System.Windows.Forms.DataGridViewButtonColumn();
+            towermessage_foundation = new System.Windows.Forms.DataGridViewButtonColumn();
+            towermessage_gdt = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            towermessage_hnt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_gc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_jcbh = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_tzbh = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_tzmc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_bjcktz = new System.Windows.Forms.DataGridViewButtonColumn();
+            Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_jjm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_zxzgc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_sfdb = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_fthd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_ftyxyszl = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_ttzxzrdmbg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_qsd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_zdbg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_sjlt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_xylt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_hp = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_dzqkhz = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_jcdh = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_jcxs = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_jchntc2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_bhm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_dc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_jcgc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_ybgj = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_zzkd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_dbkd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_qg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_jcms = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_dlxh = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_dlzl = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_hbhnt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_hbgj = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_zdjcbgk = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_dbfz = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_tszl = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_ttzl = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_tqz = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_tqg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_mmtz = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_yjzdmj = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_djytl = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_ytzl = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_ptjcwf = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_dbjcwf = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            towermessage_djztf = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Column1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
+            toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            插入ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            Label8 = new System.Windows.Forms.Label();
+            TextBox4 = new System.Windows.Forms.TextBox();
+            TextBox3 = new System.Windows.Forms.TextBox();
+            Label5 = new System.Windows.Forms.Label();
+            Label4 = new System.Windows.Forms.Label();
+            TextBox2 = new System.Windows.Forms.TextBox();
+            textBox5 = new System.Windows.Forms.TextBox();
+            label1 = new System.Windows.Forms.Label();
+            button1 = new System.Windows.Forms.Button();
+            contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(components);
+            toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            粘贴ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            label6 = new System.Windows.Forms.Label();
+            textBox1 = new System.Windows.Forms.TextBox();
+            button2 = new System.Windows.Forms.Button();
+            button3 = new System.Windows.Forms.Button();
+            button4 = new System.Windows.Forms.Button();
+            button5 = new System.Windows.Forms.Button();
+            button6 = new System.Windows.Forms.Button();
+            button7 = new System.Windows.Forms.Button();
+            button8 = new System.Windows.Forms.Button();
+            label7 = new System.Windows.Forms.Label();
+            textBox6 = new System.Windows.Forms.TextBox();
+            textBox7 = new System.Windows.Forms.TextBox();
+            label2 = new System.Windows.Forms.Label();
+            openFileDialog_Sou = new System.Windows.Forms.OpenFileDialog();
+            button9 = new System.Windows.Forms.Button();
+            查看文件夹ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            ((System.ComponentModel.ISupportInitialize)DataGridView1).BeginInit();
+            contextMenuStrip1.SuspendLayout();
+            contextMenuStrip2.SuspendLayout();
+            SuspendLayout();
+            DataGridView1.AllowUserToAddRows = false;
+            DataGridView1.AllowUserToDeleteRows = false;
+            DataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            DataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            DataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { towermessage_no_xx, towermessage_no_xx_1, towermessage_gtbh, towermessage_name, towermessage_name_1, towermessage_hg, towermessage_gelolgical, towermessage_gelolgical_1, towermessage_foundation, towermessage_gdt, towermessage_hnt, towermessage_gc, towermessage_jcbh, towermessage_tzbh, towermessage_tzmc, towermessage_bjcktz, Column2, towermessage_jjm, towermessage_zxzgc, towermessage_sfdb, towermessage_fthd, towermessage_ftyxyszl, towermessage_ttzxzrdmbg, towermessage_qsd, towermessage_zdbg, towermessage_sjlt, towermessage_xylt, towermessage_hp, towermessage_dzqkhz, towermessage_jcdh, towermessage_jcxs, towermessage_jchntc2, towermessage_bhm, towermessage_dc, towermessage_jcgc, towermessage_ybgj, towermessage_zzkd, towermessage_dbkd, towermessage_qg, towermessage_jcms, towermessage_dlxh, towermessage_dlzl, towermessage_hbhnt, towermessage_hbgj, towermessage_zdjcbgk, towermessage_dbfz, towermessage_tszl, towermessage_ttzl, towermessage_tqz, towermessage_tqg, towermessage_mmtz, towermessage_yjzdmj, towermessage_djytl, towermessage_ytzl, towermessage_ptjcwf, towermessage_dbjcwf, towermessage_djztf, Column1, });
+            DataGridView1.Location = new System.Drawing.Point(24, 52);
+            DataGridView1.Name = "DataGridView1";
+            DataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
+            DataGridView1.RowTemplate.Height = 23;
+            DataGridView1.Size = new System.Drawing.Size(1072, 449);
+            DataGridView1.TabIndex = 29;
+            DataGridView1.CellContentClick += new DataGridViewCellEventHandler(DataGridView1_CellContentClick);
+            DataGridView1.CellEnter += new DataGridViewCellEventHandler(DataGridView1_CellEnter);
+            DataGridView1.CellMouseClick += new DataGridViewCellMouseEventHandler(DataGridView1_CellMouseClick);
+            DataGridView1.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(DataGridView1_CellMouseDoubleClick);
+            DataGridView1.CellMouseDown += new DataGridViewCellMouseEventHandler(DataGridView1_CellMouseDown);
+            DataGridView1.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(DataGridView1_EditingControlShowing);
+            towermessage_no_xx.DataPropertyName = "towermessage_no_xx";
+            towermessage_no_xx.HeaderText = "序号1";
+            towermessage_no_xx.Name = "towermessage_no_xx";
+            towermessage_no_xx.ReadOnly = true;
+            towermessage_no_xx.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            towermessage_no_xx.Visible = false;
+            towermessage_no_xx.Width = 67;
+            towermessage_no_xx_1.DataPropertyName = "towermessage_no_xx_1";
+            towermessage_no_xx_1.HeaderText = "序号";
+            towermessage_no_xx_1.Name = "towermessage_no_xx_1";
+            towermessage_no_xx_1.ReadOnly = true;
+            towermessage_no_xx_1.Width = 56;
+            towermessage_gtbh.DataPropertyName = "towermessage_gtbh";
+            towermessage_gtbh.HeaderText = "塔位编号";
+            towermessage_gtbh.Name = "towermessage_gtbh";
+            towermessage_gtbh.Width = 69;
+            towermessage_name.DataPropertyName = "towermessage_name";
+            towermessage_name.HeaderText = "杆塔1";
+            towermessage_name.Name = "towermessage_name";
+            towermessage_name.ReadOnly = true;
+            towermessage_name.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            towermessage_name.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            towermessage_name.Visible = false;
+            towermessage_name.Width = 67;
+            towermessage_name_1.DataPropertyName = "towermessage_name_1";
+            towermessage_name_1.HeaderText = "杆塔名称";
+            towermessage_name_1.Name = "towermessage_name_1";
+            towermessage_name_1.ReadOnly = true;
+            towermessage_name_1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            towermessage_name_1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            towermessage_name_1.Width = 69;
+            towermessage_hg.HeaderText = "呼高";
+            towermessage_hg.Name = "towermessage_hg";
+            towermessage_hg.ReadOnly = true;
+            towermessage_hg.Visible = false;
+            towermessage_hg.Width = 60;
+            towermessage_gelolgical.DataPropertyName = "towermessage_gelolgical";
+            towermessage_gelolgical.HeaderText = "地质1";
+            towermessage_gelolgical.Name = "towermessage_gelolgical";
+            towermessage_gelolgical.ReadOnly = true;
+            towermessage_gelolgical.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            towermessage_gelolgical.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            towermessage_gelolgical.Visible = false;
+            towermessage_gelolgical.Width = 67;
+            towermessage_gelolgical_1.DataPropertyName = "towermessage_gelolgical_1";
+            towermessage_gelolgical_1.HeaderText = "地质名称";
+            towermessage_gelolgical_1.Name = "towermessage_gelolgical_1";
+            towermessage_gelolgical_1.ReadOnly = true;
+            towermessage_gelolgical_1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            towermessage_gelolgical_1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            towermessage_gelolgical_1.Width = 69;
+            towermessage_foundation.DataPropertyName = "towermessage_foundation";
+            towermessage_foundation.HeaderText = "选用基础";
+            towermessage_foundation.Name = "towermessage_foundation";
+            towermessage_foundation.ReadOnly = true;
+            towermessage_foundation.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            towermessage_foundation.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            towermessage_foundation.Width = 69;
+            towermessage_gdt.DataPropertyName = "towermessage_gdt";
+            gdtCellStyle.NullValue = "是";
+            towermessage_gdt.DefaultCellStyle = gdtCellStyle;
+            towermessage_gdt.HeaderText = "高低腿";
+            towermessage_gdt.Items.AddRange(new object[] { "是", "否" });
+            towermessage_gdt.Name = "towermessage_gdt";
+            towermessage_gdt.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            towermessage_gdt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            towermessage_gdt.Width = 69;
+            towermessage_hnt.DataPropertyName = "towermessage_hnt";
+            towermessage_hnt.HeaderText = "混凝土";
+            towermessage_hnt.Name = "towermessage_hnt";
+            towermessage_hnt.ReadOnly = true;
+            towermessage_hnt.Width = 69;
+            towermessage_gc.DataPropertyName = "towermessage_gc";
+            towermessage_gc.HeaderText = "钢材";
+            towermessage_gc.Name = "towermessage_gc";
+            towermessage_gc.ReadOnly = true;
+            towermessage_gc.Width = 56;
+            towermessage_jcbh.DataPropertyName = "towermessage_jcbh";
+            towermessage_jcbh.HeaderText = "卷册编号";
+            towermessage_jcbh.Name = "towermessage_jcbh";
+            towermessage_jcbh.Width = 69;
+            towermessage_tzbh.DataPropertyName = "towermessage_tzbh";
+            towermessage_tzbh.HeaderText = "图纸编号";
+            towermessage_tzbh.Name = "towermessage_tzbh";
+            towermessage_tzbh.Width = 69;
+            towermessage_tzmc.DataPropertyName = "towermessage_tzmc";
+            towermessage_tzmc.HeaderText = "图纸名称";
+            towermessage_tzmc.Name = "towermessage_tzmc";
+            towermessage_tzmc.Width = 69;
+            towermessage_bjcktz.HeaderText = "编辑查看图纸";
+            towermessage_bjcktz.Name = "towermessage_bjcktz";
+            towermessage_bjcktz.ReadOnly = true;
+            towermessage_bjcktz.Width = 62;
+            Column2.HeaderText = "是否为计算结果";
+            Column2.Name = "Column2";
+            Column2.ReadOnly = true;
+            Column2.Visible = false;
+            Column2.Width = 94;
+            towermessage_jjm.DataPropertyName = "towermessage_jjm";
+            towermessage_jjm.HeaderText = "降基面";
+            towermessage_jjm.Name = "towermessage_jjm";
+            towermessage_jjm.ReadOnly = true;
+            towermessage_jjm.Width = 69;
+            towermessage_zxzgc.DataPropertyName = "towermessage_zxzgc";
+            towermessage_zxzgc.HeaderText = "中心桩高程";
+            towermessage_zxzgc.Name = "towermessage_zxzgc";
+            towermessage_zxzgc.ReadOnly = true;
+            towermessage_zxzgc.Width = 81;
+            towermessage_sfdb.DataPropertyName = "towermessage_sfdb";
+            towermessage_sfdb.HeaderText = "是否大板";
+            towermessage_sfdb.Name = "towermessage_sfdb";
+            towermessage_sfdb.ReadOnly = true;
+            towermessage_sfdb.Width = 69;
+            towermessage_fthd.DataPropertyName = "towermessage_fthd";
+            towermessage_fthd.HeaderText = "覆土厚度";
+            towermessage_fthd.Name = "towermessage_fthd";
+            towermessage_fthd.ReadOnly = true;
+            towermessage_fthd.Width = 69;
+            towermessage_ftyxyszl.DataPropertyName = "towermessage_ftyxyszl";
+            towermessage_ftyxyszl.HeaderText = "覆土以下岩石种类";
+            towermessage_ftyxyszl.Name = "towermessage_ftyxyszl";
+            towermessage_ftyxyszl.ReadOnly = true;
+            towermessage_ftyxyszl.Width = 94;
+            towermessage_ttzxzrdmbg.DataPropertyName = "towermessage_ttzxzrdmbg";
+            towermessage_ttzxzrdmbg.HeaderText = "塔腿中心自然地面标高";
+            towermessage_ttzxzrdmbg.Name = "towermessage_ttzxzrdmbg";
+            towermessage_ttzxzrdmbg.ReadOnly = true;
+            towermessage_ttzxzrdmbg.Width = 106;
+            towermessage_qsd.DataPropertyName = "towermessage_qsd";
+            towermessage_qsd.HeaderText = "起算点";
+            towermessage_qsd.Name = "towermessage_qsd";
+            towermessage_qsd.ReadOnly = true;
+            towermessage_qsd.Width = 69;
+            towermessage_zdbg.DataPropertyName = "towermessage_zdbg";
+            towermessage_zdbg.HeaderText = "柱顶标高";
+            towermessage_zdbg.Name = "towermessage_zdbg";
+            towermessage_zdbg.ReadOnly = true;
+            towermessage_zdbg.Width = 69;
+            towermessage_sjlt.DataPropertyName = "towermessage_sjlt";
+            towermessage_sjlt.HeaderText = "实际露头";
+            towermessage_sjlt.Name = "towermessage_sjlt";
+            towermessage_sjlt.ReadOnly = true;
+            towermessage_sjlt.Width = 69;
+            towermessage_xylt.DataPropertyName = "towermessage_xylt";
+            towermessage_xylt.HeaderText = "选用露头";
+            towermessage_xylt.Name = "towermessage_xylt";
+            towermessage_xylt.ReadOnly = true;
+            towermessage_xylt.Width = 69;
+            towermessage_hp.DataPropertyName = "towermessage_hp";
+            towermessage_hp.HeaderText = "护坡";
+            towermessage_hp.Name = "towermessage_hp";
+            towermessage_hp.ReadOnly = true;
+            towermessage_hp.Width = 56;
+            towermessage_dzqkhz.DataPropertyName = "towermessage_dzqkhz";
+            towermessage_dzqkhz.HeaderText = "地质情况汇总";
+            towermessage_dzqkhz.Name = "towermessage_dzqkhz";
+            towermessage_dzqkhz.ReadOnly = true;
+            towermessage_dzqkhz.Width = 81;
+            towermessage_jcdh.DataPropertyName = "towermessage_jcdh";
+            towermessage_jcdh.HeaderText = "基础代号";
+            towermessage_jcdh.Name = "towermessage_jcdh";
+            towermessage_jcdh.ReadOnly = true;
+            towermessage_jcdh.Width = 69;
+            towermessage_jcxs.DataPropertyName = "towermessage_jcxs";
+            towermessage_jcxs.HeaderText = "基础形式";
+            towermessage_jcxs.Name = "towermessage_jcxs";
+            towermessage_jcxs.ReadOnly = true;
+            towermessage_jcxs.Width = 69;
+            towermessage_jchntc2.DataPropertyName = "towermessage_jchntc2";
+            towermessage_jchntc2.HeaderText = "基础混凝土c2";
+            towermessage_jchntc2.Name = "towermessage_jchntc2";
+            towermessage_jchntc2.ReadOnly = true;
+            towermessage_jchntc2.Width = 81;
+            towermessage_bhm.DataPropertyName = "towermessage_bhm";
+            towermessage_bhm.HeaderText = "保护帽";
+            towermessage_bhm.Name = "towermessage_bhm";
+            towermessage_bhm.ReadOnly = true;
+            towermessage_bhm.Width = 69;
+            towermessage_dc.DataPropertyName = "towermessage_dc";
+            towermessage_dc.HeaderText = "垫层";
+            towermessage_dc.Name = "towermessage_dc";
+            towermessage_dc.ReadOnly = true;
+            towermessage_dc.Width = 56;
+            towermessage_jcgc.DataPropertyName = "towermessage_jcgc";
+            towermessage_jcgc.HeaderText = "基础钢才（钢筋笼）";
+            towermessage_jcgc.Name = "towermessage_jcgc";
+            towermessage_jcgc.ReadOnly = true;
+            towermessage_jcgc.Width = 106;
+            towermessage_ybgj.DataPropertyName = "towermessage_ybgj";
+            towermessage_ybgj.HeaderText = "一般钢筋";
+            towermessage_ybgj.Name = "towermessage_ybgj";
+            towermessage_ybgj.ReadOnly = true;
+            towermessage_ybgj.Width = 69;
+            towermessage_zzkd.DataPropertyName = "towermessage_zzkd";
+            towermessage_zzkd.HeaderText = "主柱宽度";
+            towermessage_zzkd.Name = "towermessage_zzkd";
+            towermessage_zzkd.ReadOnly = true;
+            towermessage_zzkd.Width = 69;
+            towermessage_dbkd.DataPropertyName = "towermessage_dbkd";
+            towermessage_dbkd.HeaderText = "地板宽度";
+            towermessage_dbkd.Name = "towermessage_dbkd";
+            towermessage_dbkd.ReadOnly = true;
+            towermessage_dbkd.Width = 69;
+            towermessage_qg.DataPropertyName = "towermessage_qg";
+            towermessage_qg.HeaderText = "全高";
+            towermessage_qg.Name = "towermessage_qg";
+            towermessage_qg.ReadOnly = true;
+            towermessage_qg.Width = 56;
+            towermessage_jcms.DataPropertyName = "towermessage_jcms";
+            towermessage_jcms.HeaderText = "基础埋深";
+            towermessage_jcms.Name = "towermessage_jcms";
+            towermessage_jcms.ReadOnly = true;
+            towermessage_jcms.Width = 69;
+            towermessage_dlxh.DataPropertyName = "towermessage_dlxh";
+            towermessage_dlxh.HeaderText = "地螺型号";
+            towermessage_dlxh.Name = "towermessage_dlxh";
+            towermessage_dlxh.ReadOnly = true;
+            towermessage_dlxh.Width = 69;
+            towermessage_dlzl.DataPropertyName = "towermessage_dlzl";
+            towermessage_dlzl.HeaderText = "地螺重量";
+            towermessage_dlzl.Name = "towermessage_dlzl";
+            towermessage_dlzl.ReadOnly = true;
+            towermessage_dlzl.Width = 69;
+            towermessage_hbhnt.DataPropertyName = "towermessage_hbhnt";
+            towermessage_hbhnt.HeaderText = "护壁混凝土";
+            towermessage_hbhnt.Name = "towermessage_hbhnt";
+            towermessage_hbhnt.ReadOnly = true;
+            towermessage_hbhnt.Width = 81;
+            towermessage_hbgj.DataPropertyName = "towermessage_hbgj";
+            towermessage_hbgj.HeaderText = "护臂钢筋";
+            towermessage_hbgj.Name = "towermessage_hbgj";
+            towermessage_hbgj.ReadOnly = true;
+            towermessage_hbgj.Width = 69;
+            towermessage_zdjcbgk.DataPropertyName = "towermessage_zdjcbgk";
+            towermessage_zdjcbgk.HeaderText = "最大基础半跟开";
+            towermessage_zdjcbgk.Name = "towermessage_zdjcbgk";
+            towermessage_zdjcbgk.ReadOnly = true;
+            towermessage_zdjcbgk.Width = 94;
+            towermessage_dbfz.DataPropertyName = "towermessage_dbfz";
+            towermessage_dbfz.HeaderText = "大板辅助";
+            towermessage_dbfz.Name = "towermessage_dbfz";
+            towermessage_dbfz.ReadOnly = true;
+            towermessage_dbfz.Width = 69;
+            towermessage_tszl.DataPropertyName = "towermessage_tszl";
+            towermessage_tszl.HeaderText = "塔身重量";
+            towermessage_tszl.Name = "towermessage_tszl";
+            towermessage_tszl.ReadOnly = true;
+            towermessage_tszl.Width = 69;
+            towermessage_ttzl.DataPropertyName = "towermessage_ttzl";
+            towermessage_ttzl.HeaderText = "塔推重量";
+            towermessage_ttzl.Name = "towermessage_ttzl";
+            towermessage_ttzl.ReadOnly = true;
+            towermessage_ttzl.Width = 69;
+            towermessage_tqz.DataPropertyName = "towermessage_tqz";
+            towermessage_tqz.HeaderText = "塔全重";
+            towermessage_tqz.Name = "towermessage_tqz";
+            towermessage_tqz.ReadOnly = true;
+            towermessage_tqz.Width = 69;
+            towermessage_tqg.DataPropertyName = "towermessage_tqg";
+            towermessage_tqg.HeaderText = "塔全高";
+            towermessage_tqg.Name = "towermessage_tqg";
+            towermessage_tqg.ReadOnly = true;
+            towermessage_tqg.Width = 69;
+            towermessage_mmtz.DataPropertyName = "towermessage_mmtz";
+            towermessage_mmtz.HeaderText = "每米塔重";
+            towermessage_mmtz.Name = "towermessage_mmtz";
+            towermessage_mmtz.ReadOnly = true;
+            towermessage_mmtz.Width = 69;
+            towermessage_yjzdmj.DataPropertyName = "towermessage_yjzdmj";
+            towermessage_yjzdmj.HeaderText = "永久占地面积";
+            towermessage_yjzdmj.Name = "towermessage_yjzdmj";
+            towermessage_yjzdmj.ReadOnly = true;
+            towermessage_yjzdmj.Width = 81;
+            towermessage_djytl.DataPropertyName = "towermessage_djytl";
+            towermessage_djytl.HeaderText = "单基余土量";
+            towermessage_djytl.Name = "towermessage_djytl";
+            towermessage_djytl.ReadOnly = true;
+            towermessage_djytl.Width = 81;
+            towermessage_ytzl.DataPropertyName = "towermessage_ytzl";
+            towermessage_ytzl.HeaderText = "余土种类";
+            towermessage_ytzl.Name = "towermessage_ytzl";
+            towermessage_ytzl.ReadOnly = true;
+            towermessage_ytzl.Width = 69;
+            towermessage_ptjcwf.DataPropertyName = "towermessage_ptjcwf";
+            towermessage_ptjcwf.HeaderText = "普通基础挖方";
+            towermessage_ptjcwf.Name = "towermessage_ptjcwf";
+            towermessage_ptjcwf.ReadOnly = true;
+            towermessage_ptjcwf.Width = 81;
+            towermessage_dbjcwf.DataPropertyName = "towermessage_dbjcwf";
+            towermessage_dbjcwf.HeaderText = "大板基础挖方";
+            towermessage_dbjcwf.Name = "towermessage_dbjcwf";
+            towermessage_dbjcwf.ReadOnly = true;
+            towermessage_dbjcwf.Width = 81;
+            towermessage_djztf.DataPropertyName = "towermessage_djztf";
+            towermessage_djztf.HeaderText = "单基总土方";
+            towermessage_djztf.Name = "towermessage_djztf";
+            towermessage_djztf.ReadOnly = true;
+            towermessage_djztf.Width = 81;
+            Column1.HeaderText = "是否编辑完成";
+            Column1.Name = "Column1";
+            Column1.ReadOnly = true;
+            Column1.Visible = false;
+            Column1.Width = 62;
+            contextMenuStrip1.ImageScalingSize = new System.Drawing.Size(32, 32);
+            contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { toolStripMenuItem1, 插入ToolStripMenuItem, 查看文件夹ToolStripMenuItem });
+            contextMenuStrip1.Name = "contextMenuStrip1";
+            contextMenuStrip1.Size = new System.Drawing.Size(181, 92);
+            toolStripMenuItem1.Name = "toolStripMenuItem1";
+            toolStripMenuItem1.Size = new System.Drawing.Size(124, 22);
+            toolStripMenuItem1.Text = "删除杆塔";
+            toolStripMenuItem1.Click += new EventHandler(toolStripMenuItem1_Click);
+            插入ToolStripMenuItem.Name = "插入ToolStripMenuItem";
+            插入ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            插入ToolStripMenuItem.Text = "插入杆塔";
+            插入ToolStripMenuItem.Click += new EventHandler(插入ToolStripMenuItem_Click);
+            Label8.AutoSize = true;
+            Label8.Font = new System.Drawing.Font("宋体", 10.5f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)134);
+            Label8.Location = new System.Drawing.Point(416, 531);
+            Label8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            Label8.Name = "Label8";
+            Label8.Size = new System.Drawing.Size(37, 14);
+            Label8.TabIndex = 50;
+            Label8.Text = "实际";
+            TextBox4.Location = new System.Drawing.Point(387, 604);
+            TextBox4.Margin = new System.Windows.Forms.Padding(2);
+            TextBox4.Name = "TextBox4";
+            TextBox4.ReadOnly = true;
+            TextBox4.Size = new System.Drawing.Size(95, 23);
+            TextBox4.TabIndex = 49;
+            TextBox3.Location = new System.Drawing.Point(387, 564);
+            TextBox3.Margin = new System.Windows.Forms.Padding(2);
+            TextBox3.Name = "TextBox3";
+            TextBox3.ReadOnly = true;
+            TextBox3.Size = new System.Drawing.Size(95, 23);
+            TextBox3.TabIndex = 48;
+            Label5.AutoSize = true;
+            Label5.Font = new System.Drawing.Font("宋体", 10.5f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)134);
+            Label5.Location = new System.Drawing.Point(56, 607);
+            Label5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            Label5.Name = "Label5";
+            Label5.Size = new System.Drawing.Size(76, 14);
+            Label5.TabIndex = 47;
+            Label5.Text = "混凝土 m³";
+            Label4.AutoSize = true;
+            Label4.Font = new System.Drawing.Font("宋体", 10.5f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)134);
+            Label4.Location = new System.Drawing.Point(61, 569);
+            Label4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            Label4.Name = "Label4";
+            Label4.Size = new System.Drawing.Size(61, 14);
+            Label4.TabIndex = 46;
+            Label4.Text = "钢材 kg";
+            TextBox2.Location = new System.Drawing.Point(268, 604);
+            TextBox2.Margin = new System.Windows.Forms.Padding(2);
+            TextBox2.Name = "TextBox2";
+            TextBox2.Size = new System.Drawing.Size(95, 23);
+            TextBox2.TabIndex = 45;
+            textBox5.Location = new System.Drawing.Point(267, 564);
+            textBox5.Margin = new System.Windows.Forms.Padding(2);
+            textBox5.Name = "textBox5";
+            textBox5.Size = new System.Drawing.Size(95, 23);
+            textBox5.TabIndex = 42;
+            label1.AutoSize = true;
+            label1.Font = new System.Drawing.Font("宋体", 10.5f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)134);
+            label1.Location = new System.Drawing.Point(297, 531);
+            label1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(37, 14);
+            label1.TabIndex = 41;
+            label1.Text = "预期";
+            button1.Location = new System.Drawing.Point(748, 537);
+            button1.Name = "button1";
+            button1.Size = new System.Drawing.Size(153, 40);
+            button1.TabIndex = 51;
+            button1.Text = "生成基础配置表";
+            button1.UseVisualStyleBackColor = true;
+            button1.Click += new EventHandler(button1_Click);
+            contextMenuStrip2.ImageScalingSize = new System.Drawing.Size(32, 32);
+            contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { toolStripMenuItem2, 粘贴ToolStripMenuItem });
+            contextMenuStrip2.Name = "contextMenuStrip1";
+            contextMenuStrip2.Size = new System.Drawing.Size(101, 48);
+            toolStripMenuItem2.Name = "toolStripMenuItem2";
+            toolStripMenuItem2.Size = new System.Drawing.Size(100, 22);
+            toolStripMenuItem2.Text = "复制";
+            toolStripMenuItem2.Click += new EventHandler(toolStripMenuItem2_Click);
+            粘贴ToolStripMenuItem.Name = "粘贴ToolStripMenuItem";
+            粘贴ToolStripMenuItem.Size = new System.Drawing.Size(100, 22);
+            粘贴ToolStripMenuItem.Text = "粘贴";
+            粘贴ToolStripMenuItem.Click += new EventHandler(粘贴ToolStripMenuItem_Click);
+            label6.AutoSize = true;
+            label6.Location = new System.Drawing.Point(22, 19);
+            label6.Name = "label6";
+            label6.Size = new System.Drawing.Size(77, 14);
+            label6.TabIndex = 52;
+            label6.Text = "线路名称：";
+            textBox1.Location = new System.Drawing.Point(104, 15);
+            textBox1.Margin = new System.Windows.Forms.Padding(2);
+            textBox1.Name = "textBox1";
+            textBox1.ReadOnly = true;
+            textBox1.Size = new System.Drawing.Size(589, 23);
+            textBox1.TabIndex = 53;
+            button2.Location = new System.Drawing.Point(748, 14);
+            button2.Name = "button2";
+            button2.Size = new System.Drawing.Size(93, 23);
+            button2.TabIndex = 54;
+            button2.Text = "批量删除";
+            button2.UseVisualStyleBackColor = true;
+            button2.Click += new EventHandler(button2_Click);
+            button3.Location = new System.Drawing.Point(872, 14);
+            button3.Name = "button3";
+            button3.Size = new System.Drawing.Size(87, 23);
+            button3.TabIndex = 55;
+            button3.Text = "添加杆塔";
+            button3.UseVisualStyleBackColor = true;
+            button3.Click += new EventHandler(button3_Click);
+            button4.Location = new System.Drawing.Point(990, 14);
+            button4.Name = "button4";
+            button4.Size = new System.Drawing.Size(106, 23);
+            button4.TabIndex = 56;
+            button4.Text = "选择内容";
+            button4.UseVisualStyleBackColor = true;
+            button4.Click += new EventHandler(button4_Click);
+            button5.Location = new System.Drawing.Point(601, 597);
+            button5.Name = "button5";
+            button5.Size = new System.Drawing.Size(92, 40);
+            button5.TabIndex = 57;
+            button5.Text = "保存";
+            button5.UseVisualStyleBackColor = true;
+            button5.Click += new EventHandler(button5_Click);
+            button6.Location = new System.Drawing.Point(601, 537);
+            button6.Name = "button6";
+            button6.Size = new System.Drawing.Size(92, 40);
+            button6.TabIndex = 58;
+            button6.Text = "全部删除";
+            button6.UseVisualStyleBackColor = true;
+            button6.Click += new EventHandler(button6_Click);
+            button7.Location = new System.Drawing.Point(748, 597);
+            button7.Name = "button7";
+            button7.Size = new System.Drawing.Size(153, 40);
+            button7.TabIndex = 59;
+            button7.Text = "生成基础施工图目录";
+            button7.UseVisualStyleBackColor = true;
+            button7.Click += new EventHandler(button7_Click);
+            button8.Location = new System.Drawing.Point(946, 597);
+            button8.Name = "button8";
+            button8.Size = new System.Drawing.Size(99, 37);
+            button8.TabIndex = 60;
+            button8.Text = "完成并退出";
+            button8.UseVisualStyleBackColor = true;
+            button8.Click += new EventHandler(button8_Click);
+            label7.AutoSize = true;
+            label7.Font = new System.Drawing.Font("宋体", 10.5f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)134);
+            label7.Location = new System.Drawing.Point(58, 533);
+            label7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label7.Name = "label7";
+            label7.Size = new System.Drawing.Size(67, 14);
+            label7.TabIndex = 61;
+            label7.Text = "全线耗量";
+            textBox6.Location = new System.Drawing.Point(148, 564);
+            textBox6.Margin = new System.Windows.Forms.Padding(2);
+            textBox6.Name = "textBox6";
+            textBox6.ReadOnly = true;
+            textBox6.Size = new System.Drawing.Size(95, 23);
+            textBox6.TabIndex = 64;
+            textBox7.Location = new System.Drawing.Point(148, 604);
+            textBox7.Margin = new System.Windows.Forms.Padding(2);
+            textBox7.Name = "textBox7";
+            textBox7.ReadOnly = true;
+            textBox7.Size = new System.Drawing.Size(95, 23);
+            textBox7.TabIndex = 63;
+            label2.AutoSize = true;
+            label2.Font = new System.Drawing.Font("宋体", 10.5f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)134);
+            label2.Location = new System.Drawing.Point(176, 531);
+            label2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label2.Name = "label2";
+            label2.Size = new System.Drawing.Size(37, 14);
+            label2.TabIndex = 62;
+            label2.Text = "初设";
+            openFileDialog_Sou.FileName = "openFileDialog1";
+            button9.Location = new System.Drawing.Point(946, 537);
+            button9.Name = "button9";
+            button9.Size = new System.Drawing.Size(99, 40);
+            button9.TabIndex = 65;
+            button9.Text = "编辑图纸";
+            button9.UseVisualStyleBackColor = true;
+            button9.Click += new EventHandler(button9_Click);
+            查看文件夹ToolStripMenuItem.Name = "查看文件夹ToolStripMenuItem";
+            查看文件夹ToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            查看文件夹ToolStripMenuItem.Text = "查看文件夹";
+            查看文件夹ToolStripMenuItem.Click += new EventHandler(查看文件夹ToolStripMenuItem_Click);
+            AutoScaleDimensions = new System.Drawing.SizeF(7f, 14f);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            BackColor = System.Drawing.Color.FromArgb(194, 217, 247);
+            ClientSize = new System.Drawing.Size(1120, 663);
+            Controls.Add(button9);
+            Controls.Add(textBox6);
+            Controls.Add(textBox7);
+            Controls.Add(label2);
+            Controls.Add(label7);
+            Controls.Add(button8);
+            Controls.Add(button7);
+            Controls.Add(button6);
+            Controls.Add(button5);
+            Controls.Add(button4);
+            Controls.Add(button3);
+            Controls.Add(button2);
+            Controls.Add(textBox1);
+            Controls.Add(label6);
+            Controls.Add(button1);
+            Controls.Add(Label8);
+            Controls.Add(TextBox4);
+            Controls.Add(TextBox3);
+            Controls.Add(Label5);
+            Controls.Add(Label4);
+            Controls.Add(TextBox2);
+            Controls.Add(textBox5);
+            Controls.Add(label1);
+            Controls.Add(DataGridView1);
+            Font = new System.Drawing.Font("宋体", 10.5f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)134);
+            FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            Name = "frmPathTwo_3";
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            Text = "施工图基础设计";
+            Load += new EventHandler(frmPathTwo_3_Load);
+            ((System.ComponentModel.ISupportInitialize)DataGridView1).EndInit();
+            contextMenuStrip1.ResumeLayout(false);
+            contextMenuStrip2.ResumeLayout(false);
+            ResumeLayout(false);
+            PerformLayout();
+        }
 
-		private void DataGridView1_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
-		{
-
-			if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
-			{
-				if (DataGridView1.Columns[e.ColumnIndex].Name == "towermessage_no_xx_1")
-				{
-					Public.text51 = Convert.ToInt32(DataGridView1.CurrentRow.Cells["towermessage_no_xx_1"].Value.ToString());
-					foreach (Form form in base.MdiChildren)
-					{
-						if (form is frmGtbh)
-						{
-							form.Activate();
-							return;
-						}
-					}
-					using (frmGtbh form = new frmGtbh()) form.ShowDialog();
-					for (int i = 0; i < DataGridView1.RowCount; i++)
-					{
-						if (Convert.ToInt32(DataGridView1.Rows[i].Cells["towermessage_no_xx_1"].Value.ToString()) == Public.text51)
-						{
-							DataGridView1.Rows[i].Cells["towermessage_no_xx_1"].Value = Public.text52;
-						}
-					}
-					DataGridView1.CurrentRow.Cells["towermessage_no_xx_1"].Value = Public.text51;
-					DataGridView1.Sort(DataGridView1.Columns["towermessage_no_xx_1"], ListSortDirection.Ascending);
-					button5_Click_2(sender, e);
-					frmPathTwo_3_Load(sender, e);
-					DataGridView1.Rows[Public.text51 - 1].Selected = true;
-					DataGridView1.CurrentCell = DataGridView1[1, Public.text51 - 1];
-					DataGridView1.BeginEdit(true);
-				}
-				if (DataGridView1.Columns[e.ColumnIndex].Name == "towermessage_foundation")
-				{
-					Public.text24 = DataGridView1.CurrentRow.Cells["towermessage_name_1"].Value.ToString();
-					Public.text25 = DataGridView1.CurrentRow.Cells["towermessage_gelolgical_1"].Value.ToString();
-					Public.text45 = Convert.ToInt32(DataGridView1.CurrentRow.Cells["towermessage_no_xx"].Value);
-					Public.text46 = DataGridView1.CurrentRow.Cells["towermessage_no_mark"].Value.ToString();
-					Public.text47 = "";
-					Public.text48 = "";
-					Public.text61 = DataGridView1.CurrentRow.Cells["towermessage_name"].Value.ToString();
-					Public.text62 = DataGridView1.CurrentRow.Cells["towermessage_gelolgical"].Value.ToString();
-					if (DataGridView1.CurrentRow.Cells["towermessage_name_1"].Value.ToString() != "" && DataGridView1.CurrentRow.Cells["towermessage_gelolgical_1"].Value.ToString() != "")
-					{
-						using (frmFoundationEdit_3 form = new frmFoundationEdit_3()) form.ShowDialog();
-					}
-					else
-					{
-						MessageBox.Show("请填写杆塔或地质信息");
-					}
-					DataGridView1.CurrentRow.Cells["towermessage_hnt"].Value = Public.text47;
-					DataGridView1.CurrentRow.Cells["towermessage_gc"].Value = Public.text48;
-					double num = 0.0;
-					double num2 = 0.0;
-					for (int j = 0; j < DataGridView1.RowCount; j++)
-					{
-						if (DataGridView1.Rows[j].Cells["towermessage_hnt"].Value.ToString() != "" && DataGridView1.Rows[j].Cells["towermessage_gc"].Value.ToString() != "")
-						{
-							num += Convert.ToDouble(DataGridView1.Rows[j].Cells["towermessage_hnt"].Value.ToString());
-							num2 += Convert.ToDouble(DataGridView1.Rows[j].Cells["towermessage_gc"].Value.ToString());
-						}
-					}
-					TextBox3.Text = Convert.ToString(num2);
-					TextBox4.Text = Convert.ToString(num);
-					button5_Click_1(sender, e);
-					frmPathTwo_3_Load(sender, e);
-					DataGridView1.Rows[e.RowIndex].Selected = true;
-					DataGridView1.CurrentCell = DataGridView1[1, e.RowIndex];
-					DataGridView1.BeginEdit(true);
-				}
-				if (DataGridView1.Columns[e.ColumnIndex].Name == "towermessage_name_1")
-				{
-					Public.text18 = DataGridView1.CurrentRow.Cells["towermessage_name"].Value.ToString();
-					Public.text33 = Public.text8;
-					Public.text35 = DataGridView1.CurrentRow.Cells["towermessage_name"].Value.ToString();
-					Public.text45 = Convert.ToInt32(DataGridView1.CurrentRow.Cells["towermessage_no_xx"].Value);
-					Public.text46 = DataGridView1.CurrentRow.Cells["towermessage_no_mark"].Value.ToString();
-					OleDbConnection oleDbConnection = new OleDbConnection(Public.str);
-					oleDbConnection.Open();
-					OleDbCommand oleDbCommand = new OleDbCommand("Select * from line_tower_xx where transmission_no=? and tower_xx=? and tower_mark=?", oleDbConnection);
-					oleDbCommand.Parameters.AddWithValue("@transmission_no", Public.text33 ?? "");
-					oleDbCommand.Parameters.AddWithValue("@tower_xx", Public.text45);
-					oleDbCommand.Parameters.AddWithValue("@tower_mark", Public.text46 ?? "");
-					OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
-					int num = 0;
-					while (oleDbDataReader.Read())
-					{
-						num++;
-					}
-					oleDbDataReader.Close();
-					oleDbConnection.Close();
-					if (num != 0)
-					{
-						foreach (Form form in base.MdiChildren)
-						{
-							if (form is frmTowerEdit_2)
-							{
-								form.Activate();
-								return;
-							}
-						}
-						using (frmTowerEdit_2 form = new frmTowerEdit_2()) form.ShowDialog();
-					}
-					if (num == 0)
-					{
-						foreach (Form form2 in base.MdiChildren)
-						{
-							if (form2 is frmTowerAdd_2)
-							{
-								form2.Activate();
-								return;
-							}
-						}
-						using (frmTowerAdd_2 form = new frmTowerAdd_2()) form.ShowDialog();
-					}
-					DataGridView1.CurrentRow.Cells["towermessage_name_1"].Value = Public.text55;
-					button5_Click_1(sender, e);
-					frmPathTwo_3_Load(sender, e);
-					DataGridView1.Rows[e.RowIndex].Selected = true;
-					DataGridView1.CurrentCell = DataGridView1[1, e.RowIndex];
-					DataGridView1.BeginEdit(true);
-				}
-				if (DataGridView1.Columns[e.ColumnIndex].Name == "towermessage_gelolgical_1")
-				{
-					Public.text19 = DataGridView1.CurrentRow.Cells["towermessage_gelolgical"].Value.ToString();
-					Public.text33 = Public.text8;
-					Public.text45 = Convert.ToInt32(DataGridView1.CurrentRow.Cells["towermessage_no_xx"].Value);
-					Public.text46 = DataGridView1.CurrentRow.Cells["towermessage_no_mark"].Value.ToString();
-					Public.text60 = DataGridView1.CurrentRow.Cells["towermessage_gelolgical_1"].Value.ToString();
-					OleDbConnection oleDbConnection2 = new OleDbConnection(Public.str);
-					oleDbConnection2.Open();
-					OleDbCommand oleDbCommand2 = new OleDbCommand("Select * from line_geological_xx where transmission_no=? and tower_no_xx=? and tower_no_mark=?", oleDbConnection2);
-					oleDbCommand2.Parameters.AddWithValue("@transmission_no", Public.text33 ?? "");
-					oleDbCommand2.Parameters.AddWithValue("@tower_no_xx", Public.text45);
-					oleDbCommand2.Parameters.AddWithValue("@tower_no_mark", Public.text46 ?? "");
-					OleDbDataReader oleDbDataReader2 = oleDbCommand2.ExecuteReader();
-					int num2 = 0;
-					while (oleDbDataReader2.Read())
-					{
-						num2++;
-					}
-					oleDbDataReader2.Close();
-					oleDbConnection2.Close();
-					if (num2 != 0)
-					{
-						foreach (Form form3 in base.MdiChildren)
-						{
-							if (form3 is frmGeologicalEdit_2)
-							{
-								form3.Activate();
-								return;
-							}
-						}
-						using (frmGeologicalEdit_2 form = new frmGeologicalEdit_2()) form.ShowDialog();
-					}
-					if (num2 == 0)
-					{
-						foreach (Form form4 in base.MdiChildren)
-						{
-							if (form4 is frmGeologicalAdd_2)
-							{
-								form4.Activate();
-								return;
-							}
-						}
-						using (frmGeologicalAdd_2 form = new frmGeologicalAdd_2()) form.ShowDialog();
-					}
-					DataGridView1.CurrentRow.Cells["towermessage_gelolgical_1"].Value = Public.text54;
-					button5_Click_1(sender, e);
-					frmPathTwo_3_Load(sender, e);
-					DataGridView1.Rows[e.RowIndex].Selected = true;
-					DataGridView1.CurrentCell = DataGridView1[1, e.RowIndex];
-					DataGridView1.BeginEdit(true);
-				}
-				if (DataGridView1.Columns[e.ColumnIndex].Name == "towermessage_bjcktz")
-				{
-					openFileDialog_Sou.Title = "打开基础图形文件";
-					openFileDialog_Sou.InitialDirectory = BL.CurrentWorkPath;
-					openFileDialog_Sou.Multiselect = true;
-					openFileDialog_Sou.FileName = BL.Mfile;
-					openFileDialog_Sou.Filter = "dwg文件(*.dwg)|*.dwg|dxf文件(*.dxf)|*.dxf";
-					openFileDialog_Sou.CheckFileExists = true;
-					openFileDialog_Sou.CheckPathExists = true;
-					openFileDialog_Sou.DefaultExt = "dwg文件(*.dwg)|*.dwg|dxf文件(*.dxf)|*.dxf";
-					if (openFileDialog_Sou.ShowDialog() == DialogResult.OK)
-					{
-						if (openFileDialog_Sou.FileName.Contains("dxf"))
-						{
-							if (openFileDialog_Sou.FileName.IndexOf(" ") >= 0)
-							{
-								MessageBox.Show("您选择的dxf文件完整路径里面包含空格字符，请去掉后重试！", "打开dxf文件", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							}
-							else if (BL.ProgramPath.IndexOf(" ") >= 0)
-							{
-								MessageBox.Show("基础程序安装路径里面包含空格字符，请修改程序安装路径！", "打开dxf文件", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							}
-							else
-							{
-								pb._CAD成图(openFileDialog_Sou.FileNames);
-							}
-						}
-						else
-						{
-							new Process();
-							Process.Start(openFileDialog_Sou.FileName);
-						}
-					}
-				}
-			}
-		}
-
-		public bool DeleteDir(string strPath)
-		{
-			try
-			{
-				strPath = strPath.Trim().ToString();
-				if (Directory.Exists(strPath))
-				{
-					string[] directories = Directory.GetDirectories(strPath);
-					foreach (string file in Directory.GetFiles(strPath))
-					{
-						File.Delete(file);
-					}
-					foreach (string path in directories)
-					{
-						Directory.Delete(path, true);
-					}
-				}
-				return true;
-			}
-			catch (Exception)
-			{
-				return false;
-			}
-		}
-
-		private void button1_Click(object sender, EventArgs e)
-		{
-			bool flag = Directory.Exists(Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表");
-			if (flag)
-			{
-				this.DeleteDir(Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表");
-			}
-			bool flag2 = !Directory.Exists(Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表");
-			if (flag2)
-			{
-				Directory.CreateDirectory(Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表");
-			}
-			this.CreateExcel1(Public.text8, Public.text8, Public.text8);
-			bool flag3 = Directory.Exists(Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表");
-			if (flag3)
-			{
-				Process.Start("explorer.exe", Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表");
-				return;
-			}
-			Directory.CreateDirectory(Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表");
-		}
-
-		private void CreateExcel1(string title, string fileName, string sheetNames)
-		{
-			string text = Public.text8 + "配置表";
-			string text2 = Public.text31 + "\\" + Public.text8 + "\\详细设计\\基础配置表\\" + text + ".xls";
-			FileInfo fileInfo = new FileInfo(text2);
-			IntPtr intPtr = _lopen(text2, 66);
-			bool flag = intPtr == this.HFILE_ERROR && fileInfo.Exists;
-			if (flag)
-			{
-				MessageBox.Show("文件被占用！请关闭文件后再试");
-			}
-			else
-			{
-				CloseHandle(intPtr);
-				bool flag2 = fileInfo.Exists;
-				if (flag2)
-				{
-					fileInfo.Delete();
-				}
-				bool flag3 = sheetNames != null && sheetNames != "";
-				if (flag3)
-				{
-					Application application = new Application();
-					application.SheetsInNewWorkbook = 1;
-					_Workbook workbook = application.Workbooks.Add(Missing.Value);
-					Worksheet worksheet = (Worksheet)workbook.Worksheets[1];
-					int xlFileFormat;
-					if (Convert.ToDouble(application.Version) < 12.0)
-					{
-						xlFileFormat = -4143;
-					}
-					else
-					{
-						xlFileFormat = 56;
-					}
-					OleDbConnection oleDbConnection = new OleDbConnection(Public.str);
-					OleDbDataAdapter oleDbDataAdapter = new OleDbDataAdapter(" SELECT * from tower_message_xx where towermessage_line = ? and towermessage_no_mark<>'master' order by towermessage_no_xx_1,towermessage_no_mark", oleDbConnection);
-					oleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@towermessage_line", Public.text8 ?? "");
-					DataSet dataSet = new DataSet();
-					oleDbConnection.Open();
-					oleDbDataAdapter.Fill(dataSet, "tower_message_xx");
-					oleDbConnection.Close();
-					this.DataTableToSheet1(title, dataSet.Tables[0], worksheet, workbook, 0);
-					int num = 1;
-					int num2 = dataSet.Tables[0].Rows.Count - 1;
-					for (int i = num; i <= num2; i += 4)
-					{
-						this.MergeCell(ref worksheet, 1, i + 4, "A");
-						this.MergeCell(ref worksheet, 1, i + 4, "C");
-					}
-					MessageBox.Show("生成成功，请到相应文件夹中查看");
-					workbook.SaveAs(text2, xlFileFormat, Missing.Value, Missing.Value, Missing.Value, Missing.Value, XlSaveAsAccessMode.xlNoChange, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
-					workbook.Close(false, Missing.Value, Missing.Value);
-					application.Quit();
-					// The Excel stand-in is a plain object, not a COM object: there is no COM reference to release.
-					workbook = null;
-					worksheet = null;
-					application = null;
-					GC.Collect();
-				}
-			}
-		}
-	}
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_gtbh;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_hg;
+        private System.Windows.Forms.DataGridViewComboBoxColumn towermessage_gdt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_jcbh;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_tzbh;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_tzmc;
+        private System.Windows.Forms.DataGridViewButtonColumn towermessage_bjcktz;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_jjm;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_zxzgc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_sfdb;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_fthd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_ftyxyszl;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_ttzxzrdmbg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_qsd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_zdbg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_sjlt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_xylt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_hp;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_dzqkhz;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_jcdh;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_jcxs;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_jchntc2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_bhm;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_dc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_jcgc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_ybgj;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_zzkd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_dbkd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_qg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_jcms;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_dlxh;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_dlzl;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_hbhnt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_hbgj;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_zdjcbgk;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_dbfz;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_tszl;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_ttzl;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_tqz;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_tqg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_mmtz;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_yjzdmj;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_djytl;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_ytzl;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_ptjcwf;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_dbjcwf;
+        private System.Windows.Forms.DataGridViewTextBoxColumn towermessage_djztf;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Column1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 插入ToolStripMenuItem;
+        private System.Windows.Forms.Label Label8;
+        private System.Windows.Forms.TextBox TextBox4;
+        private System.Windows.Forms.TextBox TextBox3;
+        private System.Windows.Forms.Label Label5;
+        private System.Windows.Forms.Label Label4;
+        private System.Windows.Forms.TextBox TextBox2;
+        private System.Windows.Forms.TextBox textBox5;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem 粘贴ToolStripMenuItem;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox textBox6;
+        private System.Windows.Forms.TextBox textBox7;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.OpenFileDialog openFileDialog_Sou;
+        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.ToolStripMenuItem 查看文件夹ToolStripMenuItem;
+    }
 }
