@@ -65,22 +65,22 @@ namespace Tower_foundation
 			dataGridView_jcfjfxxs.Rows.Clear();
 			// The extra row is the header row filled in below.
 			dataGridView_jcfjfxxs.Rows.Add(I_hang+1);//加行
-			dataGridView_jcfjfxxs.Rows[0].Cells[0].Value = "基础型式杆塔类型".ToString();
+			dataGridView_jcfjfxxs.Rows[0].Cells[0].Value = "基础型式杆塔类型";
 			dataGridView_jcfjfxxs.Rows[0].Cells[0].Style.BackColor = System.Drawing.SystemColors.Control;
-			dataGridView_jcfjfxxs.Rows[0].Cells[1].Value = "重力式基础".ToString();
+			dataGridView_jcfjfxxs.Rows[0].Cells[1].Value = "重力式基础";
 			dataGridView_jcfjfxxs.Rows[0].Cells[1].Style.BackColor = System.Drawing.SystemColors.Control;
-			dataGridView_jcfjfxxs.Rows[0].Cells[2].Value = "其他各类型基础".ToString();
+			dataGridView_jcfjfxxs.Rows[0].Cells[2].Value = "其他各类型基础";
 			dataGridView_jcfjfxxs.Rows[0].Cells[2].Style.BackColor = System.Drawing.SystemColors.Control;
-			dataGridView_jcfjfxxs.Rows[0].Cells[3].Value = "各类型基础".ToString();
+			dataGridView_jcfjfxxs.Rows[0].Cells[3].Value = "各类型基础";
 			dataGridView_jcfjfxxs.Rows[0].Cells[3].Style.BackColor = System.Drawing.SystemColors.Control;
-			dataGridView_jcfjfxxs.Rows[0].Cells[4].Value = "灌注桩基础".ToString();
+			dataGridView_jcfjfxxs.Rows[0].Cells[4].Value = "灌注桩基础";
 			dataGridView_jcfjfxxs.Rows[0].Cells[4].Style.BackColor = System.Drawing.SystemColors.Control;
 
-			dataGridView_jcfjfxxs.Rows[1].Cells[0].Value = "直线杆型".ToString();
+			dataGridView_jcfjfxxs.Rows[1].Cells[0].Value = "直线杆型";
 			dataGridView_jcfjfxxs.Rows[1].Cells[0].Style.BackColor = System.Drawing.SystemColors.Control;
-			dataGridView_jcfjfxxs.Rows[2].Cells[0].Value = "耐张(0°)转角及悬垂转角杆型".ToString();
+			dataGridView_jcfjfxxs.Rows[2].Cells[0].Value = "耐张(0°)转角及悬垂转角杆型";
 			dataGridView_jcfjfxxs.Rows[2].Cells[0].Style.BackColor = System.Drawing.SystemColors.Control;
-			dataGridView_jcfjfxxs.Rows[3].Cells[0].Value = "转角、终端、大跨越型".ToString();//杆型行
+			dataGridView_jcfjfxxs.Rows[3].Cells[0].Value = "转角、终端、大跨越型";//杆型行
 			dataGridView_jcfjfxxs.Rows[3].Cells[0].Style.BackColor = System.Drawing.SystemColors.Control;
 			// Any rows past the third get no label in column 0.
 			for (int I = 0; I < I_hang; I++)

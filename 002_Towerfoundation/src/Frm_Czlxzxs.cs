@@ -74,27 +74,27 @@ namespace Tower_foundation
             // The names follow file order, so reordering the file's lines puts factors beside the
             // wrong soil type. The Control back color sets the name column apart from the value
             // cells.
-            dataGridView_Czlxzxss.Rows[0].Cells[0].Value = "淤泥和淤泥质土".ToString();
+            dataGridView_Czlxzxss.Rows[0].Cells[0].Value = "淤泥和淤泥质土";
             dataGridView_Czlxzxss.Rows[0].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[1].Cells[0].Value = "(人工填土)  e或IL不小于0.85的粘性土".ToString();
+            dataGridView_Czlxzxss.Rows[1].Cells[0].Value = "(人工填土)  e或IL不小于0.85的粘性土";
             dataGridView_Czlxzxss.Rows[1].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[2].Cells[0].Value = "(红粘土)  含水比αw>0.8 ".ToString();
+            dataGridView_Czlxzxss.Rows[2].Cells[0].Value = "(红粘土)  含水比αw>0.8 ";
             dataGridView_Czlxzxss.Rows[2].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[3].Cells[0].Value = "(红粘土)  含水比αw≤0.8  ".ToString();
+            dataGridView_Czlxzxss.Rows[3].Cells[0].Value = "(红粘土)  含水比αw≤0.8  ";
             dataGridView_Czlxzxss.Rows[3].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[4].Cells[0].Value = "(大面积压实填土)  压实系数大于0.95、粘粒含量ρc≥10%的粉土  ".ToString();
+            dataGridView_Czlxzxss.Rows[4].Cells[0].Value = "(大面积压实填土)  压实系数大于0.95、粘粒含量ρc≥10%的粉土  ";
             dataGridView_Czlxzxss.Rows[4].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[5].Cells[0].Value = "(大面积压实填土)  最大干密度大于2.1t/m3的级配砂石  ".ToString();
+            dataGridView_Czlxzxss.Rows[5].Cells[0].Value = "(大面积压实填土)  最大干密度大于2.1t/m3的级配砂石  ";
             dataGridView_Czlxzxss.Rows[5].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[6].Cells[0].Value = "(粉土)  粘粒含量ρc≥10%的粉土  ".ToString();
+            dataGridView_Czlxzxss.Rows[6].Cells[0].Value = "(粉土)  粘粒含量ρc≥10%的粉土  ";
             dataGridView_Czlxzxss.Rows[6].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[7].Cells[0].Value = "(粉土)  粘粒含量ρc<10%的粉土 ".ToString();
+            dataGridView_Czlxzxss.Rows[7].Cells[0].Value = "(粉土)  粘粒含量ρc<10%的粉土 ";
             dataGridView_Czlxzxss.Rows[7].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[8].Cells[0].Value = "e及IL均小于0.85的粘性土  ".ToString();
+            dataGridView_Czlxzxss.Rows[8].Cells[0].Value = "e及IL均小于0.85的粘性土  ";
             dataGridView_Czlxzxss.Rows[8].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[9].Cells[0].Value = "粉砂、细砂  (不包括很湿与饱和的稍密状态)".ToString();
+            dataGridView_Czlxzxss.Rows[9].Cells[0].Value = "粉砂、细砂  (不包括很湿与饱和的稍密状态)";
             dataGridView_Czlxzxss.Rows[9].Cells[0].Style.BackColor = SystemColors.Control;
-            dataGridView_Czlxzxss.Rows[10].Cells[0].Value = "中砂、粗砂、砾砂和碎石土".ToString();
+            dataGridView_Czlxzxss.Rows[10].Cells[0].Value = "中砂、粗砂、砾砂和碎石土";
             dataGridView_Czlxzxss.Rows[10].Cells[0].Style.BackColor = SystemColors.Control;
         }
         /// <summary>

@@ -76,54 +76,54 @@ namespace Tower_foundation
 
             // Label cells get the control background colour. Save reads only column 2, so these
             // values never reach the file.
-            this.dataGridView_Jqfljsd.Rows[0].Cells[0].Value = "黏性土".ToString();
+            this.dataGridView_Jqfljsd.Rows[0].Cells[0].Value = "黏性土";
             this.dataGridView_Jqfljsd.Rows[0].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[0].Cells[1].Value = "坚硬".ToString();
+            this.dataGridView_Jqfljsd.Rows[0].Cells[1].Value = "坚硬";
             this.dataGridView_Jqfljsd.Rows[0].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[1].Cells[0].Value = "黏性土".ToString();
+            this.dataGridView_Jqfljsd.Rows[1].Cells[0].Value = "黏性土";
             this.dataGridView_Jqfljsd.Rows[1].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[1].Cells[1].Value = "可塑".ToString();
+            this.dataGridView_Jqfljsd.Rows[1].Cells[1].Value = "可塑";
             this.dataGridView_Jqfljsd.Rows[1].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[2].Cells[0].Value = "黏性土".ToString();
+            this.dataGridView_Jqfljsd.Rows[2].Cells[0].Value = "黏性土";
             this.dataGridView_Jqfljsd.Rows[2].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[2].Cells[1].Value = "软塑".ToString();
+            this.dataGridView_Jqfljsd.Rows[2].Cells[1].Value = "软塑";
             this.dataGridView_Jqfljsd.Rows[2].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[3].Cells[0].Value = "细砂、粉砂、粉土".ToString();
+            this.dataGridView_Jqfljsd.Rows[3].Cells[0].Value = "细砂、粉砂、粉土";
             this.dataGridView_Jqfljsd.Rows[3].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[3].Cells[1].Value = "密实".ToString();
+            this.dataGridView_Jqfljsd.Rows[3].Cells[1].Value = "密实";
             this.dataGridView_Jqfljsd.Rows[3].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[4].Cells[0].Value = "细砂、粉砂、粉土".ToString();
+            this.dataGridView_Jqfljsd.Rows[4].Cells[0].Value = "细砂、粉砂、粉土";
             this.dataGridView_Jqfljsd.Rows[4].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[4].Cells[1].Value = "中密".ToString();
+            this.dataGridView_Jqfljsd.Rows[4].Cells[1].Value = "中密";
             this.dataGridView_Jqfljsd.Rows[4].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[5].Cells[0].Value = "细砂、粉砂、粉土".ToString();
+            this.dataGridView_Jqfljsd.Rows[5].Cells[0].Value = "细砂、粉砂、粉土";
             this.dataGridView_Jqfljsd.Rows[5].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[5].Cells[1].Value = "稍密".ToString();
+            this.dataGridView_Jqfljsd.Rows[5].Cells[1].Value = "稍密";
             this.dataGridView_Jqfljsd.Rows[5].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[6].Cells[0].Value = "碎石,粗、中砂".ToString();
+            this.dataGridView_Jqfljsd.Rows[6].Cells[0].Value = "碎石,粗、中砂";
             this.dataGridView_Jqfljsd.Rows[6].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[6].Cells[1].Value = "砂砾".ToString();
+            this.dataGridView_Jqfljsd.Rows[6].Cells[1].Value = "砂砾";
             this.dataGridView_Jqfljsd.Rows[6].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[7].Cells[0].Value = "碎石,粗、中砂".ToString();
+            this.dataGridView_Jqfljsd.Rows[7].Cells[0].Value = "碎石,粗、中砂";
             this.dataGridView_Jqfljsd.Rows[7].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[7].Cells[1].Value = "粗、中砂".ToString();
+            this.dataGridView_Jqfljsd.Rows[7].Cells[1].Value = "粗、中砂";
             this.dataGridView_Jqfljsd.Rows[7].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[8].Cells[0].Value = "碎石,粗、中砂".ToString();
+            this.dataGridView_Jqfljsd.Rows[8].Cells[0].Value = "碎石,粗、中砂";
             this.dataGridView_Jqfljsd.Rows[8].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[8].Cells[1].Value = "细砂".ToString();
+            this.dataGridView_Jqfljsd.Rows[8].Cells[1].Value = "细砂";
             this.dataGridView_Jqfljsd.Rows[8].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Jqfljsd.Rows[9].Cells[0].Value = "碎石,粗、中砂".ToString();
+            this.dataGridView_Jqfljsd.Rows[9].Cells[0].Value = "碎石,粗、中砂";
             this.dataGridView_Jqfljsd.Rows[9].Cells[0].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Jqfljsd.Rows[9].Cells[1].Value = "粉砂".ToString();
+            this.dataGridView_Jqfljsd.Rows[9].Cells[1].Value = "粉砂";
             this.dataGridView_Jqfljsd.Rows[9].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
         }//function

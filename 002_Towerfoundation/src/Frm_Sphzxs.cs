@@ -67,19 +67,19 @@ namespace Tower_foundation
 
             // Separators are set for rows 0 to 2 only, so the file must declare at least three
             // rows. Any further rows show blank separator cells.
-            this.dataGridView_Sphzxs.Rows[0].Cells[1].Value = "～".ToString();
+            this.dataGridView_Sphzxs.Rows[0].Cells[1].Value = "～";
             this.dataGridView_Sphzxs.Rows[0].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Sphzxs.Rows[0].Cells[4].Value = "～".ToString();
+            this.dataGridView_Sphzxs.Rows[0].Cells[4].Value = "～";
             this.dataGridView_Sphzxs.Rows[0].Cells[4].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Sphzxs.Rows[1].Cells[1].Value = "～".ToString();
+            this.dataGridView_Sphzxs.Rows[1].Cells[1].Value = "～";
             this.dataGridView_Sphzxs.Rows[1].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Sphzxs.Rows[1].Cells[4].Value = "～".ToString();
+            this.dataGridView_Sphzxs.Rows[1].Cells[4].Value = "～";
             this.dataGridView_Sphzxs.Rows[1].Cells[4].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
-            this.dataGridView_Sphzxs.Rows[2].Cells[1].Value = "～".ToString();
+            this.dataGridView_Sphzxs.Rows[2].Cells[1].Value = "～";
             this.dataGridView_Sphzxs.Rows[2].Cells[1].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
-            this.dataGridView_Sphzxs.Rows[2].Cells[4].Value = "～".ToString();
+            this.dataGridView_Sphzxs.Rows[2].Cells[4].Value = "～";
             this.dataGridView_Sphzxs.Rows[2].Cells[4].Style.BackColor = Color.FromKnownColor(KnownColor.Control);
 
         }//function

@@ -186,24 +186,24 @@ namespace Tower_foundation
 
             // Soil name and state are fixed text set after loading and are never read from or
             // written to the file. They are shaded with the control colour.
-            Tzfljsd_dataGridView_tuzhong.Rows[0].Cells[0].Value = "  砂类土、粉土".ToString();
+            Tzfljsd_dataGridView_tuzhong.Rows[0].Cells[0].Value = "  砂类土、粉土";
             Tzfljsd_dataGridView_tuzhong.Rows[0].Cells[0].Style.BackColor = System.Drawing.SystemColors.Control;
-            Tzfljsd_dataGridView_tuzhong.Rows[0].Cells[1].Value = "   密实~稍密".ToString();
+            Tzfljsd_dataGridView_tuzhong.Rows[0].Cells[1].Value = "   密实~稍密";
             Tzfljsd_dataGridView_tuzhong.Rows[0].Cells[1].Style.BackColor = System.Drawing.SystemColors.Control;
 
-            Tzfljsd_dataGridView_tuzhong.Rows[1].Cells[0].Value = "    粘性土".ToString();
+            Tzfljsd_dataGridView_tuzhong.Rows[1].Cells[0].Value = "    粘性土";
             Tzfljsd_dataGridView_tuzhong.Rows[1].Cells[0].Style.BackColor = System.Drawing.SystemColors.Control;
-            Tzfljsd_dataGridView_tuzhong.Rows[1].Cells[1].Value = "   坚硬~硬塑".ToString();
+            Tzfljsd_dataGridView_tuzhong.Rows[1].Cells[1].Value = "   坚硬~硬塑";
             Tzfljsd_dataGridView_tuzhong.Rows[1].Cells[1].Style.BackColor = System.Drawing.SystemColors.Control;
 
-            Tzfljsd_dataGridView_tuzhong.Rows[2].Cells[0].Value = "    粘性土".ToString();
+            Tzfljsd_dataGridView_tuzhong.Rows[2].Cells[0].Value = "    粘性土";
             Tzfljsd_dataGridView_tuzhong.Rows[2].Cells[0].Style.BackColor = System.Drawing.SystemColors.Control;
-            Tzfljsd_dataGridView_tuzhong.Rows[2].Cells[1].Value = "     可塑".ToString();
+            Tzfljsd_dataGridView_tuzhong.Rows[2].Cells[1].Value = "     可塑";
             Tzfljsd_dataGridView_tuzhong.Rows[2].Cells[1].Style.BackColor = System.Drawing.SystemColors.Control;
 
-            Tzfljsd_dataGridView_tuzhong.Rows[3].Cells[0].Value = "    粘性土".ToString();
+            Tzfljsd_dataGridView_tuzhong.Rows[3].Cells[0].Value = "    粘性土";
             Tzfljsd_dataGridView_tuzhong.Rows[3].Cells[0].Style.BackColor = System.Drawing.SystemColors.Control;
-            Tzfljsd_dataGridView_tuzhong.Rows[3].Cells[1].Value = "     软塑".ToString();
+            Tzfljsd_dataGridView_tuzhong.Rows[3].Cells[1].Value = "     软塑";
             Tzfljsd_dataGridView_tuzhong.Rows[3].Cells[1].Style.BackColor = System.Drawing.SystemColors.Control;
 
         }
