@@ -394,7 +394,7 @@ namespace Tower_foundation
                         // The flare angle is atan(flare width / flare height) turned into degrees.
                         // Example: atan(500 / 866) ≈ 30.0°. The non-zero check keeps the division
                         // away from a zero height.
-                        curde = Math.Round(180 * (Math.Atan(Convert.ToDouble(comboBox_qtdbyzzj.Text) / Convert.ToDouble(comboBox_qtdbytgd.Text))) / 3.1415926535897931, 1);
+                        curde = Math.Round(180 * (Math.Atan(Convert.ToDouble(comboBox_qtdbyzzj.Text) / Convert.ToDouble(comboBox_qtdbytgd.Text))) / Math.PI, 1);
                     }
                     label_sm.Text = "基础扩底直径：" + curd.ToString() + " mm;  基础埋深：" + md.ToString() + " mm; 基底展开角度数 = " + curde.ToString() + "°";
                 }

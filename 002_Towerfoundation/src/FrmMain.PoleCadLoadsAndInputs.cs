@@ -652,7 +652,7 @@ namespace Tower_foundation
 				// Shown angle = atan(extension / height) in degrees, rounded to 1 place; e.g. 500
 				// and 1000 give 26.6°. Height 0 is skipped to avoid dividing by it, and text that
 				// is not a number is skipped as well.
-				text = Convert.ToString(Math.Round(180.0 * Math.Atan(xyzzj / ytgd) / 3.1415926535897931, 1));
+				text = Convert.ToString(Math.Round(180.0 * Math.Atan(xyzzj / ytgd) / Math.PI, 1));
 				text = "基底展开角度数 = " + text + "°";
 				this.toolTip1.SetToolTip(this.comboBox_btwdbxyzzj, text);
 				this.toolTip1.SetToolTip(this.comboBox_btwdbytgd, text);
@@ -664,7 +664,7 @@ namespace Tower_foundation
 			double xyzzj, ytgd;
 			if (this.comboBox_btwdbxyzzj.Text != "" && this.comboBox_btwdbytgd.Text != "" && this.comboBox_btwdbytgd.Text != "0" && double.TryParse(this.comboBox_btwdbxyzzj.Text, out xyzzj) && double.TryParse(this.comboBox_btwdbytgd.Text, out ytgd))
 			{
-				text = Convert.ToString(Math.Round(180.0 * Math.Atan(xyzzj / ytgd) / 3.1415926535897931, 1));
+				text = Convert.ToString(Math.Round(180.0 * Math.Atan(xyzzj / ytgd) / Math.PI, 1));
 				text = "基底展开角度数 = " + text + "°";
 				this.toolTip1.SetToolTip(this.comboBox_btwdbxyzzj, text);
 				this.toolTip1.SetToolTip(this.comboBox_btwdbytgd, text);
