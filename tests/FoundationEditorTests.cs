@@ -166,7 +166,7 @@ namespace Tower_foundation.Tests
             using (var boxes = new MessageBoxes())
             {
                 var form = OptimisationEditor("台阶式基础", "全掏挖基础");
-                Call(form, "button7_Click111", form, EventArgs.Empty, 0, 1);
+                Call(form, "CalculateBorehole", form, EventArgs.Empty, 0, 1);
                 Assert.Empty(boxes.Texts);
                 Assert.True(File.Exists(File1(folder, "台阶式基础")));
                 Assert.True(File.Exists(File1(folder, "全掏挖基础")));

@@ -674,7 +674,7 @@ namespace Tower_foundation
                 try
                 {
                     oleDbConnection.Open();
-                    // Sequential pass. It runs each borehole through button7_Click111 in order, on
+                    // Sequential pass. It runs each borehole through CalculateBorehole in order, on
                     // the UI thread.
                     if (Public.sfjs) //非多线程计算
                     {
@@ -758,9 +758,9 @@ namespace Tower_foundation
                                         }
                                     }
                                     // Calculation, storing and cost selection for this borehole
-                                    // are all done inside button7_Click111. jsnum is its position
+                                    // are all done inside CalculateBorehole. jsnum is its position
                                     // in the run, and num is the total.
-                                    button7_Click111(sender, e, jsnum, num);
+                                    CalculateBorehole(sender, e, jsnum, num);
                                     jsnum++;
                                 }
                             }

@@ -17,7 +17,7 @@ namespace Tower_foundation
             return value == null ? "" : value.Replace("'", "''");
         }
 
-        private void button7_Click111(object sender, EventArgs e,int aaa,int bbb)
+        private void CalculateBorehole(object sender, EventArgs e,int position,int total)
         {
             // One connection serves all the reads and updates for every row in this run.
             using (System.Data.OleDb.OleDbConnection ole_con = new System.Data.OleDb.OleDbConnection(Public.str))
@@ -654,9 +654,9 @@ namespace Tower_foundation
                             }
                         }
 
-                        // The outer progress shows the aaa and bbb counts passed in by the caller,
+                        // The outer progress shows the position and total counts passed in by the caller,
                         // and the inner progress shows the row position.
-                        AddProgress1(aaa, bbb, foundation_no1);
+                        AddProgress1(position, total, foundation_no1);
                         AddProgress(i, this.dataGridView1.Rows.Count, this.dataGridView1.Rows[i].Cells["tower_no"].Value.ToString() + "-" + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString());
 
 

@@ -284,7 +284,7 @@ namespace Tower_foundation
             this.Close();
         }
 
-        private void frmFoundationEdit_1_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmFoundationEdit_2_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

@@ -394,7 +394,7 @@ namespace Tower_foundation
         /// Always sets DialogResult to OK and never cancels closing, so the caller sees OK even
         /// when the form is closed through button6.
         /// </summary>
-        private void frmFoundationEdit_1_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmFoundationEdit_3_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             try
