@@ -1,5 +1,6 @@
 #region
 
+using System;
 using System.Collections;
 using System.Windows.Forms;
 
@@ -21,6 +22,15 @@ namespace Tower_foundation {
             // " 5" are all rejected; null, empty and whitespace return false before the regex
             // runs.
             return System.Text.RegularExpressions.Regex.IsMatch(str, @"^[1-9]\d*$");
+        }
+
+        /// <summary>
+        /// The module name in a tower type: the text before "-" and the height. "ZM1-24" and
+        /// "ZM1-9" both give "ZM1". Text shorter than two characters throws.
+        /// </summary>
+        public static string ModuleName(string towerType)
+        {
+            return towerType.Substring(0, Math.Max(0, towerType.Length - (towerType.Substring(towerType.Length - 2).Contains("-") ? 2 : 3)));
         }
 
         public static string str = "";

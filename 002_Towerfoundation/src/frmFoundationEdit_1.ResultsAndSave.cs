@@ -356,7 +356,7 @@ namespace Tower_foundation
                             // example, "ZB1-24" gives "ZB1" here and "24" in the next column, and
                             // "ZB1-9" gives "ZB1" and "9". Text shorter than two characters throws,
                             // and the message box below reports it.
-                            DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn2"].Value = textBox2.Text.Substring(0, Math.Max(0, textBox2.Text.Length - (textBox2.Text.Substring(textBox2.Text.Length - 2).Contains("-") ? 2 : 3)));
+                            DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn2"].Value = Public.ModuleName(textBox2.Text);
                             // Takes the last two characters and strips a dash. For example,
                             // "ZB1-5" ends in "-5", so "5" is stored, and "ZB" goes in the
                             // previous column.

@@ -151,7 +151,7 @@ namespace Tower_foundation
                             // "-" and the height are cut off the tower number to form the name,
                             // and the last two characters become the height. Input shorter than
                             // two characters throws here.
-                            DataGridView3.Rows[workindex].Cells["DataGridViewTextBoxColumn2"].Value = this.textBox2.Text.Substring(0, Math.Max(0, this.textBox2.Text.Length - (this.textBox2.Text.Substring(this.textBox2.Text.Length - 2).Contains("-") ? 2 : 3)));//名称根据杆塔号计算
+                            DataGridView3.Rows[workindex].Cells["DataGridViewTextBoxColumn2"].Value = Public.ModuleName(this.textBox2.Text);//名称根据杆塔号计算
                             // A one-digit height may carry a leading "-". For example, the tail
                             // "-5" is stored as "5".
                             if (this.textBox2.Text.Substring(this.textBox2.Text.Length - 2).Contains("-"))

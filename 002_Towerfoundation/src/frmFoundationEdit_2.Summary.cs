@@ -160,7 +160,7 @@ namespace Tower_foundation
                             // height with any "-" dropped. For example "ZM1-24" gives "ZM1" and
                             // "24", and "ZM1-9" gives "ZM1" and "9". Text shorter than two
                             // characters throws.
-                            this.DataGridView3.Rows[newrow].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Math.Max(0, Public.text24.Length - (Public.text24.Substring(Public.text24.Length - 2).Contains("-") ? 2 : 3)));
+                            this.DataGridView3.Rows[newrow].Cells["DataGridViewTextBoxColumn2"].Value = Public.ModuleName(Public.text24);
                             if (Public.text24.Substring(Public.text24.Length - 2).Contains("-"))
                             {
                                 this.DataGridView3.Rows[newrow].Cells["DataGridViewTextBoxColumn3"].Value = Public.text24.Substring(Public.text24.Length - 2).Replace("-", "");

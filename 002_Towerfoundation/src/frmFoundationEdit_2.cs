@@ -230,7 +230,7 @@ namespace Tower_foundation
                             // removed, go to column 3. For example, "N12-05" gives "N12" and "05",
                             // and "A-1" gives "A" and "1". A value shorter than two characters
                             // throws, and the catch reports it.
-                            this.DataGridView3.Rows[num15].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Math.Max(0, Public.text24.Length - (Public.text24.Substring(Public.text24.Length - 2).Contains("-") ? 2 : 3)));
+                            this.DataGridView3.Rows[num15].Cells["DataGridViewTextBoxColumn2"].Value = Public.ModuleName(Public.text24);
                             if (Public.text24.Substring(Public.text24.Length - 2).Contains("-"))
                             {
                                 this.DataGridView3.Rows[num15].Cells["DataGridViewTextBoxColumn3"].Value = Public.text24.Substring(Public.text24.Length - 2).Replace("-", "");

@@ -264,7 +264,7 @@ namespace Tower_foundation
                             // characters long or Substring throws. Example: "ZM-24" gives "ZM"
                             // here and "24" in column 3. "ZM-9" gives "ZM" here and "-9", which
                             // becomes "9".
-                            DataGridView3.Rows[k].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Math.Max(0, Public.text24.Length - (Public.text24.Substring(Public.text24.Length - 2).Contains("-") ? 2 : 3)));
+                            DataGridView3.Rows[k].Cells["DataGridViewTextBoxColumn2"].Value = Public.ModuleName(Public.text24);
                             // The last two characters keep a "-" when the number after it has one
                             // digit, so the "-" is stripped before storing.
                             if (Public.text24.Substring(Public.text24.Length - 2).Contains("-"))

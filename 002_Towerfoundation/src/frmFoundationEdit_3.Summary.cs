@@ -206,7 +206,7 @@ namespace Tower_foundation
                             // DataGridViewTextBoxColumn2 gets "T1" and DataGridViewTextBoxColumn3
                             // gets "24"; "T1-9" gives "T1" and "9". A value shorter than two
                             // characters throws here.
-                            DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn2"].Value = Public.text24.Substring(0, Math.Max(0, Public.text24.Length - (Public.text24.Substring(Public.text24.Length - 2).Contains("-") ? 2 : 3)));
+                            DataGridView3.Rows[index].Cells["DataGridViewTextBoxColumn2"].Value = Public.ModuleName(Public.text24);
                             // When the last two characters contain "-", as in "T2-5", the dash is
                             // dropped and "5" is kept.
                             if (Public.text24.Substring(Public.text24.Length - 2).Contains("-"))
