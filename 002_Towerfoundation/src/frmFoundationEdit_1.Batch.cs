@@ -655,17 +655,7 @@ namespace Tower_foundation
                 }
                 catch (Exception ex)
                 {
-                    Public.zdjs = false;
-                    this.label13.Visible = false;
-                    this.groupBox1.Enabled = true;
-                    this.button8.Enabled = true;
-                    this.button9.Enabled = true;
-                    this.dataGridView1.Enabled = true;
-                    this.DataGridView3.Enabled = true;
-                    this.button5.Enabled = true;
-                    this.button6.Enabled = true;
-                    this.button10.Enabled = true;
-                    MessageBox.Show("计算出错：" + ex.GetBaseException().Message);
+                    EndRunWithError(ex);
                 }
                 finally { oleDbConnection.Close(); }
             }
@@ -783,20 +773,29 @@ namespace Tower_foundation
                 }
                 catch (Exception ex)
                 {
-                    Public.zdjs = false;
-                    this.label13.Visible = false;
-                    this.groupBox1.Enabled = true;
-                    this.button8.Enabled = true;
-                    this.button9.Enabled = true;
-                    this.dataGridView1.Enabled = true;
-                    this.DataGridView3.Enabled = true;
-                    this.button5.Enabled = true;
-                    this.button6.Enabled = true;
-                    this.button10.Enabled = true;
-                    MessageBox.Show("计算出错：" + ex.GetBaseException().Message);
+                    EndRunWithError(ex);
                 }
                 finally { oleDbConnection.Close(); }
             }
+        }
+
+        /// <summary>
+        /// Ends a failed run of either pass: clears the automatic-run flag, unlocks the controls
+        /// the pass locked and shows the error.
+        /// </summary>
+        private void EndRunWithError(Exception ex)
+        {
+            Public.zdjs = false;
+            this.label13.Visible = false;
+            this.groupBox1.Enabled = true;
+            this.button8.Enabled = true;
+            this.button9.Enabled = true;
+            this.dataGridView1.Enabled = true;
+            this.DataGridView3.Enabled = true;
+            this.button5.Enabled = true;
+            this.button6.Enabled = true;
+            this.button10.Enabled = true;
+            MessageBox.Show("计算出错：" + ex.GetBaseException().Message);
         }
 
         private static void GrowIfFull(int count, ref string[] a, ref string[] a1, ref string[] a2, ref string[] a3, ref string[] a4, ref string[] a5, ref string[] a6)
