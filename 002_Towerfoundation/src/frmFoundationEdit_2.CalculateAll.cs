@@ -753,7 +753,7 @@ namespace Tower_foundation
                     }
                 }
                 MessageBox.Show("计算完成");
-                // The controls are re-enabled here, and again in the finally block on every path.
+                // The controls are re-enabled here, and in the catch below when a step fails.
                 groupBox1.Enabled = true;
                 button8.Enabled = true;
 
@@ -765,9 +765,7 @@ namespace Tower_foundation
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-            finally
-            {
+
                 groupBox1.Enabled = true;
                 button8.Enabled = true;
 
