@@ -238,9 +238,8 @@ namespace Tower_foundation
                     DataSet set3 = new DataSet();
                     // The soil-layer and zjc inserts reuse the first connection, so they run
                     // inside the same transaction as the tower and leg rows.
-                    OleDbConnection conn1 = conn;
 
-                    new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText4, conn1, strArray13), tx)).Fill(set3, "geological_trcs_line_xx");
+                    new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText4, conn, strArray13), tx)).Fill(set3, "geological_trcs_line_xx");
 
                     for (int i = 0; i < 4; i++)
                     {
@@ -255,7 +254,7 @@ namespace Tower_foundation
                         string sqlCommandText6 = "insert into geological_trcs_line_xx(transmission_no,tower_no_xx,tower_no_mark,geology_no,geology_tchd1,geology_trrz1,geology_tchd2,geology_trrz2,geology_tchd3,geology_trrz3,geology_tchd4,geology_trrz4,geology_tchd5,geology_trrz5) VALUES (" + BuildPlaceholders(strArray102.Length) + ")";
                         // This Fill targets the first DataSet, set. Because the INSERT returns no
                         // rows, the choice of DataSet has no effect on what is stored.
-                        new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText6, conn1, strArray102), tx)).Fill(set, "geological_trcs_line_xx");
+                        new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText6, conn, strArray102), tx)).Fill(set, "geological_trcs_line_xx");
                     }
 
 
@@ -319,8 +318,7 @@ namespace Tower_foundation
                     string sqlCommandText5 = "insert into geological_zjc_line_xx(transmission_no,tower_no_xx,tower_no_mark,geology_no,geology_mz1,geology_jxczl1,geology_nmzj1,geology_yxzd1,geology_hd1,geology_jbxs1,geology_jxdczl1,geology_trlx1,geology_mz2,geology_jxczl2,geology_nmzj2,geology_yxzd2,geology_hd2,geology_jbxs2,geology_jxdczl2,geology_trlx2,geology_mz3,geology_jxczl3,geology_nmzj3,geology_yxzd3,geology_hd3,geology_jbxs3,geology_jxdczl3,geology_trlx3,geology_mz4,geology_jxczl4,geology_nmzj4,geology_yxzd4,geology_hd4,geology_jbxs4,geology_jxdczl4,geology_trlx4,geology_mz5,geology_jxczl5,geology_nmzj5,geology_yxzd5,geology_hd5,geology_jbxs5,geology_jxdczl5,geology_trlx5,geology_mz6,geology_jxczl6,geology_nmzj6,geology_yxzd6,geology_hd6,geology_jbxs6,geology_jxdczl6,geology_trlx6,geology_mz7,geology_jxczl7,geology_nmzj7,geology_yxzd7,geology_hd7,geology_jbxs7,geology_jxdczl7,geology_trlx7,geology_mz8,geology_jxczl8,geology_nmzj8,geology_yxzd8,geology_hd8,geology_jbxs8,geology_jxdczl8,geology_trlx8,geology_mz9,geology_jxczl9,geology_nmzj9,geology_yxzd9,geology_hd9,geology_jbxs9,geology_jxdczl9,geology_trlx9,geology_mz10,geology_jxczl10,geology_nmzj10,geology_yxzd10,geology_hd10,geology_jbxs10,geology_jxdczl10,geology_trlx10) VALUES (" + BuildPlaceholders(strArray12.Length) + ")";
 
                     DataSet set4 = new DataSet();
-                    OleDbConnection conn2 = conn;
-                    new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText5, conn2, strArray12), tx)).Fill(set4, "geological_zjc_line_xx");
+                    new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText5, conn, strArray12), tx)).Fill(set4, "geological_zjc_line_xx");
 
                     for (int i = 0; i < 4; i++)
                     {
@@ -377,7 +375,7 @@ namespace Tower_foundation
                                                 this.dataGridView2.Rows[9].Cells[4].Value?.ToString(), this.dataGridView2.Rows[9].Cells[5].Value?.ToString(), 
                                                 this.dataGridView2.Rows[9].Cells[6].Value?.ToString(), this.dataGridView2.Rows[9].Cells[7].Value?.ToString() };
                         string sqlCommandText7 = "insert into geological_zjc_line_xx(transmission_no,tower_no_xx,tower_no_mark,geology_no,geology_mz1,geology_jxczl1,geology_nmzj1,geology_yxzd1,geology_hd1,geology_jbxs1,geology_jxdczl1,geology_trlx1,geology_mz2,geology_jxczl2,geology_nmzj2,geology_yxzd2,geology_hd2,geology_jbxs2,geology_jxdczl2,geology_trlx2,geology_mz3,geology_jxczl3,geology_nmzj3,geology_yxzd3,geology_hd3,geology_jbxs3,geology_jxdczl3,geology_trlx3,geology_mz4,geology_jxczl4,geology_nmzj4,geology_yxzd4,geology_hd4,geology_jbxs4,geology_jxdczl4,geology_trlx4,geology_mz5,geology_jxczl5,geology_nmzj5,geology_yxzd5,geology_hd5,geology_jbxs5,geology_jxdczl5,geology_trlx5,geology_mz6,geology_jxczl6,geology_nmzj6,geology_yxzd6,geology_hd6,geology_jbxs6,geology_jxdczl6,geology_trlx6,geology_mz7,geology_jxczl7,geology_nmzj7,geology_yxzd7,geology_hd7,geology_jbxs7,geology_jxdczl7,geology_trlx7,geology_mz8,geology_jxczl8,geology_nmzj8,geology_yxzd8,geology_hd8,geology_jbxs8,geology_jxdczl8,geology_trlx8,geology_mz9,geology_jxczl9,geology_nmzj9,geology_yxzd9,geology_hd9,geology_jbxs9,geology_jxdczl9,geology_trlx9,geology_mz10,geology_jxczl10,geology_nmzj10,geology_yxzd10,geology_hd10,geology_jbxs10,geology_jxdczl10,geology_trlx10) VALUES (" + BuildPlaceholders(strArray104.Length) + ")";
-                        new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText7, conn2, strArray104), tx)).Fill(set, "geological_zjc_line_xx");
+                        new OleDbDataAdapter(WithTransaction(CreateParameterizedCommand(sqlCommandText7, conn, strArray104), tx)).Fill(set, "geological_zjc_line_xx");
                     }
                     tx.Commit();
                         }
