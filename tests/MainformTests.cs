@@ -106,8 +106,10 @@ namespace Tower_foundation.Tests
             Public.str = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file;
             NewLine(line, dir, "500kV");
             Fill("insert into tower(tower_no,tower_type,tower_hg) values('ZM1-30','ZM1','30')");
-            Fill("insert into line_tower(transmission_no,tower_no,tower_num) values(?,'ZM1-30','3')", line);
+            Fill("insert into line_tower(transmission_no,tower_no,tower_num,tower_bz) values(?,'ZM1-30','3','a''b')", line);
             Fill("insert into [" + line + "](tahao,taxing) values('1','ZM1')");
+            Fill("insert into foundation_bsxzdssjc(towermessage_no,foundation_zlsjc,foundation_zzkd,transmission_no) values('1',0,'1600',?)", line);
+            Fill("insert into foundation_bszzxpdbjc(towermessage_no,foundation_zlsjc,foundation_dbsk,transmission_no) values('1',0,'1700',?)", line);
             return file;
         }
 
@@ -134,6 +136,9 @@ namespace Tower_foundation.Tests
                 Assert.Equal("500kV", Fill("select transmission_dydj from transmission_line where transmission_no=?", line).Rows[0][0]);
                 Assert.Equal("3", Fill("select tower_num from line_tower where transmission_no=?", line).Rows[0][0]);
                 Assert.Equal("ZM1", Fill("select taxing from [" + line + "]").Rows[0][0]);
+                Assert.Equal("a'b", Fill("select tower_bz from line_tower where transmission_no=?", line).Rows[0][0]);
+                Assert.Equal(1L, Fill("select count(*) from foundation_bsxzdssjc where transmission_no=?", line).Rows[0][0]);
+                Assert.Equal("1700", Fill("select foundation_dbsk from foundation_bszzxpdbjc where transmission_no=?", line).Rows[0][0]);
             }
             Assert.Single(Fill("select * from tower").Rows);
         }
@@ -182,6 +187,15 @@ namespace Tower_foundation.Tests
                 Assert.Equal(new[] { "数据库ID值重置完成" }, dialogs.Messages);
             }
             Assert.Equal(new object[] { 1L, 2L }, Fill("select ID from tower order by tower_no").Rows.Cast<DataRow>().Select(r => r[0]));
+
+            // A table whose statements fail ends the reset with the error, not the completion message.
+            Fill("drop table foundation_tjcc");
+            using (var dialogs = new Dialogs())
+            {
+                Click(new Mainform(), "buttonItem80_Click");
+                Assert.DoesNotContain("数据库ID值重置完成", dialogs.Messages);
+                Assert.Contains("foundation_tjcc", dialogs.Messages.Single());
+            }
         }
 
         [Fact]

@@ -520,24 +520,23 @@ namespace Tower_foundation
                 text1 += "板式斜柱地栓式基础信息导入成功\n";
 
 
-                //板式斜柱L地栓
-                //板式斜柱地栓式基础信息导入
+                //板式直柱斜坡底板基础信息导入
                 OleDbConnection shijiecon35 = new OleDbConnection(oldmdbpath);
-                OleDbCommand addd34 = new OleDbCommand("Select * from foundation_bsxzdssjc", shijiecon35);
+                OleDbCommand addd34 = new OleDbCommand("Select * from foundation_bszzxpdbjc", shijiecon35);
                 shijiecon35.Open();
                 OleDbDataReader odrm35 = addd34.ExecuteReader();
 
                 while (odrm35.Read())
                 {
                     System.Data.DataSet dsleg35 = new DataSet();
-                    OleDbDataAdapter err34 = new OleDbDataAdapter("insert into foundation_bsxzdssjc(towermessage_no,foundation_tower,foundation_type,foundation_zlsjc,foundation_cltjjcsl,foundation_lntqddj,foundation_xljczxgk,foundation_ttzmpd,foundation_ttcmpd,foundation_jslx,foundation_zzkd,foundation_zzgd,foundation_zzlt,foundation_blc,foundation_tjsl,foundation_zzzjgg,foundation_zzzjzj,foundation_tjzjgg,foundation_tjzjzj,foundation_dbzjgg,foundation_dbzjzj,foundation_jcgksl,foundation_zjjd,transmission_no) VALUES ('" + SqlText(odrm35["towermessage_no"]) + "','" + SqlText(odrm35["foundation_tower"]) + "','" + SqlText(odrm35["foundation_type"]) + "'," + SqlText(odrm35["foundation_zlsjc"]) + ",'" + SqlText(odrm35["foundation_cltjjcsl"]) + "','" + SqlText(odrm35["foundation_lntqddj"]) + "','" + SqlText(odrm35["foundation_xljczxgk"]) + "','" + SqlText(odrm35["foundation_ttzmpd"]) + "','" + SqlText(odrm35["foundation_ttcmpd"]) + "','" + SqlText(odrm35["foundation_jslx"]) + "','" + SqlText(odrm35["foundation_zzkd"]) + "','" + SqlText(odrm35["foundation_zzgd"]) + "','" + SqlText(odrm35["foundation_zzlt"]) + "','" + SqlText(odrm35["foundation_blc"]) + "','" + SqlText(odrm35["foundation_tjsl"]) + "','" + SqlText(odrm35["foundation_zzzjgg"]) + "','" + SqlText(odrm35["foundation_zzzjzj"]) + "','" + SqlText(odrm35["foundation_tjzjgg"]) + "','" + SqlText(odrm35["foundation_tjzjzj"]) + "','" + SqlText(odrm35["foundation_dbzjgg"]) + "','" + SqlText(odrm35["foundation_dbzjzj"]) + "','" + SqlText(odrm35["foundation_jcgksl"]) + "','" + SqlText(odrm35["foundation_zjjd"]) + "','" + SqlText(xlname) + "')", condulic);
+                    OleDbDataAdapter err34 = new OleDbDataAdapter("insert into foundation_bszzxpdbjc(towermessage_no,foundation_tower,foundation_type,foundation_zlsjc,foundation_cltjjcsl,foundation_lntqddj,foundation_xljczxgk,foundation_jslx,foundation_zzkd,foundation_zzgd,foundation_zzlt,foundation_blc,foundation_dbsk,foundation_dbxk,foundation_dbpg,foundation_dbdg,foundation_zzzjgg,foundation_zzzjzj,foundation_tjzjgg,foundation_tjzjzj,foundation_dbzjgg,foundation_dbzjzj,foundation_jcgksl,foundation_zjjd,transmission_no) VALUES ('" + SqlText(odrm35["towermessage_no"]) + "','" + SqlText(odrm35["foundation_tower"]) + "','" + SqlText(odrm35["foundation_type"]) + "'," + SqlText(odrm35["foundation_zlsjc"]) + ",'" + SqlText(odrm35["foundation_cltjjcsl"]) + "','" + SqlText(odrm35["foundation_lntqddj"]) + "','" + SqlText(odrm35["foundation_xljczxgk"]) + "','" + SqlText(odrm35["foundation_jslx"]) + "','" + SqlText(odrm35["foundation_zzkd"]) + "','" + SqlText(odrm35["foundation_zzgd"]) + "','" + SqlText(odrm35["foundation_zzlt"]) + "','" + SqlText(odrm35["foundation_blc"]) + "','" + SqlText(odrm35["foundation_dbsk"]) + "','" + SqlText(odrm35["foundation_dbxk"]) + "','" + SqlText(odrm35["foundation_dbpg"]) + "','" + SqlText(odrm35["foundation_dbdg"]) + "','" + SqlText(odrm35["foundation_zzzjgg"]) + "','" + SqlText(odrm35["foundation_zzzjzj"]) + "','" + SqlText(odrm35["foundation_tjzjgg"]) + "','" + SqlText(odrm35["foundation_tjzjzj"]) + "','" + SqlText(odrm35["foundation_dbzjgg"]) + "','" + SqlText(odrm35["foundation_dbzjzj"]) + "','" + SqlText(odrm35["foundation_jcgksl"]) + "','" + SqlText(odrm35["foundation_zjjd"]) + "','" + SqlText(xlname) + "')", condulic);
                     condulic.Open();
-                    err34.Fill(dsleg35, "foundation_bsxzdssjc");
+                    err34.Fill(dsleg35, "foundation_bszzxpdbjc");
                     condulic.Close();
                 }
                 odrm35.Close();
                 shijiecon35.Close();
-                text1 += "板式斜柱地栓式基础信息导入成功\n";
+                text1 += "板式直柱斜坡底板基础信息导入成功\n";
 
 
                 ////岩石地面重力式

@@ -401,8 +401,8 @@ namespace Tower_foundation
         {
             try
             {
-                // Each table is reset on its own. Failures inside RebuildIdColumn are caught
-                // there, so the completion message still shows when some tables did not reset.
+                // The tables are reset one after another. A failed statement ends the reset with
+                // its error instead of the completion message.
                 qinli("line_foundation");
                 qinli("line_geological");
                 qinli("line_tower");
@@ -441,8 +441,9 @@ namespace Tower_foundation
                 qinli2("foundation_tjcc", "towermessage_no");
                 MessageBox.Show("数据库ID值重置完成");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -473,6 +474,7 @@ namespace Tower_foundation
             catch
             {
                 conn.Close();
+                throw;
             }
         }
 
