@@ -264,6 +264,19 @@ namespace Tower_foundation.Tests
                 Assert.Equal(new object[] { "T001", "台阶式基础", "0.00", 1L, "A" },
                     new[] { "no", "foundation", "hnt", "no_xx", "no_mark" }.Select(c => row["towermessage_" + c]));
                 Assert.Equal("0.00", Public.text47);
+
+                // Saving the leg's edited file: a value with a quote is stored as it is, and soil
+                // code 11 is 中砂、粗砂、砂砾和碎石土.
+                string file = Path.Combine(folder, Line, "详细设计", Tower, "台阶式基础", "T001A1G1台阶式基础.dat");
+                var lines = File.ReadAllLines(file).ToList();
+                lines[lines.IndexOf("LOAD") + 1] = "  1'0  20  30";
+                lines[lines.IndexOf("GEOL") + 1] = "  1  11";
+                File.WriteAllLines(file, lines);
+                BL.jctypedat = "101";
+                BL.TYPENAME = "台阶式基础";
+                Call(form, "savedat", file, "台阶式基础");
+                Assert.Contains("1'0", Values("select tower_nmax from line_tower_xx"));
+                Assert.Contains("中砂、粗砂、砂砾和碎石土", Values("select geology_trlb from line_geological_xx"));
             }
         }
 
@@ -328,12 +341,17 @@ namespace Tower_foundation.Tests
                 string file = File1(folder, "台阶式基础");
                 var lines = File.ReadAllLines(file).ToList();
                 lines[lines.IndexOf("SIZE") + 1] = "  700  1600  300  2";
+                // A value with a quote is stored as it is; soil code 5 is 大面积压实填土（粉土）.
+                lines[lines.IndexOf("LOAD") + 1] = "  1'0  20  30";
+                lines[lines.IndexOf("GEOL") + 1] = "  1  5";
                 File.WriteAllLines(file, lines);
                 BL.jctypedat = "101";
                 BL.TYPENAME = "台阶式基础";
                 Call(form, "savedat", file, "台阶式基础");
                 Assert.Empty(boxes.Texts);
                 Assert.Equal(new object[] { "700", "1600" }, Fill("select foundation_zzkd, foundation_zzgd from foundation_tjsjc where towermessage_no=?", Tower + Geology).Rows[0].ItemArray);
+                Assert.Contains("1'0", Values("select tower_nmax from line_tower where transmission_no=?", Line));
+                Assert.Contains("大面积压实填土（粉土）", Values("select geology_trlb from line_geological where transmission_no=?", Line));
                 form.Close();
             }
         }

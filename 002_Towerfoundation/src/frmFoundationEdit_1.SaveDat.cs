@@ -62,135 +62,135 @@ namespace Tower_foundation
                     {
                         BL.TYPENAME = "台阶式基础";
 
-                        sql = "update foundation_tjsjc set foundation_type='" + laya_temp + "' ,foundation_jslx ='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";                        
+                        sql = "update foundation_tjsjc set foundation_type=? ,foundation_jslx =? where towermessage_no= ?";
                         biao= "foundation_tjsjc";
-                        updatedat(sql, biao);
+                        updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "102")//板式直柱基础
                     {
                         BL.TYPENAME = "板式直柱基础";
-                        sql = "update foundation_bszzjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";                        
+                        sql = "update foundation_bszzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_bszzjc";
-						updatedat(sql, biao);
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "112")//板式直柱斜坡底板基础
                     {
                         BL.TYPENAME = "板式直柱斜坡底板基础";
-                        sql = "update foundation_bszzxpdbjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bszzxpdbjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_bszzxpdbjc";
-                        updatedat(sql, biao);                        
+                        updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "103")//板式斜柱基础
                     {
                         BL.TYPENAME = "板式斜柱基础";
-                        sql = "update foundation_bsxzjc set foundation_type='" + laya_temp + "' ,foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bsxzjc set foundation_type=? ,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_bsxzjc";
-						updatedat(sql, biao);
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "104")//薄壁台阶基础
                     {
                         BL.TYPENAME = "台阶式基础";
-                        sql = "update foundation_tjsjc set foundation_type='" + laya_temp + "' ,foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_tjsjc set foundation_type=? ,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_tjsjc";
-						updatedat(sql, biao);
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "105")//板式斜柱地栓式基础
                     {
                         BL.TYPENAME = "板式斜柱地栓式基础";
-                        sql = "update foundation_bsxzdssjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bsxzdssjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_bsxzdssjc";
-						updatedat(sql, biao);
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "106")
                     {
                         BL.TYPENAME = "板式斜柱基础";
-                        sql = "update foundation_bsxzjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bsxzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_bsxzjc";
-						updatedat(sql, biao);
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "107")//板式直柱下沉式基础
                     {
                         BL.TYPENAME = "板式直柱下沉式基础";
-                        sql = "update foundation_bszzxcsjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bszzxcsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_bszzxcsjc";
-						updatedat(sql, biao);
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "108")//板式斜柱下沉式基础
                     {
                         BL.TYPENAME = "板式斜柱下沉式基础";
-                        sql = "update foundation_bsxzxcsjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bsxzxcsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_bsxzxcsjc";
-						updatedat(sql, biao);
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "109")
                     {
                         BL.TYPENAME = "台阶式基础";
-                        sql = "update foundation_ysdmzlsjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_ysdmzlsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_ysdmzlsjc";
-						updatedat(sql, biao);
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "201")//全掏挖基础
                     {
                         BL.TYPENAME = "全掏挖基础";
-                        sql = "update foundation_qtwjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_qtwjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
 						biao = "foundation_qtwjc";
-						updatedat(sql, biao);                       
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "202")//半掏挖直柱基础
                     {
                         BL.TYPENAME = "半掏挖直柱基础";
-                        sql = "update foundation_btwzzjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_btwzzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_btwzzjc";
-					    updatedat(sql, biao);
+					    updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "203")//半掏挖斜柱基础
                     {
                         BL.TYPENAME = "半掏挖斜柱基础";
-                        sql = "update foundation_btwxzjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_btwxzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_btwxzjc";
-                        updatedat(sql, biao);
+                        updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat == "204")
                     {
                         BL.TYPENAME = "全掏挖基础";
-                        sql = "update foundation_qtwjc_gbsst set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_qtwjc_gbsst set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "foundation_qtwjc_gbsst";
-						updatedat(sql, biao);                       
+						updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat =="301")//岩石嵌固基础
                     {
                         BL.TYPENAME = "岩石嵌固基础";
-                        sql = "update  foundation_ysqgjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update  foundation_ysqgjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = " foundation_ysqgjc";
-                        updatedat(sql, biao);    
+                        updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }  
                     else if (BL.jctypedat == "304")//掏挖型岩石嵌固基础
                     {
                         BL.TYPENAME = "掏挖型岩石嵌固基础";
-                        sql = "update  foundation_twxysqgjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update  foundation_twxysqgjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = " foundation_twxysqgjc";
-                        updatedat(sql, biao);
+                        updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     } 
                     else if (BL.jctypedat == "305")//承台式岩石直锚基础
                     {
                         BL.TYPENAME = "承台式岩石直锚基础";
-                        sql = "update  foundation_ctsyszmjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update  foundation_ctsyszmjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = " foundation_ctsyszmjc";
-                        updatedat(sql, biao);
+                        updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }  
                     else if (BL.jctypedat =="302")//岩石嵌固高柱基础
                     {
                         BL.TYPENAME = "岩石嵌固高柱基础";
-                        sql = "update  foundation_ysqggzjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update  foundation_ysqggzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = " foundation_ysqggzjc";
-                        updatedat(sql, biao);    
+                        updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
                     else if (BL.jctypedat =="303")//岩石直锚基础
                     {
                         BL.TYPENAME = "岩石直锚基础";
-                        sql = "update   foundation_yszmjc set foundation_type='" + laya_temp + "',foundation_jslx='" + yhys_temp + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update   foundation_yszmjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         biao = "  foundation_yszmjc";
-                        updatedat(sql, biao);    
+                        updatedat(sql, biao, laya_temp, yhys_temp, Public.text12);
                     }
 					else
                     {
@@ -212,15 +212,15 @@ namespace Tower_foundation
                     BL_sptr.ReadLine();
                     //LOAD数据读取
                     result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                    sql = "update line_tower set tower_nmax='" + result[0] + "',tower_nx='" + result[1] + "',tower_ny='" + result[2] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
+                    sql = "update line_tower set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=?";
                     biao_tower = "line_tower";
-					updatedat(sql, biao_tower);
+					updatedat(sql, biao_tower, result[0], result[1], result[2], comboBox2.Text, textBox1.Text);
 
                     result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                     result[0] = Convert.ToString(Math.Abs(Convert.ToDouble(result[0])));
-                    sql = "update line_tower set tower_tmax='" + result[0] + "',tower_tx='" + result[1] + "',tower_ty='" + result[2] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
+                    sql = "update line_tower set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=?";
                     biao_tower = "line_tower";
-					updatedat(sql, biao_tower);
+					updatedat(sql, biao_tower, result[0], result[1], result[2], comboBox2.Text, textBox1.Text);
                 }
                 catch
                 {
@@ -353,75 +353,73 @@ namespace Tower_foundation
                             }
                             else if (BL.trlx_xy == "5")
                             {
-                                trrzb_temp = "红粘土（含水比≤0.8）";
+                                trrzb_temp = "大面积压实填土（粉土）";
                             }
                             else if (BL.trlx_xy == "6")
                             {
-                                trrzb_temp = "大面积压实填土（粉土）";
+                                trrzb_temp = "大面积压实填土（砂石）";
                             }
                             else if (BL.trlx_xy == "7")
                             {
-                                trrzb_temp = "大面积压实填土（砂石）";
+                                trrzb_temp = "粉土（粘粒含量≥10%）";
                             }
                             else if (BL.trlx_xy == "8")
                             {
-                                trrzb_temp = "粉土（粘粒含量≥10%）";
+                                trrzb_temp = "粉土（粘粒含量<10%）";
                             }
                             else if (BL.trlx_xy == "9")
                             {
-                                trrzb_temp = "粉土（粘粒含量<10%）";
+                                trrzb_temp = "e或Il<0.85的粘性土";
                             }
                             else if (BL.trlx_xy =="10")
                             {
-                                trrzb_temp = "e或Il<0.85的粘性土";
+                                trrzb_temp = "粉砂、细砂";
                             }
                             else if (BL.trlx_xy == "11")
                             {
-                                trrzb_temp = "粉砂、细砂";
+                                trrzb_temp = "中砂、粗砂、砂砾和碎石土";
                             }
                             
                         }                        
                        biao_geol = "line_geological";
-                        sql = "update " + biao_geol + " set geology_trlx='" + trlx_temp + "',geology_trlb='" + trrzb_temp + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-						updatedat( sql,  biao_geol);
+                        sql = "update " + biao_geol + " set geology_trlx=?,geology_trlb=? where geology_no= ? and transmission_no=?";
+						updatedat( sql,  biao_geol, trlx_temp, trrzb_temp, comboBox1.Text, textBox1.Text);
                         if (result.Length == 3)
                         {
-                            sql = "update " + biao_geol + " set geology_trlx='" + trlx_temp + "',geology_trlb='" + trrzb_temp
-							+ "',geology_trkbtthdmxtcs='" + result[2] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-							updatedat( sql,  biao_geol);
+                            sql = "update " + biao_geol + " set geology_trlx=?,geology_trlb=?,geology_trkbtthdmxtcs=? where geology_no= ? and transmission_no=?";
+							updatedat( sql,  biao_geol, trlx_temp, trrzb_temp, result[2], comboBox1.Text, textBox1.Text);
 						}
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "岩石直锚基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {
                         biao_geol = "line_geological";
-                        sql = "update " + biao_geol + " set geology_gjysjhxtsjnjqd='" + result[0] + "',geology_ysysjhxtsjnjqd='" + result[1] + "',geology_ysdajxjqqd='" + result[2] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_geol);
+                        sql = "update " + biao_geol + " set geology_gjysjhxtsjnjqd=?,geology_ysysjhxtsjnjqd=?,geology_ysdajxjqqd=? where geology_no= ? and transmission_no=?";
+                        updatedat(sql, biao_geol, result[0], result[1], result[2], comboBox1.Text, textBox1.Text);
                         if (BL.jctypedat == "304" || BL.jctypedat == "305")
                         {
-                            sql = "update " + biao_geol + " set geology_gjysjhxtsjnjqd='" + result[0] + "',geology_ysysjhxtsjnjqd='" + result[1] + "',geology_ysdajxjqqd='" + result[2]
-                            + "',geology_ysczl='" + result[3] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                            updatedat(sql, biao_geol);
+                            sql = "update " + biao_geol + " set geology_gjysjhxtsjnjqd=?,geology_ysysjhxtsjnjqd=?,geology_ysdajxjqqd=?,geology_ysczl=? where geology_no= ? and transmission_no=?";
+                            updatedat(sql, biao_geol, result[0], result[1], result[2], result[3], comboBox1.Text, textBox1.Text);
                         }
                     }
 					if (BL.TYPENAME != "岩石嵌固基础" && BL.TYPENAME != "岩石嵌固高柱基础" && BL.TYPENAME != "岩石直锚基础" && BL.TYPENAME != "掏挖型岩石嵌固基础" && BL.TYPENAME != "承台式岩石直锚基础")
                     {
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         biao_geol = "line_geological";
-                        sql = "update " + biao_geol + " set geology_trczltzz='" + result[0] + "',geology_trcs='" + result[1] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_geol);
+                        sql = "update " + biao_geol + " set geology_trczltzz=?,geology_trcs=? where geology_no= ? and transmission_no=?";
+                        updatedat(sql, biao_geol, result[0], result[1], comboBox1.Text, textBox1.Text);
                         BL.TU_N_tjjc = Convert.ToInt32(result[1]);                    
                         biao_tc = "geological_trcs_line";
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         for (int i = 0; i < BL.TU_N_tjjc; i++)//修改土层厚度数据
                         {      
-                            sql = "update " + biao_tc + " set geology_tchd" + Convert.ToString(i + 1) + "='" + result[i] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-							updatedat(sql, biao_tc);
+                            sql = "update " + biao_tc + " set geology_tchd" + Convert.ToString(i + 1) + "=? where geology_no= ? and transmission_no=?";
+							updatedat(sql, biao_tc, result[i], comboBox1.Text, textBox1.Text);
 						}                        
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         for (int i = 0; i < BL.TU_N_tjjc; i++)//修改土含水状况数据
                         {                      
-                            sql = "update " + biao_tc + " set geology_trrz" + Convert.ToString(i + 1) + "='" + result[i] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-							updatedat(sql, biao_tc);
+                            sql = "update " + biao_tc + " set geology_trrz" + Convert.ToString(i + 1) + "=? where geology_no= ? and transmission_no=?";
+							updatedat(sql, biao_tc, result[i], comboBox1.Text, textBox1.Text);
 						}
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础")
@@ -435,29 +433,27 @@ namespace Tower_foundation
                             BL.xwc = "0";
                         }                        
                         biao_geol = "line_geological";
-                        sql = "update " + biao_geol + " set geology_dxs='" + result[1] + "',geology_rwxwc='" + result[2] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-						updatedat( sql,  biao_geol);
+                        sql = "update " + biao_geol + " set geology_dxs=?,geology_rwxwc=? where geology_no= ? and transmission_no=?";
+						updatedat( sql,  biao_geol, result[1], result[2], comboBox1.Text, textBox1.Text);
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                         {
                             biao_geol = "line_geological";
-                            sql = "update " + biao_geol + " set geology_trnjl='" + result[0] + "',geology_trnmzj='" + result[1] + "',geology_trdjxs='" + result[2] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-							updatedat( sql,  biao_geol);
+                            sql = "update " + biao_geol + " set geology_trnjl=?,geology_trnmzj=?,geology_trdjxs=? where geology_no= ? and transmission_no=?";
+							updatedat( sql,  biao_geol, result[0], result[1], result[2], comboBox1.Text, textBox1.Text);
                         }
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         if (BL.TYPENAME != "全掏挖基础" && BL.TYPENAME != "半掏挖直柱基础" && BL.TYPENAME != "半掏挖斜柱基础")
                         {
                             biao_geol = "line_geological";
-                            sql = "update " + biao_geol + " set geology_trfzd='" + result[0] + "',geology_trgsw='" + result[1] + "',geology_trdsw='" + result[2]
-                            + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-							updatedat( sql,  biao_geol);
+                            sql = "update " + biao_geol + " set geology_trfzd=?,geology_trgsw=?,geology_trdsw=? where geology_no= ? and transmission_no=?";
+							updatedat( sql,  biao_geol, result[0], result[1], result[2], comboBox1.Text, textBox1.Text);
                         }
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' }); //读实际数据,消除多余空格 并按空格分割
                         if (BL.TYPENAME != "全掏挖基础" && BL.TYPENAME != "半掏挖直柱基础" && BL.TYPENAME != "半掏挖斜柱基础")
                         {
-                            sql = "update " + biao_geol + " set geology_trxwcsd='" + result[0] + "',geology_trylkzj='" + result[1] + "',geology_trxwcjbrxczl='" + result[2]
-                            + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-							updatedat( sql,  biao_geol);
+                            sql = "update " + biao_geol + " set geology_trxwcsd=?,geology_trylkzj=?,geology_trxwcjbrxczl=? where geology_no= ? and transmission_no=?";
+							updatedat( sql,  biao_geol, result[0], result[1], result[2], comboBox1.Text, textBox1.Text);
                         }
 					}
                 }
@@ -485,12 +481,12 @@ namespace Tower_foundation
                     {
                         ltxz_temp = "耐张转角、终端、大跨越型";
                     }
-                    sql = "update "+biao+" set foundation_tower='" + ltxz_temp + "',foundation_lntqddj='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
-                    sql = "update line_tower set tower_classify='" + ltxz_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
+                    sql = "update " + biao + " set foundation_tower=?,foundation_lntqddj=? where towermessage_no= ?";
+					updatedat(sql, biao, ltxz_temp, result[1], Public.text12);
+                    sql = "update line_tower set tower_classify=? where tower_no= ? and transmission_no=?";
                     
 					biao_tower="line_tower";
-					updatedat(sql, biao_tower);
+					updatedat(sql, biao_tower, ltxz_temp, comboBox2.Text, textBox1.Text);
                     if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
                         BL.ltxz =result[2];
@@ -517,8 +513,8 @@ namespace Tower_foundation
                                 ltshape_temp = "正方形";
                             }
                         }
-                        sql = "update " + biao + " set foundation_ltxz='" + ltshape_temp + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_ltxz=? where towermessage_no= ?";
+						updatedat(sql, biao, ltshape_temp, Public.text12);
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" ||BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {
@@ -537,63 +533,63 @@ namespace Tower_foundation
                             {
                                 ysfhcd_temp = "强风化";
                             }
-                            sql = "update " + biao + " set foundation_ysfhcd='" + ysfhcd_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_ysfhcd=? where towermessage_no= ?";
+                            updatedat(sql, biao, ysfhcd_temp, Public.text12);
                         }
                         else
                         {
                             BL.ltxz = result[2];                            
-                            sql = "update " + biao + " set foundation_ltxz='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_ltxz=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[2], Public.text12);
                         }
                     }
 					if (BL.TYPENAME != "岩石嵌固基础" && BL.TYPENAME != "岩石嵌固高柱基础" && BL.TYPENAME != "岩石直锚基础" && BL.TYPENAME != "掏挖型岩石嵌固基础" && BL.TYPENAME != "承台式岩石直锚基础")
                     {
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao + " set foundation_zzzjgg='" + result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzzjgg=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], Public.text12);
                         if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
-                            sql = "update " + biao + " set foundation_tjzjgg='" + result[1] + "',foundation_dbzjgg='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-							updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_tjzjgg=?,foundation_dbzjgg=? where towermessage_no= ?";
+							updatedat(sql, biao, result[1], result[2], Public.text12);
 						}
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao + " set foundation_zzzjzj='" + result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzzjzj=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], Public.text12);
                         if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
-                            sql = "update " + biao + " set foundation_tjzjzj='" + result[1] + "',foundation_dbzjzj='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-							updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_tjzjzj=?,foundation_dbzjzj=? where towermessage_no= ?";
+							updatedat(sql, biao, result[1], result[2], Public.text12);
 						}
                     }
                     if (BL.TYPENAME == "岩石嵌固高柱基础" || BL.jctypedat== "304")
                     {
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao + " set foundation_zzzjgg='" + result[0] + "',foundation_zzzjzj='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzzjgg=?,foundation_zzzjzj=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], Public.text12);
                     }
                     else if(BL.jctypedat == "305")
                     {
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao + " set foundation_zzzjgg='" + result[0] + "',foundation_tjzjgg='" + result[1] + "',foundation_dbzjgg='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzzjgg=?,foundation_tjzjgg=?,foundation_dbzjgg=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], result[2], Public.text12);
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao + " set foundation_zzzjzj='" + result[0] + "',foundation_tjzjzj='" + result[1] + "',foundation_dbzjzj='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzzjzj=?,foundation_tjzjzj=?,foundation_dbzjzj=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], result[2], Public.text12);
                     }
                     if (BL.TYPENAME == "岩石直锚基础")
                     {
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao + " set foundation_mkzj='" + result[1] + "',foundation_mksd='" + result[2] + "',foundation_mjjkdjl='" + result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);      
+                        sql = "update " + biao + " set foundation_mkzj=?,foundation_mksd=?,foundation_mjjkdjl=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[1], result[2], result[3], Public.text12);
                     }
                     result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                    sql = "update " + biao + " set foundation_cltjjcsl='" + result[0] + "',foundation_blc='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, biao);  
+                    sql = "update " + biao + " set foundation_cltjjcsl=?,foundation_blc=? where towermessage_no= ?";
+                    updatedat(sql, biao, result[0], result[1], Public.text12);
                     if (BL.jctypedat == "305")
                     {
-                        sql = "update " + biao + " set foundation_zzbhc='" + result[1] + "',foundation_ctbhc='" + result[2] + "',foundation_mjbhc='" + result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);  
+                        sql = "update " + biao + " set foundation_zzbhc=?,foundation_ctbhc=?,foundation_mjbhc=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[1], result[2], result[3], Public.text12);
                     }
                     result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                 }
@@ -610,37 +606,37 @@ namespace Tower_foundation
                     result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 					if (BL.TYPENAME != "岩石嵌固基础" && BL.TYPENAME != "岩石嵌固高柱基础" && BL.TYPENAME != "岩石直锚基础" && BL.TYPENAME != "掏挖型岩石嵌固基础" && BL.TYPENAME != "承台式岩石直锚基础")
                     {
-                        sql = "update " + biao + " set foundation_zzkd='" + result[0] + "',foundation_zzgd='" + result[1] + "',foundation_zzlt='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], result[2], Public.text12);
                         if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
                             BL.TJ_N = Convert.ToInt32(result[3]);
-                            sql = "update " + biao + " set foundation_tjsl='" + result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-							updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_tjsl=? where towermessage_no= ?";
+							updatedat(sql, biao, result[3], Public.text12);
 						}
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {
                         if (BL.jctypedat == "304")
                         {
-                            sql = "update " + biao + " set foundation_zzkd='" + result[0] + "',foundation_zzgd='" + result[1] + "',foundation_zzlt='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], result[2], Public.text12);
                         }
                         else if (BL.jctypedat == "305")
                         {
-                            sql = "update " + biao + " set foundation_zzkd='" + result[0] + "',foundation_zzgd='" + result[1] + "',foundation_zzlt='" + result[2] + "',foundation_zzpy='" + result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=?,foundation_zzpy=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], result[2], result[3], Public.text12);
                         }
                         else
                         {
-                            sql = "update " + biao + " set foundation_jdzj='" + result[0] + "',foundation_jdzj1='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_jdzj=?,foundation_jdzj1=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], Public.text12);
                         }
                     }
                     else if (BL.TYPENAME == "岩石直锚基础")
                     {
-                        sql = "update " + biao + " set foundation_ffhckd='" + result[0] + "',foundation_ffhchd='" + result[1] + "',foundation_ffhcsg='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_ffhckd=?,foundation_ffhchd=?,foundation_ffhcsg=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], result[2], Public.text12);
                     }                      
 
                     result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
@@ -649,37 +645,37 @@ namespace Tower_foundation
                         biao_tfd_fcl = "foundation_tjcc";
                         for (int i = 0; i < BL.TJ_N; i++)//修改台阶长度数据
                         {        
-                            sql = "update " + biao_tfd_fcl + " set foundation_tjkd" + Convert.ToString(i + 1) + "='" + result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundation_jclx= '"+jclx+"'";
-							updatedat(sql, biao_tfd_fcl);
+                            sql = "update " + biao_tfd_fcl + " set foundation_tjkd" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundation_jclx= ?";
+							updatedat(sql, biao_tfd_fcl, result[i], Public.text12, jclx);
 						}
 					}
                     else if (BL.TYPENAME == "板式直柱斜坡底板基础")
                     {
-                        sql = "update " + biao + " set foundation_dbsk='" + result[0] + "',foundation_dbxk='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_dbsk=?,foundation_dbxk=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], Public.text12);
                     }
                     else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
-                        sql = "update " + biao + " set foundation_dbsyzzj='" + result[0] + "',foundation_dbsyzgd='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_dbsyzzj=?,foundation_dbsyzgd=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], Public.text12);
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {                        
                         if (BL.jctypedat== "305")
                         {
-                            sql = "update " + biao + " set foundation_mksl='" + result[0] + "',foundation_mkzj='" + result[1] + "',foundation_mkjj='" + result[2] + "',foundation_mksd='" + result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_mksl=?,foundation_mkzj=?,foundation_mkjj=?,foundation_mksd=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], result[2], result[3], Public.text12);
                         }
                         else if (BL.jctypedat == "304")
                         {
                             BL.ltxz =result[1];
-                            sql = "update " + biao + " set foundation_rdts='" + result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_rdts=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], Public.text12);
                         }
                         else
                         {
-                            sql = "update " + biao + " set foundation_jclt='" + result[0] + "',foundation_jcsm='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_jclt=?,foundation_jcsm=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], Public.text12);
                         }
                         
                     }
@@ -690,27 +686,27 @@ namespace Tower_foundation
                         {
                             for (int i = 0; i < BL.TJ_N; i++)//修改台阶高度数据
                             {      
-                                sql = "update " + biao_tfd_fcl + " set foundation_tjgd" + Convert.ToString(i + 1) + "='" + result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundation_jclx= '"+jclx+"'";
-								updatedat(sql, biao_tfd_fcl);
+                                sql = "update " + biao_tfd_fcl + " set foundation_tjgd" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundation_jclx= ?";
+								updatedat(sql, biao_tfd_fcl, result[i], Public.text12, jclx);
 							}
 						}
                         else if (BL.TYPENAME == "板式直柱斜坡底板基础")
                         {
-                            sql = "update " + biao + " set foundation_dbpg='" + result[0] + "',foundation_dbdg='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_dbpg=?,foundation_dbdg=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], Public.text12);
                         }
                         else if (BL.TYPENAME == "全掏挖基础")
                         {
                             if (result.Length == 1)
                             {
                                 result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                                sql = "update " + biao + " set foundation_kdgd='" + result[0] + "',foundation_dbyzgd='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                                updatedat(sql, biao);
+                                sql = "update " + biao + " set foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sql, biao, result[0], result[1], Public.text12);
                             }
                             else
                             {
-                                sql = "update " + biao + " set foundation_kdkd='" + result[0] + "',foundation_kdgd='" + result[1] + "',foundation_dbyzgd='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                                updatedat(sql, biao);
+                                sql = "update " + biao + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sql, biao, result[0], result[1], result[2], Public.text12);
                             }
                         }
                         else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
@@ -718,13 +714,13 @@ namespace Tower_foundation
                             if (result.Length == 1)
                             {
                                 result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                                sql = "update " + biao + " set foundation_kdgd='" + result[0] + "',foundation_dbyzgd='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                                updatedat(sql, biao);
+                                sql = "update " + biao + " set foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sql, biao, result[0], result[1], Public.text12);
                             }
                             else
                             {
-                                sql = "update " + biao + " set foundation_kdkd='" + result[0] + "',foundation_kdgd='" + result[1] + "',foundation_dbyzgd='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                                updatedat(sql, biao);
+                                sql = "update " + biao + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sql, biao, result[0], result[1], result[2], Public.text12);
                             }
                         }
                         if (BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
@@ -772,8 +768,8 @@ namespace Tower_foundation
                             {
                                 zzqxfxyspfx_temp = "相反";
                             }
-                            sql = "update " + biao + " set foundation_jcttwz='" + jcttwz_temp + "',foundation_spfxyxlfx='" + spfxyxlfx_temp + "',foundation_zzqxfxyspfx='" + zzqxfxyspfx_temp + "',foundation_jcszspdjsqj='" + result[3] + "',foundation_jcdbybzjl='" + result[4] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_jcttwz=?,foundation_spfxyxlfx=?,foundation_zzqxfxyspfx=?,foundation_jcszspdjsqj=?,foundation_jcdbybzjl=? where towermessage_no= ?";
+                            updatedat(sql, biao, jcttwz_temp, spfxyxlfx_temp, zzqxfxyspfx_temp, result[3], result[4], Public.text12);
                         }
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
@@ -784,13 +780,13 @@ namespace Tower_foundation
                         }
                         if (BL.jctypedat == "304")
                         {
-                            sql = "update " + biao + " set foundation_kdkd='" + result[0] + "',foundation_kdgd='" + result[1] + "',foundation_dbyzgd='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], result[2], Public.text12);
                         }
                         else if (BL.jctypedat == "305")
                         {
-                            sql = "update " + biao + " set foundation_ctkd='" + result[0] + "',foundation_ctgd='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_ctkd=?,foundation_ctgd=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[2], Public.text12);
                         }
                     }
                 }
@@ -806,17 +802,17 @@ namespace Tower_foundation
                     {
                         BL_sptr.ReadLine();//修改斜柱构造数据
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao + " set foundation_jggz='" + result[0] + "',foundation_msdj='" + result[1] + "',foundation_mszj='" + result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_jggz=?,foundation_msdj=?,foundation_mszj=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], result[3], Public.text12);
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao + " set foundation_jgzk='" + result[0] + "',foundation_jgzh='" + result[1] + "',foundation_jgzx='" + result[2] + "',foundation_jgmj='" + result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_jgzk=?,foundation_jgzh=?,foundation_jgzx=?,foundation_jgmj=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], result[2], result[3], Public.text12);
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao + " set foundation_zj='" + result[0] + "',foundation_sl='" + result[1] + "',foundation_pl='" + result[2] + "',foundation_jgsc='" + result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zj=?,foundation_sl=?,foundation_pl=?,foundation_jgsc=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], result[2], result[3], Public.text12);
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao + " set foundation_ttzmpd='" + result[0] + "',foundation_ttcmpd='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_ttzmpd=?,foundation_ttcmpd=? where towermessage_no= ?";
+                        updatedat(sql, biao, result[0], result[1], Public.text12);
                         BL_sptr.ReadLine();//修改斜柱构造数据
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         BL.DUIDA = result[0];
@@ -829,8 +825,8 @@ namespace Tower_foundation
                         {
                             duida_temp = "搭接";
                         }
-                        sql = "update " + biao + " set foundation_ljfs='" + duida_temp + "',foundation_ttzczx='" + result[1] + "',foundation_ttzchd='" + result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_ljfs=?,foundation_ttzczx=?,foundation_ttzchd=? where towermessage_no= ?";
+                        updatedat(sql, biao, duida_temp, result[1], result[2], Public.text12);
                     }
                     catch
                     {
@@ -845,18 +841,18 @@ namespace Tower_foundation
                     try
                     {
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao_tower + " set tower_djlszl='" + result[0] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-						updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlszl=? where tower_no= ? and transmission_no=?";
+						updatedat(sql, biao_tower, result[0], comboBox2.Text, textBox1.Text);
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         if (result.Length == 2)
                         {
-                            sql = "update " + biao_tower + " set tower_djlssl='" + result[0] + "',tower_djlszj='" + result[1] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-							updatedat(sql,  biao_tower);
+                            sql = "update " + biao_tower + " set tower_djlssl=?,tower_djlszj=? where tower_no= ? and transmission_no=?";
+							updatedat(sql,  biao_tower, result[0], result[1], comboBox2.Text, textBox1.Text);
 						}
                         else if (result.Length == 3)
                         {
-                            sql = "update " + biao_tower + " set tower_djlssl='" + result[0] + "',tower_djlszj='" + result[1] + "',tower_dilsjj='" + result[2] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-							updatedat(sql,  biao_tower);
+                            sql = "update " + biao_tower + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=?";
+							updatedat(sql,  biao_tower, result[0], result[1], result[2], comboBox2.Text, textBox1.Text);
 						}
                         else if (result.Length == 4)
                         {
@@ -890,14 +886,14 @@ namespace Tower_foundation
                             {
                                 djlsxs_temp = "双头螺帽型";
                             }
-                            sql = "update " + biao_tower + " set tower_djlssl='" + result[0] + "',tower_djlszj='" + result[1] + "',tower_dilsjj='" + result[2] + "',tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                            updatedat(sql, biao_tower);
+                            sql = "update " + biao_tower + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=?,tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                            updatedat(sql, biao_tower, result[0], result[1], result[2], djlsxs_temp, comboBox2.Text, textBox1.Text);
                         }
                         if (BL.TYPENAME == "板式斜柱地栓式基础")
                         {
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao + " set foundation_ttzmpd='" + result[0] + "',foundation_ttcmpd='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_ttzmpd=?,foundation_ttcmpd=? where towermessage_no= ?";
+                            updatedat(sql, biao, result[0], result[1], Public.text12);
                         }
 					}
                     catch
@@ -912,8 +908,8 @@ namespace Tower_foundation
                 result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                 try
                 {
-                    sql = "update "+biao+" set foundation_zjjd='" + result[0] + "',foundation_jcgksl='" + result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
+                    sql = "update " + biao + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+					updatedat(sql, biao, result[0], result[1], Public.text12);
                     BL.GK_ttjcN = Convert.ToInt32(result[1]);
                     biao_gk = "foundation_jcgkcc";
                     if (BL.GK_ttjcN > 0)
@@ -921,20 +917,20 @@ namespace Tower_foundation
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         for (int i = 0; i < BL.GK_ttjcN; i++)
                         {
-                            sql = "update " + biao_gk + " set foundationg_hcg" + Convert.ToString(i + 1) + "='" + result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-							updatedat(sql, biao_gk);
+                            sql = "update " + biao_gk + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+							updatedat(sql, biao_gk, result[i], Public.text12, jclx);
 						}
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         for (int i = 0; i < BL.GK_ttjcN; i++)
                         {      
-                            sql = "update " + biao_gk + " set foundationg_zmgk" + Convert.ToString(i + 1) + "='" + result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-							updatedat(sql, biao_gk);
+                            sql = "update " + biao_gk + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+							updatedat(sql, biao_gk, result[i], Public.text12, jclx);
 						}
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                         for (int i = 0; i < BL.GK_ttjcN; i++)
                         {      
-                            sql = "update " + biao_gk + " set foundationg_cmgk" + Convert.ToString(i + 1) + "='" + result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-							updatedat(sql, biao_gk);
+                            sql = "update " + biao_gk + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+							updatedat(sql, biao_gk, result[i], Public.text12, jclx);
 						}
                     }
                 }
@@ -951,43 +947,43 @@ namespace Tower_foundation
                     if (BL.TYPENAME == "全掏挖基础")
                     {
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao_bz + " set twytgdmin='" + result[0] + "',twytgdmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twytgdmin=?,twytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 						BL_sptr.ReadLine();
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                        sql = "update " + biao_bz + " set twzzkdmin='" + result[0] + "',twzzkdmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twzzkdmin=?,twzzkdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 						result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                        sql = "update " + biao_bz + " set twjcsmmin='" + result[0] + "',twjcsmmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twjcsmmin=?,twjcsmmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 						result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割    
-                        sql = "update " + biao_bz + " set twjdzkjmin='" + result[0] + "',twjdzkjmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twjdzkjmin=?,twjdzkjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 					}
                     else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                        sql = "update " + biao_bz + " set twyzgdmin='" + result[0] + "',twyzgdmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twyzgdmin=?,twyzgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                         result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                        sql = "update " + biao_bz + " set twytgdmin='" + result[0] + "',twytgdmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twytgdmin=?,twytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 						result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                        sql = "update " + biao_bz + " set twzzkdmin='" + result[0] + "',twzzkdmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twzzkdmin=?,twzzkdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 						result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                        sql = "update " + biao_bz + " set twjcsmmin='" + result[0] + "',twjcsmmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twjcsmmin=?,twjcsmmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 						result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
                       
-                        sql = "update " + biao_bz + " set twjdzkjmin='" + result[0] + "',twjdzkjmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set twjdzkjmin=?,twjdzkjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                     }
                     else if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
                     {
@@ -1002,42 +998,42 @@ namespace Tower_foundation
                             {
                                 result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                                sql = "update " + biao_bz + " set ttjc_dkwtjmsmin='" + result[0] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-								updatedat(sql, biao_bz);
+                                sql = "update " + biao_bz + " set ttjc_dkwtjmsmin=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+								updatedat(sql, biao_bz, result[0], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             }
                             else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
                             {
                                 result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                                sql = "update " + biao_bz + " set ttjc_dkwxtjmsmin='" + result[0] + "',ttjc_dkwxtjmsmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-								updatedat(sql, biao_bz);
+                                sql = "update " + biao_bz + " set ttjc_dkwxtjmsmin=?,ttjc_dkwxtjmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+								updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 							}
                             if (BL.TYPENAME == "台阶式基础")
                             {
                                 result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                                sql = "update " + biao_bz + " set ttjc_dkwzxctjgdmin='" + result[0] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-								updatedat(sql, biao_bz);
+                                sql = "update " + biao_bz + " set ttjc_dkwzxctjgdmin=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+								updatedat(sql, biao_bz, result[0], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             }
                             else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
                             {
                                 result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                                sql = "update " + biao_bz + " set ttjc_dkwdbgdmin='" + result[0] + "',ttjc_dkwdbgdmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-								updatedat(sql, biao_bz);
+                                sql = "update " + biao_bz + " set ttjc_dkwdbgdmin=?,ttjc_dkwdbgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+								updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 							}
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
 
-                            sql = "update " + biao_bz + " set ttjc_dkwzkmin='" + result[0] + "',ttjc_dkwzkmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-							updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set ttjc_dkwzkmin=?,ttjc_dkwzkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+							updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 							result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 
 
-                            sql = "update " + biao_bz + " set ttjc_dkwdbkmin='" + result[0] + "',ttjc_dkwdbkmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-							updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set ttjc_dkwdbkmin=?,ttjc_dkwdbkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+							updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 							result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 
 
-                            sql = "update " + biao_bz + " set ttjc_dkwmsmin='" + result[0] + "',ttjc_dkwmsmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-							updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set ttjc_dkwmsmin=?,ttjc_dkwmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+							updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 						}                       
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" ||BL.TYPENAME == "岩石嵌固高柱基础"|| BL.TYPENAME == "承台式岩石直锚基础" || BL.TYPENAME == "掏挖型岩石嵌固基础")
@@ -1045,35 +1041,35 @@ namespace Tower_foundation
                         if (BL.jctypedat == "304")
                         {
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao_bz + " set qtwytgdmin='" + result[0] + "',qtwytgdmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set qtwytgdmin=?,qtwytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao_bz + " set qtwzkmin='" + result[0] + "',qtwzkmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set qtwzkmin=?,qtwzkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao_bz + " set qtwmsmin='" + result[0] + "',qtwmsmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set qtwmsmin=?,qtwmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         }
                         else if (BL.jctypedat == "305")
                         {
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao_bz + " set mksdmin='" + result[0] + "',mksdmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set mksdmin=?,mksdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao_bz + " set 305ctgmin='" + result[0] + "',305ctgmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set 305ctgmin=?,305ctgmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         }
                         else
                         {
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao_bz + " set ysjcjdzjmin='" + result[0] + "',ysjcjdzjmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set ysjcjdzjmin=?,ysjcjdzjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao_bz + " set ysjcjdizjmin='" + result[0] + "',ysjcjdizjmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set ysjcjdizjmin=?,ysjcjdizjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格 并按空格分割
-                            sql = "update " + biao_bz + " set ysjcmsmin='" + result[0] + "',ysjcmsmax='" + result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sql, biao_bz);
+                            sql = "update " + biao_bz + " set ysjcmsmin=?,ysjcmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sql, biao_bz, result[0], result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         }
                     }
                     result = System.Text.RegularExpressions.Regex.Replace(BL_sptr.ReadLine().Trim(), @"\s+", ",").Split(new char[] { ',' });  //读实际数据,消除多余空格  
@@ -1113,9 +1109,9 @@ namespace Tower_foundation
                     if (BL.jctypedat == "401")
                     {
                         BL.TYPENAME = "单桩基础";
-                        sql = "update foundation_dz set foundation_jslx ='" + yhys_temp1 + "'where towermessage_no= '" + Public.text12 + "'";                        
+                        sql = "update foundation_dz set foundation_jslx =? where towermessage_no= ?";
                         biao = "foundation_dz";
-						updatedat(sql, biao);
+						updatedat(sql, biao, yhys_temp1, Public.text12);
                     }
                     else if (BL.jctypedat == "402")
                     {
@@ -1124,23 +1120,23 @@ namespace Tower_foundation
                     else if (BL.jctypedat == "403")
                     {
                         BL.TYPENAME = "低承台桩基础";
-                        sql = "update foundation_dctz set foundation_jslx ='" + yhys_temp1 + "'where towermessage_no= '" + Public.text12 + "'";                        
+                        sql = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
                         biao = "foundation_dctz";
-                        updatedat(sql, biao);
+                        updatedat(sql, biao, yhys_temp1, Public.text12);
                     }
                     else if (BL.jctypedat == "404")
                     {
                         BL.TYPENAME = "高承台桩基础";
-                        sql = "update foundation_dctz set foundation_jslx ='" + yhys_temp1 + "'where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
                         biao = "foundation_dctz";
-						updatedat(sql, biao);
+						updatedat(sql, biao, yhys_temp1, Public.text12);
                     }
                     else if (BL.jctypedat == "405")
                     {
                         BL.TYPENAME = "板桩复合直柱基础";
-                        sql = "update foundation_bzfhzz set foundation_jslx ='" + yhys_temp1 + "'where towermessage_no= '" + Public.text12 + "'";                        
+                        sql = "update foundation_bzfhzz set foundation_jslx =? where towermessage_no= ?";
                         biao = "foundation_bzfhzz";
-						updatedat(sql, biao);
+						updatedat(sql, biao, yhys_temp1, Public.text12);
                     }
                     else if (BL.jctypedat == "406")
                     {
@@ -1167,21 +1163,21 @@ namespace Tower_foundation
                         ltxz_temp1="耐张转角、终端、大跨越型";
                     }
                     //保存杆塔类型
-                    sql = "update " + biao + " set foundation_tower='" + ltxz_temp1 + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
-                    sql = "update line_tower set tower_classify='" + ltxz_temp1 + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";                    
+                    sql = "update " + biao + " set foundation_tower=? where towermessage_no= ?";
+					updatedat(sql, biao, ltxz_temp1, Public.text12);
+                    sql = "update line_tower set tower_classify=? where tower_no= ? and transmission_no=?";
 					biao_tower="line_tower";
-					updatedat(sql, biao_tower);                    
+					updatedat(sql, biao_tower, ltxz_temp1, comboBox2.Text, textBox1.Text);
                     if (iii == 3)
                     {
-                        sql = "update " + biao + " set foundation_cltjjcsl='" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_cltjjcsl=? where towermessage_no= ?";
+						updatedat(sql, biao, RS.result[2], Public.text12);
                     }
                     else
                     {
                         string cltjjcsl_temp="4";
-                        sql = "update " + biao + " set foundation_cltjjcsl='" + cltjjcsl_temp + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql,biao);
+                        sql = "update " + biao + " set foundation_cltjjcsl=? where towermessage_no= ?";
+						updatedat(sql,biao, cltjjcsl_temp, Public.text12);
 					}
                 }
                 catch
@@ -1206,42 +1202,42 @@ namespace Tower_foundation
                     if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
                         //保存桩数量到数据库中
-                        sql = "update " + biao + " set foundation_zs='" + RS.result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zs=? where towermessage_no= ?";
+						updatedat(sql, biao, RS.result[0], Public.text12);
                     }
                     if (BL.TYPENAME == "单桩基础" || BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
                         ZJ_sptr.ReadLine();
                         RS.DealString(ZJ_sptr.ReadLine());
                         string nmax=RS.result[1];
-                        sql = "update line_tower set tower_nmax='" + RS.result[1] + "',tower_nx='" + RS.result[0] + "',tower_ny='" + RS.result[2] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
+                        sql = "update line_tower set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=?";
 						biao_tower="line_tower";
-						updatedat(sql, biao_tower);
+						updatedat(sql, biao_tower, RS.result[1], RS.result[0], RS.result[2], comboBox2.Text, textBox1.Text);
                         RS.DealString(ZJ_sptr.ReadLine());
                         RS.result[1] = Convert.ToString(Math.Abs(Convert.ToDouble(RS.result[1])));
-                        sql = "update line_tower set tower_tmax='" + RS.result[1] + "',tower_tx='" + RS.result[0] + "',tower_ty='" + RS.result[2] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
+                        sql = "update line_tower set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=?";
 						biao_tower="line_tower";
-						updatedat(sql, biao_tower);
+						updatedat(sql, biao_tower, RS.result[1], RS.result[0], RS.result[2], comboBox2.Text, textBox1.Text);
                         RS.DealString(ZJ_sptr.ReadLine());
                         string tmax=RS.result[1];
                         RS.DealString(ZJ_sptr.ReadLine());
                         if (Math.Abs(Convert.ToDouble(nmax) / Convert.ToDouble(tmax) - 1.3) < 0.01)//计算上拔力和水平力的安全系数
                         {
                             string hsxs_temp="1.30";
-                            sql = "update " + biao + " set foundation_hsxs='" + hsxs_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sql, biao, hsxs_temp, Public.text12);
                         }
                         else if (Math.Abs(Convert.ToDouble(nmax) / Convert.ToDouble(tmax) - 1.35) < 0.01)
                         {
                             string hsxs_temp="1.35";
-                            sql = "update " + biao + " set foundation_hsxs='" + hsxs_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sql, biao, hsxs_temp, Public.text12);
                         }
                         else if (Math.Abs(Convert.ToDouble(nmax) / Convert.ToDouble(tmax) - 1.4) < 0.01)
                         {
                             string hsxs_temp="1.40";
-                            sql = "update " + biao + " set foundation_hsxs='" + hsxs_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sql, biao, hsxs_temp, Public.text12);
                         }
                     }
 				}
@@ -1265,26 +1261,26 @@ namespace Tower_foundation
                     {
                         //保存桩承载力提供方式到数据库中
                         string jclx_temp="支立于土中";
-                        sql = "update " + biao + " set foundation_zclx='" + jclx_temp + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zclx=? where towermessage_no= ?";
+						updatedat(sql, biao, jclx_temp, Public.text12);
                     }
                     else if (RS.result[0] == "2")
                     {
                         //保存桩承载力提供方式到数据库中
                         string jclx_temp="风化岩层上";
-                        sql = "update " + biao + " set foundation_zclx='" + jclx_temp + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zclx=? where towermessage_no= ?";
+						updatedat(sql, biao, jclx_temp, Public.text12);
                     }
                     else if (RS.result[0] == "3")
                     {
                         //保存桩承载力提供方式到数据库中
                         string jclx_temp="嵌固岩层内";						
-                        sql = "update " + biao + " set foundation_zclx='" + jclx_temp + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zclx=? where towermessage_no= ?";
+						updatedat(sql, biao, jclx_temp, Public.text12);
                     }
                     biao_geol = "line_geological";
-                    sql = "update " + biao_geol + " set geology_zjctrcs='" + RS.result[1] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-					updatedat(sql, biao_geol);
+                    sql = "update " + biao_geol + " set geology_zjctrcs=? where geology_no= ? and transmission_no=?";
+					updatedat(sql, biao_geol, RS.result[1], comboBox1.Text, textBox1.Text);
                     BL.TU_N_zjc = Convert.ToInt32(RS.result[1]);
                     biao_tc = "geological_zjc_line";
                     for (int i = 0; i < BL.TU_N_zjc; i++)//修改土层数据
@@ -1292,17 +1288,14 @@ namespace Tower_foundation
                         RS.DealString(ZJ_sptr.ReadLine());
 						//Ctype 土质类型		m 与桩的运行状态（桩身强度设计值）	qiam 桩与土体的摩擦力极限设计值（侧阻力设计值） d 地面至地下水的面深度（或风化岩层的起始深度）
 						//Hd 土层厚度（=0时表示无该土层类型）	P 地下水以下土的有效重度	Zx0 桩尖处调整后土阻力的最大值（端阻力极限值）	b0 桩的设计断面直径
-						sql = "update " + biao_tc + " set geology_mz" + Convert.ToString(i + 1) + "='" + RS.result[0] + "',geology_jxczl" + Convert.ToString(i + 1) + " = '" + RS.result[1] + "',geology_nmzj" + Convert.ToString(i + 1) + " = '" + RS.result[2] + "'"
-                        + ",geology_yxzd" + Convert.ToString(i + 1) + " = '" + RS.result[3] + "',geology_hd" + Convert.ToString(i + 1) + " = '" + RS.result[4] + "'"
-                        + ",geology_jbxs" + Convert.ToString(i + 1) + " = '" + RS.result[5] + "',geology_jxdczl" + Convert.ToString(i + 1) + " = '" + RS.result[6] + "',geology_trlx" + Convert.ToString(i + 1) + " = '" + RS.result[7] + "'"
-                        + "where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-						updatedat(sql, biao_tc);
+						sql = "update " + biao_tc + " set geology_mz" + Convert.ToString(i + 1) + "=?,geology_jxczl" + Convert.ToString(i + 1) + " = ?,geology_nmzj" + Convert.ToString(i + 1) + " = ?,geology_yxzd" + Convert.ToString(i + 1) + " = ?,geology_hd" + Convert.ToString(i + 1) + " = ?,geology_jbxs" + Convert.ToString(i + 1) + " = ?,geology_jxdczl" + Convert.ToString(i + 1) + " = ?,geology_trlx" + Convert.ToString(i + 1) + " = ? where geology_no= ? and transmission_no=?";
+						updatedat(sql, biao_tc, RS.result[0], RS.result[1], RS.result[2], RS.result[3], RS.result[4], RS.result[5], RS.result[6], RS.result[7], comboBox1.Text, textBox1.Text);
 					}
                     if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
                         RS.DealString(ZJ_sptr.ReadLine());
-                        sql = "update " + biao + " set foundation_tyhntjcm='" + RS.result[0] + "',foundation_jssbj= '" + RS.result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_tyhntjcm=?,foundation_jssbj= ? where towermessage_no= ?";
+                        updatedat(sql, biao, RS.result[0], RS.result[1], Public.text12);
                     }
                 }
                 catch
@@ -1325,8 +1318,8 @@ namespace Tower_foundation
                     if (BL.TYPENAME == "单桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "框架桩基础")
                     {
                         //数据库中WATER
-                        sql = "update " + biao_geol + " set geology_hsgd='" + RS.result[0] + "',geology_zdcssd= '" + RS.result[1] + "',geology_zjw= '" + RS.result[2] + "',geology_dxs= '" + RS.result[3] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_geol);
+                        sql = "update " + biao_geol + " set geology_hsgd=?,geology_zdcssd= ?,geology_zjw= ?,geology_dxs= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sql, biao_geol, RS.result[0], RS.result[1], RS.result[2], RS.result[3], comboBox1.Text, textBox1.Text);
                     }
                     BL.zjw = RS.result[2];
                     BL.dxs = RS.result[3];
@@ -1334,8 +1327,8 @@ namespace Tower_foundation
                     {
                         RS.DealString(ZJ_sptr.ReadLine());
                         //数据库中WATER
-                        sql = "update " + biao_geol + " set geology_slsvx='" + RS.result[0] + "',geology_slsvz= '" + RS.result[1] + "',geology_zjwzlwx= '" + RS.result[2] + "',geology_zjwzlwz= '" + RS.result[3] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_geol);                        
+                        sql = "update " + biao_geol + " set geology_slsvx=?,geology_slsvz= ?,geology_zjwzlwx= ?,geology_zjwzlwz= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sql, biao_geol, RS.result[0], RS.result[1], RS.result[2], RS.result[3], comboBox1.Text, textBox1.Text);
                         RS.DealString(ZJ_sptr.ReadLine());
                         string cszj = RS.result[0];
                         if (cszj != "0"&& BL.TYPENAME != "低承台桩基础")
@@ -1343,8 +1336,8 @@ namespace Tower_foundation
                             if (cszj == "1")
                             {
                                 //数据库中WATER
-                                sql = "update " + biao_geol + " set geology_cszjdzs='" + RS.result[0] + "',geology_cszjdzh= '" + RS.result[1] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                                updatedat(sql, biao_geol);
+                                sql = "update " + biao_geol + " set geology_cszjdzs=?,geology_cszjdzh= ? where geology_no= ? and transmission_no=?";
+                                updatedat(sql, biao_geol, RS.result[0], RS.result[1], comboBox1.Text, textBox1.Text);
                             }
                             else
                             {
@@ -1359,8 +1352,8 @@ namespace Tower_foundation
                                         buh = buh + RS.result[i] + ",";
                                 }
                                 //数据库中WATER
-                                sql = "update " + biao_geol + " set geology_cszjdzs='" + RS.result[0] + "',geology_cszjdzh= '" + buh + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                                updatedat(sql, biao_geol);
+                                sql = "update " + biao_geol + " set geology_cszjdzs=?,geology_cszjdzh= ? where geology_no= ? and transmission_no=?";
+                                updatedat(sql, biao_geol, RS.result[0], buh, comboBox1.Text, textBox1.Text);
                             }
                         }
                     }
@@ -1368,8 +1361,8 @@ namespace Tower_foundation
                     {
                         RS.DealString(ZJ_sptr.ReadLine());
                         //数据库中WATER
-                        sql = "update " + biao_geol + " set geology_trgsw='" + RS.result[0] + "',geology_trdsw= '" + RS.result[1] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_geol);
+                        sql = "update " + biao_geol + " set geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sql, biao_geol, RS.result[0], RS.result[1], comboBox1.Text, textBox1.Text);
                     }                    
                 }
                 catch
@@ -1388,49 +1381,49 @@ namespace Tower_foundation
                         return;
                     }
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao + " set foundation_lntqddj='" + RS.result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, biao);
+                    sql = "update " + biao + " set foundation_lntqddj=? where towermessage_no= ?";
+                    updatedat(sql, biao, RS.result[0], Public.text12);
                     iii = RS.DealString(ZJ_sptr.ReadLine());
                     if (BL.TYPENAME == "单桩基础")
                     {
-                        sql = "update " + biao + " set foundation_zzjgg='" + RS.result[0] + "',foundation_zzjzj= '" + RS.result[2] + "',foundation_zgjgg= '" + RS.result[3] + "',foundation_zgjzj= '" + RS.result[5] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zgjgg= ?,foundation_zgjzj= ? where towermessage_no= ?";
+                        updatedat(sql, biao, RS.result[0], RS.result[2], RS.result[3], RS.result[5], Public.text12);
                         if (iii == 7)
                         {
-                            sql = "update " + biao + " set foundation_zzjsl='" + RS.result[6] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sql, biao, RS.result[6], Public.text12);
                         }
                         else
                         {
                             string zzjsl_temp ="0";
-                            sql = "update " + biao + " set foundation_zzjsl='" + zzjsl_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sql, biao, zzjsl_temp, Public.text12);
                         }
                     }
                     else
                     {
-                        sql = "update " + biao + " set foundation_zzjgg='" + RS.result[0] + "',foundation_zzjzj= '" + RS.result[2] + "',foundation_zgjgg= '" + RS.result[3] + "',foundation_zgjzj= '" + RS.result[5] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zgjgg= ?,foundation_zgjzj= ? where towermessage_no= ?";
+                        updatedat(sql, biao, RS.result[0], RS.result[2], RS.result[3], RS.result[5], Public.text12);
                         if (iii == 7)
                         {
-                            sql = "update " + biao + " set foundation_zzjsl='" + RS.result[6] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sql, biao, RS.result[6], Public.text12);
                         }
                         else
                         {
                             string zzjsl_temp2 ="0";
-                            sql = "update " + biao + " set foundation_zzjsl='" + zzjsl_temp2 + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sql, biao, zzjsl_temp2, Public.text12);
                         }
                     }
                     if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
                         RS.DealString(ZJ_sptr.ReadLine());
-                        sql = "update " + biao + " set foundation_zzjgg1='" + RS.result[0] + "',foundation_zzjzj1= '" + RS.result[2] + "',foundation_zgjgg1= '" + RS.result[3] + "',foundation_zgjzj1= '" + RS.result[5] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzjgg1=?,foundation_zzjzj1= ?,foundation_zgjgg1= ?,foundation_zgjzj1= ? where towermessage_no= ?";
+                        updatedat(sql, biao, RS.result[0], RS.result[2], RS.result[3], RS.result[5], Public.text12);
                         RS.DealString(ZJ_sptr.ReadLine());
-                        sql = "update " + biao + " set foundation_ctzjgg='" + RS.result[0] + "',foundation_ctzjzj= '" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_ctzjgg=?,foundation_ctzjzj= ? where towermessage_no= ?";
+                        updatedat(sql, biao, RS.result[0], RS.result[2], Public.text12);
                     }
                     else
                     {
@@ -1460,30 +1453,30 @@ namespace Tower_foundation
                     BL.CTBH = 0;
                     RS.DealString(ZJ_sptr.ReadLine());
                     //数据库中SIZE
-                    sql = "update " + biao + " set foundation_zj='" + RS.result[0] + "',foundation_zsm= '" + RS.result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
+                    sql = "update " + biao + " set foundation_zj=?,foundation_zsm= ? where towermessage_no= ?";
+					updatedat(sql, biao, RS.result[0], RS.result[1], Public.text12);
                     iii = RS.DealString(ZJ_sptr.ReadLine());
                     if (BL.TYPENAME != "框架桩基础")
                     {
                         if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                         {
                             //数据库中SIZE
-                            sql = "update " + biao + " set foundation_zzxj='" + RS.result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zzxj=? where towermessage_no= ?";
+                            updatedat(sql, biao, RS.result[0], Public.text12);
                         }
                         else
                         {
                             //数据库中SIZE
-                            sql = "update " + biao + " set foundation_xljczxgk='" + RS.result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_xljczxgk=? where towermessage_no= ?";
+                            updatedat(sql, biao, RS.result[0], Public.text12);
                         }
                     }
                     RS.DealString(ZJ_sptr.ReadLine());
                     if (BL.TYPENAME != "框架桩基础")
                     {
                         //数据库中SIZE
-                        sql = "update " + biao + " set foundation_jclt='" + RS.result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_jclt=? where towermessage_no= ?";
+                        updatedat(sql, biao, RS.result[0], Public.text12);
                     }
                     if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
@@ -1491,11 +1484,11 @@ namespace Tower_foundation
                         for (int i = 0; i < BL.Num_Pile; i++)
                             ZJ_sptr.ReadLine();
                         RS.DealString(ZJ_sptr.ReadLine());
-                        sql = "update " + biao + " set foundation_ctkd='" + RS.result[0] + "',foundation_ctgd= '" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_ctkd=?,foundation_ctgd= ? where towermessage_no= ?";
+                        updatedat(sql, biao, RS.result[0], RS.result[2], Public.text12);
                         RS.DealString(ZJ_sptr.ReadLine());
-                        sql = "update " + biao + " set foundation_lzkd='" + RS.result[0] + "',foundation_lzgd= '" + RS.result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_lzkd=?,foundation_lzgd= ? where towermessage_no= ?";
+                        updatedat(sql, biao, RS.result[0], RS.result[1], Public.text12);
                     }
                     else
                     {
@@ -1504,15 +1497,15 @@ namespace Tower_foundation
                     }
 
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao + " set foundation_zbhc='" + RS.result[0] + "'where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, biao);
+                    sql = "update " + biao + " set foundation_zbhc=? where towermessage_no= ?";
+                    updatedat(sql, biao, RS.result[0], Public.text12);
                     if (BL.TYPENAME != "框架桩基础")
                     {
                         if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                         {
                             //数据库中SIZE 保护层厚
-                            sql = "update " + biao + " set foundation_zbhc='" + RS.result[0] + "',foundation_lzbhc= '" + RS.result[1] + "',foundation_ctbhc= '" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, biao);
+                            sql = "update " + biao + " set foundation_zbhc=?,foundation_lzbhc= ?,foundation_ctbhc= ? where towermessage_no= ?";
+                            updatedat(sql, biao, RS.result[0], RS.result[1], RS.result[2], Public.text12);
                         }
                     }
 				}
@@ -1534,58 +1527,58 @@ namespace Tower_foundation
                 {
                     RS.DealString(ZJ_sptr.ReadLine());
                     //数据库中BOLT
-                    sql = "update " + biao_tower + " set tower_djlszl='" + RS.result[0] + "',tower_djlssl='" + RS.result[2] + "',tower_djlszj='" + RS.result[3] + "',tower_dilsjj='" + RS.result[4] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                    updatedat(sql, biao_tower);
+                    sql = "update " + biao_tower + " set tower_djlszl=?,tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=?";
+                    updatedat(sql, biao_tower, RS.result[0], RS.result[2], RS.result[3], RS.result[4], comboBox2.Text, textBox1.Text);
                     RS.DealString(ZJ_sptr.ReadLine());
                     if (RS.result[0] == "B1")
                     {
                         //数据库中BOLT
 
                         string djlsxs_temp ="L型";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
                     }
                     else if (RS.result[0] == "B2")
                     {
                         //数据库中BOLT
                         string djlsxs_temp ="J型(普通)";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
                     }
                     else if (RS.result[0] == "B21")
                     {
                         //数据库中BOLT
                         string djlsxs_temp ="J型(加长)";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
                     }
                     else if (RS.result[0] == "B3")
                     {
                         //数据库中BOLT
                         string djlsxs_temp ="棘爪型(普通)";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
                     }
                     else if (RS.result[0] == "B31")
                     {
                         //数据库中BOLT
                         string djlsxs_temp ="棘爪型(加长)";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
                     }
                     else if (RS.result[0] == "B4")
                     {
                         //数据库中BOLT
                         string djlsxs_temp ="T型";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                     else if (RS.result[0] == "B5")
                     {
                         //数据库中BOLT
                         string djlsxs_temp ="双头螺帽型";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                 }
                 catch
@@ -1602,8 +1595,8 @@ namespace Tower_foundation
                     return;
                 }
                 RS.DealString(ZJ_sptr.ReadLine());
-                sql = "update " + biao + " set foundation_zjjd='" + RS.result[0] + "',foundation_jcgksl='" + RS.result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-				updatedat(sql, biao);
+                sql = "update " + biao + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+				updatedat(sql, biao, RS.result[0], RS.result[1], Public.text12);
                 BL.GK_zjcN = Convert.ToInt32(RS.result[1]);
                 biao_gk = "foundation_jcgkcc";
                 if (BL.GK_zjcN > 0)
@@ -1611,20 +1604,20 @@ namespace Tower_foundation
                     RS.DealString(ZJ_sptr.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + biao_gk + " set foundationg_hcg" + Convert.ToString(i + 1) + "='" + RS.result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-						updatedat(sql, biao_gk);
+                        sql = "update " + biao_gk + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+						updatedat(sql, biao_gk, RS.result[i], Public.text12, jclx);
 					}
                     RS.DealString(ZJ_sptr.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + biao_gk + " set foundationg_zmgk" + Convert.ToString(i + 1) + "='" + RS.result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-						updatedat(sql, biao_gk);
+                        sql = "update " + biao_gk + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+						updatedat(sql, biao_gk, RS.result[i], Public.text12, jclx);
 					}
                     RS.DealString(ZJ_sptr.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + biao_gk + " set foundationg_cmgk" + Convert.ToString(i + 1) + "='" + RS.result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-						updatedat(sql, biao_gk);
+                        sql = "update " + biao_gk + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+						updatedat(sql, biao_gk, RS.result[i], Public.text12, jclx);
 					}
                 }
                 RS.DealString(ZJ_sptr.ReadLine());
@@ -1632,30 +1625,30 @@ namespace Tower_foundation
 				if (RS.result[0] == "OPTI")
                 {
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao_bz + " set zjmin_gzz='" + RS.result[0] + "',zjmax_gzz='" + RS.result[1] + "',zjbc_gzz='" + RS.result[2] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
+                    sql = "update " + biao_bz + " set zjmin_gzz=?,zjmax_gzz=?,zjbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, RS.result[0], RS.result[1], RS.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 					RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao_bz + " set zmsmin_gzz='" + RS.result[0] + "',zmsmax_gzz='" + RS.result[1] + "',zmsbc_gzz='" + RS.result[2] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
+                    sql = "update " + biao_bz + " set zmsmin_gzz=?,zmsmax_gzz=?,zmsbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, RS.result[0], RS.result[1], RS.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 					if (BL.jctypedat == "403" || BL.jctypedat == "404" || BL.jctypedat == "405")
                     {
                         RS.DealString(ZJ_sptr.ReadLine());
-                        sql = "update " + biao_bz + " set ctgmin_gzz='" + RS.result[0] + "',ctgmax_gzz='" + RS.result[1] + "',ctgbc_gzz='" + RS.result[2] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set ctgmin_gzz=?,ctgmax_gzz=?,ctgbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, RS.result[0], RS.result[1], RS.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 						RS.DealString(ZJ_sptr.ReadLine());
                         RS.DealString(ZJ_sptr.ReadLine());
 					}
 				}
 				else
                 {
-                    sql = "update " + biao_bz + " set zjmin_gzz=400,zjmax_gzz=1200,zjbc_gzz=100 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);										
-					sql = "update " + biao_bz + " set zmsmin_gzz=4000,zmsmax_gzz=15000,zmsbc_gzz=500 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
+                    sql = "update " + biao_bz + " set zjmin_gzz=400,zjmax_gzz=1200,zjbc_gzz=100 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
+					sql = "update " + biao_bz + " set zmsmin_gzz=4000,zmsmax_gzz=15000,zmsbc_gzz=500 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 					if (BL.TYPENAME == "板桩复合直柱基础" || BL.TYPENAME == "板桩复合斜柱基础" || BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础")
                     {
-                        sql = "update " + biao_bz + " set ctgmin_gzz=300,ctgmax_gzz=800,ctgbc_gzz=100 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-						updatedat(sql, biao_bz);
+                        sql = "update " + biao_bz + " set ctgmin_gzz=300,ctgmax_gzz=800,ctgbc_gzz=100 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+						updatedat(sql, biao_bz, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 					}
                 }                
                 ZJ_sptr.Close();
@@ -1692,9 +1685,9 @@ namespace Tower_foundation
                     if (BL.jctypedat == "411")
                     {
                         BL.TYPENAME = "人工挖孔桩基础";
-                        sql = "update foundation_rgwkz set foundation_jslx ='" + yhys_temp1 + "'where towermessage_no= '" + Public.text12 + "'";                        
+                        sql = "update foundation_rgwkz set foundation_jslx =? where towermessage_no= ?";
                         biao = "foundation_rgwkz";
-						updatedat(sql, biao);
+						updatedat(sql, biao, yhys_temp1, Public.text12);
                     }
                     else
                     {
@@ -1720,34 +1713,34 @@ namespace Tower_foundation
                 {
                     RS.DealString(ZJ_sptr.ReadLine());
                     string nmax=RS.result[1];
-                    sql = "update line_tower set tower_nmax='" + RS.result[0] + "',tower_nx='" + RS.result[1] + "',tower_ny='" + RS.result[2] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
+                    sql = "update line_tower set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=?";
 					biao_tower="line_tower";
-					updatedat(sql, biao_tower);
+					updatedat(sql, biao_tower, RS.result[0], RS.result[1], RS.result[2], comboBox2.Text, textBox1.Text);
                     RS.DealString(ZJ_sptr.ReadLine());
                     RS.result[1] = Convert.ToString(Math.Abs(Convert.ToDouble(RS.result[1])));
-                    sql = "update line_tower set tower_tmax='" + RS.result[0] + "',tower_tx='" + RS.result[1] + "',tower_ty='" + RS.result[2] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
+                    sql = "update line_tower set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=?";
 					biao_tower="line_tower";
-					updatedat(sql, biao_tower);
+					updatedat(sql, biao_tower, RS.result[0], RS.result[1], RS.result[2], comboBox2.Text, textBox1.Text);
                     RS.DealString(ZJ_sptr.ReadLine());
                     string tmax=RS.result[1];
                     RS.DealString(ZJ_sptr.ReadLine());
                     if (Math.Abs(Convert.ToDouble(nmax) / Convert.ToDouble(tmax) - 1.3) < 0.01)//计算上拔力和水平力的安全系数
                     {
                         string hsxs_temp="1.30";
-                        sql = "update " + biao + " set foundation_hsxs='" + hsxs_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sql, biao, hsxs_temp, Public.text12);
                     }
                     else if (Math.Abs(Convert.ToDouble(nmax) / Convert.ToDouble(tmax) - 1.35) < 0.01)
                     {
                         string hsxs_temp="1.35";
-                        sql = "update " + biao + " set foundation_hsxs='" + hsxs_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sql, biao, hsxs_temp, Public.text12);
                     }
                     else if (Math.Abs(Convert.ToDouble(nmax) / Convert.ToDouble(tmax) - 1.4) < 0.01)
                     {
                         string hsxs_temp="1.40";
-                        sql = "update " + biao + " set foundation_hsxs='" + hsxs_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sql, biao, hsxs_temp, Public.text12);
                     }
 				}
                 catch
@@ -1767,8 +1760,8 @@ namespace Tower_foundation
                 {
                     RS.DealString(ZJ_sptr.ReadLine());
                     biao_geol = "line_geological";
-                    sql = "update " + biao_geol + " set geology_zjctrcs='" + RS.result[0] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-					updatedat(sql, biao_geol);
+                    sql = "update " + biao_geol + " set geology_zjctrcs=? where geology_no= ? and transmission_no=?";
+					updatedat(sql, biao_geol, RS.result[0], comboBox1.Text, textBox1.Text);
                     BL.TU_N_zjc = Convert.ToInt32(RS.result[0]);
                     biao_tc = "geological_zjc_line";
                     for (int i = 0; i < BL.TU_N_zjc; i++)//修改土层数据
@@ -1776,25 +1769,22 @@ namespace Tower_foundation
                         RS.DealString(ZJ_sptr.ReadLine());
 						//Ctype 土质类型		m 与桩的运行状态（桩身强度设计值）	qiam 桩与土体的摩擦力极限设计值（侧阻力设计值） d 地面至地下水的面深度（或风化岩层的起始深度）
 						//Hd 土层厚度（=0时表示无该土层类型）	P 地下水以下土的有效重度	Zx0 桩尖处调整后土阻力的最大值（端阻力极限值）	b0 桩的设计断面直径
-						sql = "update " + biao_tc + " set geology_mz" + Convert.ToString(i + 1) + "='" + RS.result[0] + "',geology_jxczl" + Convert.ToString(i + 1) + " = '" + RS.result[1] + "',geology_nmzj" + Convert.ToString(i + 1) + " = '" + RS.result[2] + "'"
-                        + ",geology_yxzd" + Convert.ToString(i + 1) + " = '" + RS.result[3] + "',geology_hd" + Convert.ToString(i + 1) + " = '" + RS.result[4] + "'"
-                        + ",geology_jbxs" + Convert.ToString(i + 1) + " = '" + RS.result[5] + "',geology_jxdczl" + Convert.ToString(i + 1) + " = '" + RS.result[6] + "',geology_trlx" + Convert.ToString(i + 1) + " = '" + RS.result[7] + "'"
-                        + "where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-						updatedat(sql, biao_tc);
+						sql = "update " + biao_tc + " set geology_mz" + Convert.ToString(i + 1) + "=?,geology_jxczl" + Convert.ToString(i + 1) + " = ?,geology_nmzj" + Convert.ToString(i + 1) + " = ?,geology_yxzd" + Convert.ToString(i + 1) + " = ?,geology_hd" + Convert.ToString(i + 1) + " = ?,geology_jbxs" + Convert.ToString(i + 1) + " = ?,geology_jxdczl" + Convert.ToString(i + 1) + " = ?,geology_trlx" + Convert.ToString(i + 1) + " = ? where geology_no= ? and transmission_no=?";
+						updatedat(sql, biao_tc, RS.result[0], RS.result[1], RS.result[2], RS.result[3], RS.result[4], RS.result[5], RS.result[6], RS.result[7], comboBox1.Text, textBox1.Text);
 					}
                     RS.DealString(ZJ_sptr.ReadLine());
                     if (RS.result[0] == "1")
                     {
                         biao_geol = "line_geological";
-                        sql = "update " + biao_geol + " set geology_dxs='" + RS.result[0] + "',geology_trgsw='" + RS.result[1] + "',geology_trdsw= '" + RS.result[2] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_geol);
+                        sql = "update " + biao_geol + " set geology_dxs=?,geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sql, biao_geol, RS.result[0], RS.result[1], RS.result[2], comboBox1.Text, textBox1.Text);
                     }
                     else
                     {
                         biao_geol = "line_geological";
                         string dxs_temp="0";
-                        sql = "update " + biao_geol + " set geology_dxs='" + dxs_temp + "',geology_trgsw='" + dxs_temp + "',geology_trdsw= '" + dxs_temp + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_geol);
+                        sql = "update " + biao_geol + " set geology_dxs=?,geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sql, biao_geol, dxs_temp, dxs_temp, dxs_temp, comboBox1.Text, textBox1.Text);
                     }
 				}
                 catch
@@ -1827,63 +1817,63 @@ namespace Tower_foundation
                         ltxz_temp1="耐张转角、终端、大跨越型";
                     }
                     //保存杆塔类型
-                    sql = "update " + biao + " set foundation_tower='" + ltxz_temp1 + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
-                    sql = "update line_tower set tower_classify='" + ltxz_temp1 + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";                    
+                    sql = "update " + biao + " set foundation_tower=? where towermessage_no= ?";
+					updatedat(sql, biao, ltxz_temp1, Public.text12);
+                    sql = "update line_tower set tower_classify=? where tower_no= ? and transmission_no=?";
 					biao_tower="line_tower";
-					updatedat(sql, biao_tower);
-                    sql = "update " + biao + " set foundation_lntqddj='" + RS.result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
+					updatedat(sql, biao_tower, ltxz_temp1, comboBox2.Text, textBox1.Text);
+                    sql = "update " + biao + " set foundation_lntqddj=? where towermessage_no= ?";
+					updatedat(sql, biao, RS.result[1], Public.text12);
                     if (RS.result[2] == "1")
                     {
                         //保存桩承载力提供方式到数据库中
                         string jclx_temp="支立于土中";
-                        sql = "update " + biao + " set foundation_zclx='" + jclx_temp + "'where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sql, biao, jclx_temp, Public.text12);
                     }
                     else if (RS.result[2] == "2")
                     {
                         //保存桩承载力提供方式到数据库中
                         string jclx_temp="风化岩层上";
-                        sql = "update " + biao + " set foundation_zclx='" + jclx_temp + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zclx=? where towermessage_no= ?";
+						updatedat(sql, biao, jclx_temp, Public.text12);
                     }
                     else if (RS.result[2] == "3")
                     {
                         //保存桩承载力提供方式到数据库中
                         string jclx_temp="嵌固岩层内";
-                        sql = "update " + biao + " set foundation_zclx='" + jclx_temp + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zclx=? where towermessage_no= ?";
+						updatedat(sql, biao, jclx_temp, Public.text12);
                     }
                     if (iii2 == 4)
                     {
-                        sql = "update " + biao + " set foundation_dspxz='" + RS.result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_dspxz=? where towermessage_no= ?";
+						updatedat(sql, biao, RS.result[3], Public.text12);
                     }
                     iii2 = RS.DealString(ZJ_sptr.ReadLine());
                     if (iii2 == 3)
                     {
-                        sql = "update " + biao + " set foundation_zzjgg='" + RS.result[0] + "',foundation_zzjzj= '" + RS.result[1] + "',foundation_zzjsl= '" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zzjsl= ? where towermessage_no= ?";
+						updatedat(sql, biao, RS.result[0], RS.result[1], RS.result[2], Public.text12);
 					}
                     else
                     {
                         string zzjsl_temp="0";
-                        sql = "update " + biao + " set foundation_zzjgg='" + RS.result[0] + "',foundation_zzjzj= '" + RS.result[1] + "',foundation_zzjsl= '" + zzjsl_temp + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zzjsl= ? where towermessage_no= ?";
+						updatedat(sql, biao, RS.result[0], RS.result[1], zzjsl_temp, Public.text12);
 					}
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao + " set foundation_zgjgg='" + RS.result[0] + "',foundation_zgjzj= '" + RS.result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
+                    sql = "update " + biao + " set foundation_zgjgg=?,foundation_zgjzj= ? where towermessage_no= ?";
+					updatedat(sql, biao, RS.result[0], RS.result[1], Public.text12);
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao + " set foundation_cltjjcsl='" + RS.result[0] + "',foundation_zbhc= '" + RS.result[1] + "',foundation_zdbhcg= '" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
+                    sql = "update " + biao + " set foundation_cltjjcsl=?,foundation_zbhc= ?,foundation_zdbhcg= ? where towermessage_no= ?";
+					updatedat(sql, biao, RS.result[0], RS.result[1], RS.result[2], Public.text12);
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao + " set foundation_dbyxgd='" + RS.result[0] + "',foundation_xljczxgk= '" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
+                    sql = "update " + biao + " set foundation_dbyxgd=?,foundation_xljczxgk= ? where towermessage_no= ?";
+					updatedat(sql, biao, RS.result[0], RS.result[2], Public.text12);
 					biao_geol = "line_geological";
-                    sql = "update " + biao_geol + " set geology_dmczdzdwy='" + RS.result[1] + "'where geology_no= '" + comboBox1.Text + "'and transmission_no='" + textBox1.Text + "'";
-					updatedat(sql, biao_geol);
+                    sql = "update " + biao_geol + " set geology_dmczdzdwy=? where geology_no= ? and transmission_no=?";
+					updatedat(sql, biao_geol, RS.result[1], comboBox1.Text, textBox1.Text);
 				}
                 catch
                 {
@@ -1902,19 +1892,19 @@ namespace Tower_foundation
                 {
                     BL.CTBH = 0;
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao + " set foundation_zj='" + RS.result[0] + "',foundation_zsm= '" + RS.result[1] + "',foundation_jclt= '" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-					updatedat(sql, biao);
+                    sql = "update " + biao + " set foundation_zj=?,foundation_zsm= ?,foundation_jclt= ? where towermessage_no= ?";
+					updatedat(sql, biao, RS.result[0], RS.result[1], RS.result[2], Public.text12);
                     iii2 = RS.DealString(ZJ_sptr.ReadLine());
                     if (iii2 == 3)
                     {
                         string sfkd_temp1="1";
-                        sql = "update " + biao + " set foundation_sfkd='" + sfkd_temp1 + "',foundation_kdk= '" + RS.result[0] + "',foundation_dbytg= '" + RS.result[1] + "',foundation_jclt= '" + RS.result[2] + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_sfkd=?,foundation_kdk= ?,foundation_dbytg= ?,foundation_jclt= ? where towermessage_no= ?";
+						updatedat(sql, biao, sfkd_temp1, RS.result[0], RS.result[1], RS.result[2], Public.text12);
 					}
                     else
                     {
-                        sql = "update " + biao + " set foundation_sfkd='" + RS.result[0] + "',foundation_kdk= '" + RS.result[1] + "',foundation_dbytg= '" + RS.result[2] + "',foundation_jclt= '" + RS.result[3] + "'where towermessage_no= '" + Public.text12 + "'";
-						updatedat(sql, biao);
+                        sql = "update " + biao + " set foundation_sfkd=?,foundation_kdk= ?,foundation_dbytg= ?,foundation_jclt= ? where towermessage_no= ?";
+						updatedat(sql, biao, RS.result[0], RS.result[1], RS.result[2], RS.result[3], Public.text12);
 					}
 				}
                 catch
@@ -1933,52 +1923,52 @@ namespace Tower_foundation
                 try
                 {
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao_tower + " set tower_djlszl='" + RS.result[0] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-					updatedat(sql, biao_tower);
+                    sql = "update " + biao_tower + " set tower_djlszl=? where tower_no= ? and transmission_no=?";
+					updatedat(sql, biao_tower, RS.result[0], comboBox2.Text, textBox1.Text);
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao_tower + " set tower_djlssl='" + RS.result[0] + "',tower_djlszj='" + RS.result[1] + "',tower_dilsjj='" + RS.result[2] + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-					updatedat(sql, biao_tower);
+                    sql = "update " + biao_tower + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=?";
+					updatedat(sql, biao_tower, RS.result[0], RS.result[1], RS.result[2], comboBox2.Text, textBox1.Text);
                     if (RS.result[3] == "B1")
                     {
                         string djlsxs_temp="L型";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                     else if (RS.result[3] == "B2")
                     {
                         string djlsxs_temp="J型(普通)";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                     else if (RS.result[3] == "B21")
                     {
                         string djlsxs_temp="J型(加长)";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                     else if (RS.result[3] == "B3")
                     {
                         string djlsxs_temp="棘爪型(普通)";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                     else if (RS.result[3] == "B31")
                     {
                         string djlsxs_temp="棘爪型(加长)";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                     else if (RS.result[3] == "B4")
                     {
                         string djlsxs_temp="T型";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                     else if (RS.result[3] == "B5")
                     {
                         string djlsxs_temp="双头螺帽型";
-                        sql = "update " + biao_tower + " set tower_djlsxs='" + djlsxs_temp + "'where tower_no= '" + comboBox2.Text + "'and transmission_no='" + textBox1.Text + "'";
-                        updatedat(sql, biao_tower);
+                        sql = "update " + biao_tower + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sql, biao_tower, djlsxs_temp, comboBox2.Text, textBox1.Text);
 					}
                 }
                 catch
@@ -1995,8 +1985,8 @@ namespace Tower_foundation
                     return;
                 }
                 RS.DealString(ZJ_sptr.ReadLine());
-                sql = "update " + biao + " set foundation_zjjd='" + RS.result[0] + "',foundation_jcgksl='" + RS.result[1] + "'where towermessage_no= '" + Public.text12 + "'";
-				updatedat(sql, biao);
+                sql = "update " + biao + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+				updatedat(sql, biao, RS.result[0], RS.result[1], Public.text12);
                 BL.GK_zjcN = Convert.ToInt32(RS.result[1]);
                 biao_gk = "foundation_jcgkcc";
                 if (BL.GK_zjcN > 0)
@@ -2004,20 +1994,20 @@ namespace Tower_foundation
                     RS.DealString(ZJ_sptr.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + biao_gk + " set foundationg_hcg" + Convert.ToString(i + 1) + "='" + RS.result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-						updatedat(sql, biao_gk);
+                        sql = "update " + biao_gk + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+						updatedat(sql, biao_gk, RS.result[i], Public.text12, jclx);
 					}
                     RS.DealString(ZJ_sptr.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + biao_gk + " set foundationg_zmgk" + Convert.ToString(i + 1) + "='" + RS.result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-						updatedat(sql, biao_gk);
+                        sql = "update " + biao_gk + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+						updatedat(sql, biao_gk, RS.result[i], Public.text12, jclx);
 					}
                     RS.DealString(ZJ_sptr.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + biao_gk + " set foundationg_cmgk" + Convert.ToString(i + 1) + "='" + RS.result[i] + "'where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '"+jclx+"'";
-						updatedat(sql, biao_gk);
+                        sql = "update " + biao_gk + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+						updatedat(sql, biao_gk, RS.result[i], Public.text12, jclx);
                     }
                 }
                 RS.DealString(ZJ_sptr.ReadLine());
@@ -2025,23 +2015,23 @@ namespace Tower_foundation
 				if (RS.result[0] == "OPTI")
                 {
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao_bz + " set zjmin_gzz='" + RS.result[0] + "',zjmax_gzz='" + RS.result[1] + "',zjbc_gzz='" + RS.result[2] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
+                    sql = "update " + biao_bz + " set zjmin_gzz=?,zjmax_gzz=?,zjbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, RS.result[0], RS.result[1], RS.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                     RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao_bz + " set zmsmin_gzz='" + RS.result[0] + "',zmsmax_gzz='" + RS.result[1] + "',zmsbc_gzz='" + RS.result[2] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
+                    sql = "update " + biao_bz + " set zmsmin_gzz=?,zmsmax_gzz=?,zmsbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, RS.result[0], RS.result[1], RS.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 					RS.DealString(ZJ_sptr.ReadLine());
-                    sql = "update " + biao_bz + " set kdmin='" + RS.result[0] + "',kdmax='" + RS.result[1] + "'where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
+                    sql = "update " + biao_bz + " set kdmin=?,kdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, RS.result[0], RS.result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 				}
                 else
                 {
-                    sql = "update " + biao_bz + " set zjmin_gzz=400,zjmax_gzz=1200,zjbc_gzz=100 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
-					sql = "update " + biao_bz + " set zmsmin_gzz=4000,zmsmax_gzz=15000,zmsbc_gzz=500 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
-					sql = "update " + biao_bz + " set kdmin=100,kdmax=400 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-					updatedat(sql, biao_bz);
+                    sql = "update " + biao_bz + " set zjmin_gzz=400,zjmax_gzz=1200,zjbc_gzz=100 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
+					sql = "update " + biao_bz + " set zmsmin_gzz=4000,zmsmax_gzz=15000,zmsbc_gzz=500 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
+					sql = "update " + biao_bz + " set kdmin=100,kdmax=400 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+					updatedat(sql, biao_bz, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 				}
                 ZJ_sptr.Close();
                 ZJ_sptr.Dispose();

@@ -382,12 +382,14 @@ namespace Tower_foundation
         /// Fills a DataSet named by a from the given SQL and keeps no result. The connection is
         /// closed after Fill returns or when it throws.
         /// </summary>
-        private void updatedat(string sql, string a)
+        private void updatedat(string sql, string a, params object[] values)
         {
             OleDbConnection conn = new OleDbConnection(Public.str);
             try
             {
                 OleDbDataAdapter da = new OleDbDataAdapter(sql, conn);
+                // The values are bound to the statement's ? markers, in order.
+                foreach (object value in values) da.SelectCommand.Parameters.AddWithValue("?", value);
                 DataSet ds = new DataSet();
                 conn.Open();
                 da.Fill(ds, a);

@@ -67,180 +67,144 @@ namespace Tower_foundation
                     {
                         BL.TYPENAME = "台阶式基础";
 
-                        sqlstr1 = "update foundation_tjsjc set foundation_type='" + jslx1 + "'" + " ,"
-                           + "foundation_jslx" + " ='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_tjsjc set foundation_type=? ,foundation_jslx =? where towermessage_no= ?";
                         tabelname = "foundation_tjsjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "102")
                     {
                         BL.TYPENAME = "板式直柱基础";
-                        sqlstr1 = "update foundation_bszzjc set foundation_type='" + jslx1 + "'" + ","
-                            + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_bszzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_bszzjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "112")
                     {
                         BL.TYPENAME = "板式直柱斜坡底板基础";
-                        sqlstr1 = "update foundation_bszzxpdbjc set foundation_type='" + jslx1 + "'" + ","
-                            + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_bszzxpdbjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_bszzxpdbjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "103")
                     {
                         BL.TYPENAME = "板式斜柱基础";
-                        sqlstr1 = "update foundation_bsxzjc set foundation_type='" + jslx1 + "'" + " ,"
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_bsxzjc set foundation_type=? ,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_bsxzjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "104")
                     {
                         BL.TYPENAME = "台阶式基础";
-                        sqlstr1 = "update foundation_tjsjc set foundation_type='" + jslx1 + "'" + " ,"
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_tjsjc set foundation_type=? ,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_tjsjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "105")
                     {
                         BL.TYPENAME = "板式斜柱地栓式基础";
-                        sqlstr1 = "update foundation_bsxzdssjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_bsxzdssjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_bsxzdssjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "106")
                     {
                         BL.TYPENAME = "板式斜柱基础";
-                        sqlstr1 = "update foundation_bsxzjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_bsxzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_bsxzjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "107")
                     {
                         BL.TYPENAME = "板式直柱下沉式基础";
-                        sqlstr1 = "update foundation_bszzxcsjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_bszzxcsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_bszzxcsjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "108")
                     {
                         BL.TYPENAME = "板式斜柱下沉式基础";
-                        sqlstr1 = "update foundation_bsxzxcsjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_bsxzxcsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_bsxzxcsjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "109")
                     {
                         BL.TYPENAME = "台阶式基础";
-                        sqlstr1 = "update foundation_ysdmzlsjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_ysdmzlsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_ysdmzlsjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "201")
                     {
                         BL.TYPENAME = "全掏挖基础";
 
-                        sqlstr1 = "update foundation_qtwjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_qtwjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_qtwjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "202")
                     {
                         BL.TYPENAME = "半掏挖直柱基础";
 
-                        sqlstr1 = "update foundation_btwzzjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_btwzzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_btwzzjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "203")
                     {
                         BL.TYPENAME = "半掏挖斜柱基础";
 
-                        sqlstr1 = "update foundation_btwxzjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_btwxzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_btwxzjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "204")
                     {
                         BL.TYPENAME = "全掏挖基础";
 
-                        sqlstr1 = "update foundation_qtwjc_gbsst set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update foundation_qtwjc_gbsst set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "foundation_qtwjc_gbsst";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "301")
                     {
                         BL.TYPENAME = "岩石嵌固基础";
 
-                        sqlstr1 = "update " + "" + " foundation_ysqgjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update  foundation_ysqgjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "" + " foundation_ysqgjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "304")
                     {
                         BL.TYPENAME = "掏挖型岩石嵌固基础";
 
-                        sqlstr1 = "update " + "" + " foundation_twxysqgjc set foundation_type='" + jslx1 + "'" + "," +
-                                  "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
+                        sqlstr1 = "update  foundation_twxysqgjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "" + " foundation_twxysqgjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "305")
                     {
                         BL.TYPENAME = "承台式岩石直锚基础";
 
-                        sqlstr1 = "update " + "" + " foundation_ctsyszmjc set foundation_type='" + jslx1 + "'" + "," +
-                                  "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
+                        sqlstr1 = "update  foundation_ctsyszmjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "" + " foundation_ctsyszmjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "302")
                     {
                         BL.TYPENAME = "岩石嵌固高柱基础";
 
-                        sqlstr1 = "update " + "" + " foundation_ysqggzjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update  foundation_ysqggzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "" + " foundation_ysqggzjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "303")
                     {
                         BL.TYPENAME = "岩石直锚基础";
 
-                        sqlstr1 = "update  " + "" + " foundation_yszmjc set foundation_type='" + jslx1 + "'" + ","
-                           + "foundation_jslx" + "='" + jslx + "'" + "where towermessage_no= " + "'" +
-                                  Public.text12 + "'";
+                        sqlstr1 = "update   foundation_yszmjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tabelname = "" + "  foundation_yszmjc";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx1, jslx, Public.text12);
                     }
                     else
                     {
@@ -263,21 +227,15 @@ namespace Tower_foundation
                 {
                     s = cc.ReadLine();
                     subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');//
-                    sqlstr1 = "update line_tower set tower_nmax="
-                                + "'" + subs[0].Replace("'", "''") + "'" + "," + "tower_nx=" + "'" + subs[1].Replace("'", "''") + "'" + "," + "tower_ny="
-                                + "'" + subs[2].Replace("'", "''") + "'" + "where tower_no= " + "'" +
-                              Public.text24.Replace("'", "''") + "'" + "and transmission_no=" + "'" + this.textBox1.Text.Replace("'", "''") + "'";
+                    sqlstr1 = "update line_tower set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=?";
                     tabelname4 = "line_tower";
-                    updatedat(sqlstr1, tabelname4);
+                    updatedat(sqlstr1, tabelname4, subs[0].Replace("'", "''"), subs[1].Replace("'", "''"), subs[2].Replace("'", "''"), Public.text24.Replace("'", "''"), this.textBox1.Text.Replace("'", "''"));
 
                     subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');//
                     subs[0] = Convert.ToString(Math.Abs(Convert.ToDouble(subs[0])));
-                    sqlstr1 = "update line_tower set tower_tmax="
-                                + "'" + subs[0].Replace("'", "''") + "'" + "," + "tower_tx=" + "'" + subs[1].Replace("'", "''") + "'" + "," + "tower_ty="
-                                + "'" + subs[2].Replace("'", "''") + "'" + "where tower_no= " + "'" +
-                              Public.text24.Replace("'", "''") + "'" + "and transmission_no=" + "'" + this.textBox1.Text.Replace("'", "''") + "'";
+                    sqlstr1 = "update line_tower set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=?";
                     tabelname4 = "line_tower";
-                    updatedat(sqlstr1, tabelname4);
+                    updatedat(sqlstr1, tabelname4, subs[0].Replace("'", "''"), subs[1].Replace("'", "''"), subs[2].Replace("'", "''"), Public.text24.Replace("'", "''"), this.textBox1.Text.Replace("'", "''"));
                 }
                 catch
                 {
@@ -413,55 +371,41 @@ namespace Tower_foundation
                             }
                             else if (BL.trlx_xy == "5")
                             {
-                                jsys2 = "红粘土（含水比≤0.8）";
+                                jsys2 = "大面积压实填土（粉土）";
                             }
                             else if (BL.trlx_xy == "6")
                             {
-                                jsys2 = "大面积压实填土（粉土）";
+                                jsys2 = "大面积压实填土（砂石）";
                             }
                             else if (BL.trlx_xy == "7")
                             {
-                                jsys2 = "大面积压实填土（砂石）";
+                                jsys2 = "粉土（粘粒含量≥10%）";
                             }
                             else if (BL.trlx_xy == "8")
                             {
-                                jsys2 = "粉土（粘粒含量≥10%）";
+                                jsys2 = "粉土（粘粒含量<10%）";
                             }
                             else if (BL.trlx_xy == "9")
                             {
-                                jsys2 = "粉土（粘粒含量<10%）";
+                                jsys2 = "e或Il<0.85的粘性土";
                             }
                             else if (BL.trlx_xy == "10")
                             {
-                                jsys2 = "e或Il<0.85的粘性土";
+                                jsys2 = "粉砂、细砂";
                             }
                             else if (BL.trlx_xy == "11")
                             {
-                                jsys2 = "粉砂、细砂";
+                                jsys2 = "中砂、粗砂、砂砾和碎石土";
                             }
                         }
 
                         tabelname3 = "line_geological";
-                        sqlstr1 = "update " + tabelname3 + " set geology_trlx="
-                                                       + "'" + jsys1 + "'" + ","
-                                                       + "geology_trlb="
-                                                       + "'" + jsys2 + "'" + "where geology_no= " +
-                                                       "'" +
-                                                       this.textBox4.Text + "'" + "and transmission_no=" +
-                                                       "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname3);
+                        sqlstr1 = "update " + tabelname3 + " set geology_trlx=?,geology_trlb=? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname3, jsys1, jsys2, this.textBox5.Text, this.textBox1.Text);
                         if (subs.Length == 3) //三跨越塔新处理
                         {
-                            sqlstr1 = "update " + tabelname3 + " set geology_trlx="
-                                                       + "'" + jsys1 + "'" + ","
-                                                       + "geology_trlb="
-                                                       + "'" + jsys2 + "'" + ","
-                                                       + "geology_trkbtthdmxtcs="
-                                                       + "'" + subs[2] + "'" + "where geology_no= " +
-                                                       "'" +
-                                                       this.textBox4.Text + "'" + "and transmission_no=" +
-                                                       "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname3);
+                            sqlstr1 = "update " + tabelname3 + " set geology_trlx=?,geology_trlb=?,geology_trkbtthdmxtcs=? where geology_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname3, jsys1, jsys2, subs[2], this.textBox5.Text, this.textBox1.Text);
                         }
 
                     }
@@ -469,30 +413,12 @@ namespace Tower_foundation
                              || BL.TYPENAME == "承台式岩石直锚基础")
                     {
                         tabelname3 = "line_geological";
-                        sqlstr1 = "update " + tabelname3 + " set geology_gjysjhxtsjnjqd="
-                                                       + "'" + subs[0] + "'" + ","
-                                                       + "geology_ysysjhxtsjnjqd="
-                                                       + "'" + subs[1] + "'" + ","
-                                                       + "geology_ysdajxjqqd="
-                                                       + "'" + subs[2] + "'" + "where geology_no= " +
-                                                       "'" +
-                                                       this.textBox4.Text + "'" + "and transmission_no=" +
-                                                       "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname3);
+                        sqlstr1 = "update " + tabelname3 + " set geology_gjysjhxtsjnjqd=?,geology_ysysjhxtsjnjqd=?,geology_ysdajxjqqd=? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname3, subs[0], subs[1], subs[2], this.textBox5.Text, this.textBox1.Text);
                         if (BL.jctypedat == "304" || BL.jctypedat == "305")
                         {
-                            sqlstr1 = "update " + tabelname3 + " set geology_gjysjhxtsjnjqd="
-                                                            + "'" + subs[0] + "'" + ","
-                                                            + "geology_ysysjhxtsjnjqd="
-                                                            + "'" + subs[1] + "'" + ","
-                                                            + "geology_ysdajxjqqd="
-                                                            + "'" + subs[2] + "'" + ","
-                                                            + "geology_ysczl="
-                                                            + "'" + subs[3] + "'" + "where geology_no= " +
-                                                            "'" +
-                                                            this.textBox4.Text + "'" + "and transmission_no=" +
-                                                            "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname3);
+                            sqlstr1 = "update " + tabelname3 + " set geology_gjysjhxtsjnjqd=?,geology_ysysjhxtsjnjqd=?,geology_ysdajxjqqd=?,geology_ysczl=? where geology_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname3, subs[0], subs[1], subs[2], subs[3], this.textBox5.Text, this.textBox1.Text);
                         }
 
                     }
@@ -506,30 +432,22 @@ namespace Tower_foundation
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                         tabelname3 = "line_geological";
-                        sqlstr1 = "update " + tabelname3 + " set geology_trczltzz="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "geology_trcs=" + "'" + subs[1] + "'" +
-                                                    "where geology_no= " + "'" +
-                                                    this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname3);
+                        sqlstr1 = "update " + tabelname3 + " set geology_trczltzz=?,geology_trcs=? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname3, subs[0], subs[1], this.textBox5.Text, this.textBox1.Text);
                         BL.TU_N_tjjc = Convert.ToInt32(subs[1]);
 
                         tabelname1 = "geological_trcs_line";
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (i = 0; i < BL.TU_N_tjjc; i++)
                         {
-                            sqlstr1 = "update " + tabelname1 + " set geology_tchd" + Convert.ToString(i + 1) + "="
-                                                             + "'" + subs[i] + "'" + "where geology_no= " + "'" +
-                                                             this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname1);
+                            sqlstr1 = "update " + tabelname1 + " set geology_tchd" + Convert.ToString(i + 1) + "=? where geology_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname1, subs[i], this.textBox5.Text, this.textBox1.Text);
                         }
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (i = 0; i < BL.TU_N_tjjc; i++)
                         {
-                            sqlstr1 = "update " + tabelname1 + " set geology_trrz" + Convert.ToString(i + 1) + "="
-                                                             + "'" + subs[i] + "'" + "where geology_no= " + "'" +
-                                                             this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname1);
+                            sqlstr1 = "update " + tabelname1 + " set geology_trrz" + Convert.ToString(i + 1) + "=? where geology_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname1, subs[i], this.textBox5.Text, this.textBox1.Text);
                         }
 
                         /***********************地下水*****************************************************/
@@ -546,12 +464,8 @@ namespace Tower_foundation
                             BL.xwc = "0";
                         }
                         tabelname3 = "line_geological";
-                        sqlstr1 = "update " + tabelname3 + " set geology_dxs="
-                                                    + "'" + subs[1] + "'" + ","
-                                                    + "geology_rwxwc=" + "'" + subs[2] + "'" +
-                                                    "where geology_no= " + "'" +
-                                                    this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname3);
+                        sqlstr1 = "update " + tabelname3 + " set geology_dxs=?,geology_rwxwc=? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname3, subs[1], subs[2], this.textBox5.Text, this.textBox1.Text);
 
                         /**************************原状土***************************************************/
                         //全掏挖和半掏挖用本土
@@ -559,16 +473,8 @@ namespace Tower_foundation
                         if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                         {
                             tabelname3 = "line_geological";
-                            sqlstr1 = "update " + tabelname3 + " set geology_trnjl="
-                                                        + "'" + subs[0] + "'" + ","
-                                                        + "geology_trnmzj="
-                                                        + "'" + subs[1] + "'" + ","
-                                                        + "geology_trdjxs="
-                                                        + "'" + subs[2] + "'" + "where geology_no= " +
-                                                        "'" +
-                                                        this.textBox4.Text + "'" + "and transmission_no=" +
-                                                        "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname3);
+                            sqlstr1 = "update " + tabelname3 + " set geology_trnjl=?,geology_trnmzj=?,geology_trdjxs=? where geology_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname3, subs[0], subs[1], subs[2], this.textBox5.Text, this.textBox1.Text);
                         }
                         /**************************回填土***************************************************/
                         //基础埋深及作用力矩的选择
@@ -576,27 +482,15 @@ namespace Tower_foundation
                         if (BL.TYPENAME != "全掏挖基础" && BL.TYPENAME != "半掏挖直柱基础" && BL.TYPENAME != "半掏挖斜柱基础")
                         {
                             tabelname3 = "line_geological";
-                            sqlstr1 = "update " + tabelname3 + " set geology_trfzd="
-                                                       + "'" + subs[0] + "'" + ","
-                                                       + "geology_trgsw=" + "'" + subs[1] + "'" + ","
-                                                       + "geology_trdsw=" + "'" + subs[2] + "'" + "where geology_no= " +
-                                                       "'" +
-                                                       this.textBox4.Text + "'" + "and transmission_no=" +
-                                                       "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname3);
+                            sqlstr1 = "update " + tabelname3 + " set geology_trfzd=?,geology_trgsw=?,geology_trdsw=? where geology_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname3, subs[0], subs[1], subs[2], this.textBox5.Text, this.textBox1.Text);
                         }
                         /*********************回填土**************************************/
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                         if (BL.TYPENAME != "全掏挖基础" && BL.TYPENAME != "半掏挖直柱基础" && BL.TYPENAME != "半掏挖斜柱基础")
                         {
-                            sqlstr1 = "update " + tabelname3 + " set geology_trxwcsd="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "geology_trylkzj=" + "'" + subs[1] + "'" + ","
-                                                     + "geology_trxwcjbrxczl=" + "'" + subs[2] + "'" + "where geology_no= " +
-                                                     "'" +
-                                                     this.textBox4.Text + "'" + "and transmission_no=" +
-                                                     "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname3);
+                            sqlstr1 = "update " + tabelname3 + " set geology_trxwcsd=?,geology_trylkzj=?,geology_trxwcjbrxczl=? where geology_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname3, subs[0], subs[1], subs[2], this.textBox5.Text, this.textBox1.Text);
                         }
                     }
                 }
@@ -628,18 +522,12 @@ namespace Tower_foundation
                         txlx = "耐张转角、终端、大跨越型";
                     }
 
-                    sqlstr1 = "update " + tabelname + " set foundation_tower="
-                                                + "'" + txlx + "'" + ","
-                                                + "foundation_lntqddj="
-                                                + "'" + subs[1] + "'" + "where towermessage_no= " + "'" +
-                                                Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_tower=?,foundation_lntqddj=? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, txlx, subs[1], Public.text12);
 
-                    sqlstr1 = "update line_tower set tower_classify="
-                                                    + "'" + txlx + "'" + "where tower_no= " + "'" +
-                                                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                    sqlstr1 = "update line_tower set tower_classify=? where tower_no= ? and transmission_no=?";
                     tabelname4 = "line_tower";
-                    updatedat(sqlstr1, tabelname4);
+                    updatedat(sqlstr1, tabelname4, txlx, Public.text24, this.textBox1.Text);
 
                     if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
@@ -668,10 +556,8 @@ namespace Tower_foundation
                                 qtwlt1 = "正方形";
                             }
                         }
-                        sqlstr1 = "update " + tabelname + " set foundation_ltxz="
-                                                    + "'" + qtwlt1 + "'" + "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_ltxz=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, qtwlt1, Public.text12);
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {
@@ -691,17 +577,14 @@ namespace Tower_foundation
                                 ysfhcd = "强风化";
                             }
 
-                            sqlstr1 = "update " + tabelname + " set foundation_ysfhcd="
-                            + "'" + ysfhcd + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_ysfhcd=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, ysfhcd, Public.text12);
                         }
                         else
                         {
                             BL.ltxz = subs[2];
-                            sqlstr1 = "update " + tabelname + " set foundation_ltxz="
-                                                      + "'" + subs[2] + "'" + "where towermessage_no= " + "'" +
-                                                      Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_ltxz=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[2], Public.text12);
                         }
 
                     }
@@ -712,93 +595,54 @@ namespace Tower_foundation
                         && BL.TYPENAME != "承台式岩石直锚基础")
                     {
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_zzzjgg="
-                                                    + "'" + subs[0] + "'" + "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzzjgg=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], Public.text12);
                         if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_tjzjgg="
-                                                           + "'" + subs[1] + "'" + ","
-                                                           + "foundation_dbzjgg=" + "'" + subs[2] + "'" +
-                                                           "where towermessage_no= " + "'" +
-                                                           Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_tjzjgg=?,foundation_dbzjgg=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[1], subs[2], Public.text12);
                         }
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_zzzjzj="
-                                                    + "'" + subs[0] + "'" + "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzzjzj=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], Public.text12);
                         if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_tjzjzj="
-                                                           + "'" + subs[1] + "'" + ","
-                                                           + "foundation_dbzjzj=" + "'" + subs[2] + "'" +
-                                                           "where towermessage_no= " + "'" +
-                                                           Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_tjzjzj=?,foundation_dbzjzj=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[1], subs[2], Public.text12);
                         }
                     }
                     //TB2;
                     if (BL.TYPENAME == "岩石嵌固高柱基础" || BL.jctypedat == "304")
                     {
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_zzzjgg="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "foundation_zzzjzj=" + "'" + subs[1] + "'" + "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzzjgg=?,foundation_zzzjzj=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                     }
                     else if (BL.jctypedat == "305")
                     {
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_zzzjgg="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "foundation_tjzjgg=" + "'" + subs[1] + "'" + ","
-                                                    + "foundation_dbzjgg=" + "'" + subs[2] + "'" +
-                                                    "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzzjgg=?,foundation_tjzjgg=?,foundation_dbzjgg=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], Public.text12);
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_zzzjzj="
-                                                   + "'" + subs[0] + "'" + ","
-                                                   + "foundation_tjzjzj=" + "'" + subs[1] + "'" + ","
-                                                   + "foundation_dbzjzj=" + "'" + subs[2] + "'" +
-                                                   "where towermessage_no= " + "'" +
-                                                   Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzzjzj=?,foundation_tjzjzj=?,foundation_dbzjzj=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], Public.text12);
                     }
                     //TB4
                     if (BL.TYPENAME == "岩石直锚基础")
                     {
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_mkzj="
-                                                    + "'" + subs[1] + "'" + ","
-                                                    + "foundation_mksd=" + "'" + subs[2] + "'" + ","
-                                                    + "foundation_mjjkdjl=" + "'" + subs[3] + "'" +
-                                                    "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_mkzj=?,foundation_mksd=?,foundation_mjjkdjl=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[1], subs[2], subs[3], Public.text12);
                     }
                     //TB5;
                     subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                    sqlstr1 = "update " + tabelname + " set foundation_cltjjcsl="
-                                                + "'" + subs[0] + "'" + ","
-                                                + "foundation_blc=" + "'" + subs[1] + "'" +
-                                                "where towermessage_no= " + "'" +
-                                                Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_cltjjcsl=?,foundation_blc=? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                     if (BL.jctypedat == "305")
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_zzbhc="
-                                                    + "'" + subs[1] + "'" + ","
-                                                    + "foundation_ctbhc=" + "'" + subs[2] + "'" + ","
-                                                    + "foundation_mjbhc=" + "'" + subs[3] + "'" +
-                                                    "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzbhc=?,foundation_ctbhc=?,foundation_mjbhc=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[1], subs[2], subs[3], Public.text12);
                     }
                     subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                 }
@@ -817,20 +661,13 @@ namespace Tower_foundation
                     if (BL.TYPENAME != "岩石嵌固基础" && BL.TYPENAME != "岩石嵌固高柱基础" && BL.TYPENAME != "岩石直锚基础" && BL.TYPENAME != "掏挖型岩石嵌固基础"
                         && BL.TYPENAME != "承台式岩石直锚基础")
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_zzkd="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "foundation_zzgd=" + "'" + subs[1] + "'" + ","
-                                                    + "foundation_zzlt=" + "'" + subs[2] + "'" +
-                                                    "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], Public.text12);
                         if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
                             BL.TJ_N = Convert.ToInt32(subs[3]);
-                            sqlstr1 = "update " + tabelname + " set foundation_tjsl="
-                                                         + "'" + subs[3] + "'" + "where towermessage_no= " + "'" +
-                                                         Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_tjsl=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[3], Public.text12);
 
                         }
                     }
@@ -839,45 +676,25 @@ namespace Tower_foundation
                     {
                         if (BL.jctypedat == "304")
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_zzkd="
-                                                + "'" + subs[0] + "'" + ","
-                                                + "foundation_zzgd=" + "'" + subs[1] + "'" + ","
-                                                + "foundation_zzlt=" + "'" + subs[2] + "'" +
-                                                "where towermessage_no= " + "'" +
-                                                Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], Public.text12);
                         }
                         else if (BL.jctypedat == "305")
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_zzkd="
-                            + "'" + subs[0] + "'" + ","
-                            + "foundation_zzgd=" + "'" + subs[1] + "'" + ","
-                            + "foundation_zzlt=" + "'" + subs[2] + "'" + ","
-                            + "foundation_zzpy=" + "'" + subs[3] + "'" +
-                             "where towermessage_no= " + "'" +
-                                                Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=?,foundation_zzpy=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], subs[3], Public.text12);
                         }
                         else
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_jdzj="
-                                                + "'" + subs[0] + "'" + ","
-                                                + "foundation_jdzj1=" + "'" + subs[1] + "'" +
-                                                "where towermessage_no= " + "'" +
-                                                Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_jdzj=?,foundation_jdzj1=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                         }
 
                     }
                     else if (BL.TYPENAME == "岩石直锚基础")
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_ffhckd="
-                            + "'" + subs[0] + "'" + ","
-                            + "foundation_ffhchd=" + "'" + subs[1] + "'" + ","
-                            + "foundation_ffhcsg=" + "'" + subs[2] + "'" +
-                                                "where towermessage_no= " + "'" +
-                                                Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_ffhckd=?,foundation_ffhchd=?,foundation_ffhcsg=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], Public.text12);
 
                     }
                     //TBR7;
@@ -888,57 +705,39 @@ namespace Tower_foundation
                         tabelname2 = "foundation_tjcc";
                         for (i = 0; i < BL.TJ_N; i++)
                         {
-                            sqlstr1 = "update " + tabelname2 + " set foundation_tjkd" + Convert.ToString(i + 1) + "="
-                                                 + "'" + subs[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundation_jclx= " + "'" + b + "'";
-                            updatedat(sqlstr1, tabelname2);
+                            sqlstr1 = "update " + tabelname2 + " set foundation_tjkd" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundation_jclx= ?";
+                            updatedat(sqlstr1, tabelname2, subs[i], Public.text12, b);
                         }
                     }
                     else if (BL.TYPENAME == "板式直柱斜坡底板基础")
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_dbsk="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "foundation_dbxk=" + "'" + subs[1] + "'" + "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_dbsk=?,foundation_dbxk=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
 
                     }
                     else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_dbsyzzj="
-                                                   + "'" + subs[0] + "'" + ","
-                                                   + "foundation_dbsyzgd=" + "'" + subs[1] + "'" + "where towermessage_no= " + "'" +
-                                                   Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_dbsyzzj=?,foundation_dbsyzgd=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "掏挖型岩石嵌固基础"
                         || BL.TYPENAME == "承台式岩石直锚基础")
                     {
                         if (BL.jctypedat == "305")
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_mksl="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "foundation_mkzj=" + "'" + subs[1] + "'" + ","
-                                                     + "foundation_mkjj=" + "'" + subs[2] + "'" + ","
-                                                     + "foundation_mksd=" + "'" + subs[3] + "'" + "where towermessage_no= " + "'" +
-                                                     Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_mksl=?,foundation_mkzj=?,foundation_mkjj=?,foundation_mksd=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], subs[3], Public.text12);
                         }
                         else if (BL.jctypedat == "304")
                         {
                             BL.ltxz = subs[1];
-                            sqlstr1 = "update " + tabelname + " set foundation_rdts="
-                                                     + "'" + subs[0] + "'" + "where towermessage_no= " + "'" +
-                                                     Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_rdts=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], Public.text12);
                         }
                         else
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_jclt="
-                                       + "'" + subs[0] + "'" + ","
-                                       + "foundation_jcsm=" + "'" + subs[1] + "'" + "where towermessage_no= " + "'" +
-                                       Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_jclt=?,foundation_jcsm=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                         }
                     }
 
@@ -953,39 +752,27 @@ namespace Tower_foundation
                         {
                             for (i = 0; i < BL.TJ_N; i++)
                             {
-                                sqlstr1 = "update " + tabelname2 + " set foundation_tjgd" + Convert.ToString(i + 1) + "="
-                                                     + "'" + subs[i] + "'" + "where towermessage_no= " + "'" +
-                                                     Public.text12 + "'" + " and foundation_jclx= " + "'" + b + "'";
-                                updatedat(sqlstr1, tabelname2);
+                                sqlstr1 = "update " + tabelname2 + " set foundation_tjgd" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundation_jclx= ?";
+                                updatedat(sqlstr1, tabelname2, subs[i], Public.text12, b);
                             }
                         }
                         else if (BL.TYPENAME == "板式直柱斜坡底板基础")
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_dbpg="
-                                                   + "'" + subs[0] + "'" + ","
-                                                   + "foundation_dbdg=" + "'" + subs[1] + "'" + "where towermessage_no= " + "'" +
-                                                   Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_dbpg=?,foundation_dbdg=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                         }
                         else if (BL.TYPENAME == "全掏挖基础")
                         {
                             if (subs.Length == 1)
                             {
                                 subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sqlstr1 = "update " + tabelname + " set foundation_kdgd="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "foundation_dbyzgd=" + "'" + subs[1] + "'" + "where towermessage_no= " + "'" +
-                                                     Public.text12 + "'";
-                                updatedat(sqlstr1, tabelname);
+                                sqlstr1 = "update " + tabelname + " set foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                             }
                             else
                             {
-                                sqlstr1 = "update " + tabelname + " set foundation_kdkd="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "foundation_kdgd=" + "'" + subs[1] + "'" + ","
-                                                     + "foundation_dbyzgd=" + "'" + subs[2] + "'" + "where towermessage_no= " + "'" +
-                                                     Public.text12 + "'";
-                                updatedat(sqlstr1, tabelname);
+                                sqlstr1 = "update " + tabelname + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], Public.text12);
                             }
 
                         }
@@ -994,20 +781,13 @@ namespace Tower_foundation
                             if (subs.Length == 1)
                             {
                                 subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sqlstr1 = "update " + tabelname + " set foundation_kdgd="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "foundation_dbyzgd=" + "'" + subs[1] + "'" + "where towermessage_no= " + "'" +
-                                                     Public.text12 + "'";
-                                updatedat(sqlstr1, tabelname);
+                                sqlstr1 = "update " + tabelname + " set foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                             }
                             else
                             {
-                                sqlstr1 = "update " + tabelname + " set foundation_kdkd="
-                                                 + "'" + subs[0] + "'" + ","
-                                                 + "foundation_kdgd=" + "'" + subs[1] + "'" + ","
-                                                 + "foundation_dbyzgd=" + "'" + subs[2] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'";
-                                updatedat(sqlstr1, tabelname);
+                                sqlstr1 = "update " + tabelname + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], Public.text12);
                             }
 
                         }
@@ -1058,15 +838,8 @@ namespace Tower_foundation
                                 zzqxfxyspfx = "相反";
                             }
 
-                            sqlstr1 = "update " + tabelname + " set foundation_jcttwz="
-                                               + "'" + jcttwz + "'" + ","
-                                               + "foundation_spfxyxlfx=" + "'" + spfxyxlfx + "'" + ","
-                                               + "foundation_zzqxfxyspfx=" + "'" + zzqxfxyspfx + "'" + ","
-                                               + "foundation_jcszspdjsqj=" + "'" + subs[3] + "'" + ","
-                                               + "foundation_jcdbybzjl=" + "'" + subs[4] + "'" +
-                                               "where towermessage_no= " + "'" +
-                                               Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_jcttwz=?,foundation_spfxyxlfx=?,foundation_zzqxfxyspfx=?,foundation_jcszspdjsqj=?,foundation_jcdbybzjl=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, jcttwz, spfxyxlfx, zzqxfxyspfx, subs[3], subs[4], Public.text12);
                         }
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "掏挖型岩石嵌固基础"
@@ -1078,20 +851,13 @@ namespace Tower_foundation
                         }
                         if (BL.jctypedat == "304")
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_kdkd="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "foundation_kdgd=" + "'" + subs[1] + "'" + ","
-                                                     + "foundation_dbyzgd=" + "'" + subs[2] + "'" + "where towermessage_no= " + "'" +
-                                                     Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], Public.text12);
                         }
                         else if (BL.jctypedat == "305")
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_ctkd="
-                                                 + "'" + subs[0] + "'" + ","
-                                                 + "foundation_ctgd=" + "'" + subs[2] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_ctkd=?,foundation_ctgd=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[2], Public.text12);
                         }
                     }
                 }
@@ -1113,42 +879,21 @@ namespace Tower_foundation
                         s = cc.ReadLine();
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_jggz="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "foundation_msdj=" + "'" + subs[1] + "'" + ","
-                                                    + "foundation_mszj=" + "'" + subs[3] + "'"
-                                                    + "where towermessage_no= " + "'" +
-                            Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_jggz=?,foundation_msdj=?,foundation_mszj=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[3], Public.text12);
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_jgzk="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "foundation_jgzh=" + "'" + subs[1] + "'" + ","
-                                                    + "foundation_jgzx=" + "'" + subs[2] + "'" + ","
-                                                    + "foundation_jgmj=" + "'" + subs[3] + "'"
-                                                    + "where towermessage_no= " + "'" +
-                            Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_jgzk=?,foundation_jgzh=?,foundation_jgzx=?,foundation_jgmj=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], subs[3], Public.text12);
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_zj="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "foundation_sl=" + "'" + subs[1] + "'" + ","
-                                                    + "foundation_pl=" + "'" + subs[2] + "'" + ","
-                                                    + "foundation_jgsc=" + "'" + subs[3] + "'"
-                                                    + "where towermessage_no= " + "'" +
-                            Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zj=?,foundation_sl=?,foundation_pl=?,foundation_jgsc=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], subs[2], subs[3], Public.text12);
 
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname + " set foundation_ttzmpd="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "foundation_ttcmpd=" + "'" + subs[1] + "'"
-                                                    + "where towermessage_no= " + "'" +
-                            Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_ttzmpd=?,foundation_ttcmpd=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
 
                         s = cc.ReadLine();//ttjg
 
@@ -1175,13 +920,8 @@ namespace Tower_foundation
                         {
                             Strdd = "搭接";
                         }
-                        sqlstr1 = "update " + tabelname + " set foundation_ljfs="
-                                                    + "'" + Strdd + "'" + ","
-                                                    + "foundation_ttzczx=" + "'" + subs[1] + "'" + ","
-                                                    + "foundation_ttzchd=" + "'" + subs[2] + "'"
-                                                    + "where towermessage_no= " + "'" +
-                            Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_ljfs=?,foundation_ttzczx=?,foundation_ttzchd=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, Strdd, subs[1], subs[2], Public.text12);
                     }
                     catch
                     {
@@ -1199,29 +939,18 @@ namespace Tower_foundation
                     try
                     {
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlszl="
-                                                    + "'" + subs[0] + "'" + "where tower_no= " + "'" +
-                                                    Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlszl=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, subs[0], Public.text24, this.textBox1.Text);
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                         if (subs.Length == 2)
                         {
-                            sqlstr1 = "update " + tabelname4 + " set tower_djlssl="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "tower_djlszj=" + "'" + subs[1] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname4);
+                            sqlstr1 = "update " + tabelname4 + " set tower_djlssl=?,tower_djlszj=? where tower_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname4, subs[0], subs[1], Public.text24, this.textBox1.Text);
                         }
                         else if (subs.Length == 3)
                         {
-                            sqlstr1 = "update " + tabelname4 + " set tower_djlssl="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "tower_djlszj=" + "'" + subs[1] + "'" + ","
-                                                     + "tower_dilsjj=" + "'" + subs[2] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname4);
+                            sqlstr1 = "update " + tabelname4 + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname4, subs[0], subs[1], subs[2], Public.text24, this.textBox1.Text);
                         }
                         else if (subs.Length == 4)	//
                         {
@@ -1256,24 +985,14 @@ namespace Tower_foundation
                             {
                                 str1 = "双头螺帽型";
                             }
-                            sqlstr1 = "update " + tabelname4 + " set tower_djlssl="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "tower_djlszj=" + "'" + subs[1] + "'" + ","
-                                                     + "tower_dilsjj=" + "'" + subs[2] + "'" + ","
-                                                     + "tower_djlsxs=" + "'" + str1 + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                            updatedat(sqlstr1, tabelname4);
+                            sqlstr1 = "update " + tabelname4 + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=?,tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                            updatedat(sqlstr1, tabelname4, subs[0], subs[1], subs[2], str1, Public.text24, this.textBox1.Text);
                         }
                         if (BL.TYPENAME == "板式斜柱地栓式基础")
                         {
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr1 = "update " + tabelname + " set foundation_ttzmpd="
-                                                        + "'" + subs[0] + "'" + ","
-                                                        + "foundation_ttcmpd=" + "'" + subs[1] + "'"
-                                                        + "where towermessage_no= " + "'" +
-                                                        Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_ttzmpd=?,foundation_ttcmpd=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                         }
                     }
                     catch
@@ -1290,12 +1009,8 @@ namespace Tower_foundation
                 subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                 try
                 {
-                    sqlstr1 = "update " + tabelname + " set foundation_zjjd="
-                                                + "'" + subs[0] + "'" + ","
-                                                + "foundation_jcgksl=" + "'" + subs[1] + "'"
-                                                + "where towermessage_no= " + "'" +
-                        Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, subs[0], subs[1], Public.text12);
                     BL.GK_ttjcN = Convert.ToInt32(subs[1]);
                     tabelname2 = "foundation_jcgkcc";
                     if (BL.GK_ttjcN > 0)
@@ -1303,26 +1018,20 @@ namespace Tower_foundation
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (i = 0; i < BL.GK_ttjcN; i++)
                         {
-                            sqlstr1 = "update " + tabelname2 + " set foundationg_hcg" + Convert.ToString(i + 1) + "="
-                                                 + "'" + subs[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                            updatedat(sqlstr1, tabelname2);
+                            sqlstr1 = "update " + tabelname2 + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                            updatedat(sqlstr1, tabelname2, subs[i], Public.text12, b);
                         }
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (i = 0; i < BL.GK_ttjcN; i++)
                         {
-                            sqlstr1 = "update " + tabelname2 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "="
-                                                 + "'" + subs[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                            updatedat(sqlstr1, tabelname2);
+                            sqlstr1 = "update " + tabelname2 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                            updatedat(sqlstr1, tabelname2, subs[i], Public.text12, b);
                         }
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (i = 0; i < BL.GK_ttjcN; i++)
                         {
-                            sqlstr1 = "update " + tabelname2 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "="
-                                                 + "'" + subs[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                            updatedat(sqlstr1, tabelname2);
+                            sqlstr1 = "update " + tabelname2 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                            updatedat(sqlstr1, tabelname2, subs[i], Public.text12, b);
                         }
                     }
                 }
@@ -1342,96 +1051,42 @@ namespace Tower_foundation
                     if (BL.TYPENAME == "全掏挖基础")
                     {
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twytgdmin="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "twytgdmax=" + "'" + subs[1] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                     "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                     + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twytgdmin=?,twytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
 
                         cc.ReadLine();
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twzzkdmin="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "twzzkdmax=" + "'" + subs[1] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                     "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                     + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twzzkdmin=?,twzzkdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twjcsmmin="
-                                                       + "'" + subs[0] + "'" + ","
-                                                       + "twjcsmmax=" + "'" + subs[1] + "'"
-                                                       + "where tower_no= " + "'" +
-                                                       dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                       "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                       + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twjcsmmin=?,twjcsmmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twjdzkjmin="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "twjdzkjmax=" + "'" + subs[1] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                     "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                     + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twjdzkjmin=?,twjdzkjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                     }
                     else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twyzgdmin="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "twyzgdmax=" + "'" + subs[1] + "'"
-                                                    + "where tower_no= " + "'" +
-                                                    dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                    "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                    + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twyzgdmin=?,twyzgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twytgdmin="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "twytgdmax=" + "'" + subs[1] + "'"
-                                                    + "where tower_no= " + "'" +
-                                                    dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                    "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                    + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twytgdmin=?,twytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twzzkdmin="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "twzzkdmax=" + "'" + subs[1] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                     "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                     + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twzzkdmin=?,twzzkdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twjcsmmin="
-                                                       + "'" + subs[0] + "'" + ","
-                                                       + "twjcsmmax=" + "'" + subs[1] + "'"
-                                                       + "where tower_no= " + "'" +
-                                                       dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                       "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                       + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twjcsmmin=?,twjcsmmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sqlstr2 = "update " + tabelname5 + " set twjdzkjmin="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "twjdzkjmax=" + "'" + subs[1] + "'"
-                                                    + "where tower_no= " + "'" +
-                                                    dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                    "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                    + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr2, tabelname5);
+                        sqlstr2 = "update " + tabelname5 + " set twjdzkjmin=?,twjdzkjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                     }
                     else if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础"
                         || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
@@ -1447,98 +1102,38 @@ namespace Tower_foundation
                             {
 
                                 subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sqlstr2 = "update " + tabelname5 + " set ttjc_dkwtjmsmin="
-                                                            + "'" + subs[0] + "'"
-                                                            + "where tower_no= " + "'" +
-                                                            dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" +
-                                                            " and transmission_no=" + "'" + this.textBox1.Text + "'" +
-                                                            " and foundation_no=" + "'" +
-                                                            this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                            + "and geology_no=" + "'" +
-                                                            this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                                updatedat(sqlstr2, tabelname5);
+                                sqlstr2 = "update " + tabelname5 + " set ttjc_dkwtjmsmin=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                                updatedat(sqlstr2, tabelname5, subs[0], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             }
                             else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础"
                                 || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
                             {
                                 subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sqlstr2 = "update " + tabelname5 + " set ttjc_dkwxtjmsmin="
-                                                           + "'" + subs[0] + "'" + ","
-                                                           + "ttjc_dkwxtjmsmax=" + "'" + subs[1] + "'"
-                                                           + "where tower_no= " + "'" +
-                                                           dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" +
-                                                           " and transmission_no=" + "'" + this.textBox1.Text + "'" +
-                                                           " and foundation_no=" + "'" +
-                                                           this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                           + "and geology_no=" + "'" +
-                                                           this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                                updatedat(sqlstr2, tabelname5);
+                                sqlstr2 = "update " + tabelname5 + " set ttjc_dkwxtjmsmin=?,ttjc_dkwxtjmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                                updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             }
                             if (BL.TYPENAME == "台阶式基础")
                             {
                                 subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sqlstr2 = "update " + tabelname5 + " set ttjc_dkwzxctjgdmin="
-                                                            + "'" + subs[0] + "'"
-                                                            + "where tower_no= " + "'" +
-                                                            dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" +
-                                                            " and transmission_no=" + "'" + this.textBox1.Text + "'" +
-                                                            " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                            + "and geology_no=" + "'" +
-                                                            this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                                updatedat(sqlstr2, tabelname5);
+                                sqlstr2 = "update " + tabelname5 + " set ttjc_dkwzxctjgdmin=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                                updatedat(sqlstr2, tabelname5, subs[0], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             }
                             else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础"
                                 || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
                             {
                                 subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sqlstr2 = "update " + tabelname5 + " set ttjc_dkwdbgdmin="
-                                                           + "'" + subs[0] + "'" + ","
-                                                           + "ttjc_dkwdbgdmax=" + "'" + subs[1] + "'"
-                                                           + "where tower_no= " + "'" +
-                                                           dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" +
-                                                           " and transmission_no=" + "'" + this.textBox1.Text + "'" +
-                                                           " and foundation_no=" + "'" +
-                                                           this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                           + "and geology_no=" + "'" +
-                                                           this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                                updatedat(sqlstr2, tabelname5);
+                                sqlstr2 = "update " + tabelname5 + " set ttjc_dkwdbgdmin=?,ttjc_dkwdbgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                                updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             }
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set ttjc_dkwzkmin="
-                                                       + "'" + subs[0] + "'" + ","
-                                                       + "ttjc_dkwzkmax=" + "'" + subs[1] + "'"
-                                                       + "where tower_no= " + "'" +
-                                                       dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" +
-                                                       " and transmission_no=" + "'" + this.textBox1.Text + "'" +
-                                                       " and foundation_no=" + "'" +
-                                                       this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                       + "and geology_no=" + "'" +
-                                                       this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set ttjc_dkwzkmin=?,ttjc_dkwzkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set ttjc_dkwdbkmin="
-                                                       + "'" + subs[0] + "'" + ","
-                                                       + "ttjc_dkwdbkmax=" + "'" + subs[1] + "'"
-                                                       + "where tower_no= " + "'" +
-                                                       dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" +
-                                                       " and transmission_no=" + "'" + this.textBox1.Text + "'" +
-                                                       " and foundation_no=" + "'" +
-                                                       this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                       + "and geology_no=" + "'" +
-                                                       this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set ttjc_dkwdbkmin=?,ttjc_dkwdbkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set ttjc_dkwmsmin="
-                                                           + "'" + subs[0] + "'" + ","
-                                                           + "ttjc_dkwmsmax=" + "'" + subs[1] + "'"
-                                                           + "where tower_no= " + "'" +
-                                                           dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" +
-                                                           " and transmission_no=" + "'" + this.textBox1.Text + "'" +
-                                                           " and foundation_no=" + "'" +
-                                                           this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                           + "and geology_no=" + "'" +
-                                                           this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set ttjc_dkwmsmin=?,ttjc_dkwmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         }
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "承台式岩石直锚基础"
@@ -1547,90 +1142,42 @@ namespace Tower_foundation
                         if (BL.jctypedat == "304")
                         {
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set qtwytgdmin="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "qtwytgdmax=" + "'" + subs[1] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                     "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                     + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set qtwytgdmin=?,qtwytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set qtwzkmin="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "qtwzkmax=" + "'" + subs[1] + "'"
-                                                    + "where tower_no= " + "'" +
-                                                    dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                    "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                    + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set qtwzkmin=?,qtwzkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set qtwmsmin="
-                                                       + "'" + subs[0] + "'" + ","
-                                                       + "qtwmsmax=" + "'" + subs[1] + "'"
-                                                       + "where tower_no= " + "'" +
-                                                       dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                       "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                       + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set qtwmsmin=?,qtwmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         }
                         else if (BL.jctypedat == "305")
                         {
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set mksdmin="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "mksdmax=" + "'" + subs[1] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                     "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                     + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set mksdmin=?,mksdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set 305ctgmin="
-                                                    + "'" + subs[0] + "'" + ","
-                                                    + "305ctgmax=" + "'" + subs[1] + "'"
-                                                    + "where tower_no= " + "'" +
-                                                    dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                    "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                    + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set 305ctgmin=?,305ctgmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                         }
                         else
                         {
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set ysjcjdzjmin="
-                                                     + "'" + subs[0] + "'" + ","
-                                                     + "ysjcjdzjmax=" + "'" + subs[1] + "'"
-                                                     + "where tower_no= " + "'" +
-                                                     dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                     "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                     + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set ysjcjdzjmin=?,ysjcjdzjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
 
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set ysjcjdizjmin="
-                                                         + "'" + subs[0] + "'" + ","
-                                                         + "ysjcjdizjmax=" + "'" + subs[1] + "'"
-                                                         + "where tower_no= " + "'" +
-                                                         dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                         "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                         + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set ysjcjdizjmin=?,ysjcjdizjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                             subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sqlstr2 = "update " + tabelname5 + " set ysjcmsmin="
-                             + "'" + subs[0] + "'" + ","
-                             + "ysjcmsmax=" + "'" + subs[1] + "'"
-                             + "where tower_no= " + "'" +
-                             dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                             "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                             + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                            updatedat(sqlstr2, tabelname5);
+                            sqlstr2 = "update " + tabelname5 + " set ysjcmsmin=?,ysjcmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                            updatedat(sqlstr2, tabelname5, subs[0], subs[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         }
                     }
                     subs = Regex.Replace(cc.ReadLine().Trim(), @"\s+", ",").Split(',');
@@ -1671,10 +1218,9 @@ namespace Tower_foundation
                     if (BL.jctypedat == "401")
                     {
                         BL.TYPENAME = "单桩基础";
-                        sqlstr1 = "update foundation_dz set foundation_jslx" + " " +
-                                 "='" + jslx + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
+                        sqlstr1 = "update foundation_dz set foundation_jslx =? where towermessage_no= ?";
                         tabelname = "foundation_dz";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "402")
                     {
@@ -1683,26 +1229,23 @@ namespace Tower_foundation
                     else if (BL.jctypedat == "403")
                     {
                         BL.TYPENAME = "低承台桩基础";
-                        sqlstr1 = "update foundation_dctz set foundation_jslx" + " " +
-                                "='" + jslx + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
+                        sqlstr1 = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
                         tabelname = "foundation_dctz";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "404")
                     {
                         BL.TYPENAME = "高承台桩基础";
-                        sqlstr1 = "update foundation_dctz set foundation_jslx" + " " +
-                                "='" + jslx + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
+                        sqlstr1 = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
                         tabelname = "foundation_dctz";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "405")
                     {
                         BL.TYPENAME = "板桩复合直柱基础";
-                        sqlstr1 = "update foundation_bzfhzz set foundation_jslx" + " " +
-                              "='" + jslx + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
+                        sqlstr1 = "update foundation_bzfhzz set foundation_jslx =? where towermessage_no= ?";
                         tabelname = "foundation_bzfhzz";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "406")
                     {
@@ -1729,23 +1272,23 @@ namespace Tower_foundation
                     {
                         type = "耐张转角、终端、大跨越型";
                     }
-                    sqlstr1 = "update " + tabelname + " set foundation_tower=" + "'" + type + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_tower=? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, type, Public.text12);
 
-                    sqlstr1 = "update line_tower set tower_classify=" + "'" + type + "'" + "where tower_no= " + "'" + Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                    sqlstr1 = "update line_tower set tower_classify=? where tower_no= ? and transmission_no=?";
                     tabelname4 = "line_tower";
-                    updatedat(sqlstr1, tabelname4);
+                    updatedat(sqlstr1, tabelname4, type, Public.text24, this.textBox1.Text);
 
                     if (i == 3)
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_cltjjcsl=" + "'" + rd.result[2] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_cltjjcsl=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[2], Public.text12);
                     }
                     else
                     {
                         string jcsg3 = "4";
-                        sqlstr1 = "update " + tabelname + " set foundation_cltjjcsl=" + "'" + jcsg3 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_cltjjcsl=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, jcsg3, Public.text12);
                     }
                 }
                 catch
@@ -1771,10 +1314,8 @@ namespace Tower_foundation
 
                     if ((BL.TYPENAME == "低承台桩基础") || (BL.TYPENAME == "高承台桩基础") || (BL.TYPENAME == "板桩复合直柱基础"))
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_zs=" + "'" + rd.result[0] + "'"
-                                                    + "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zs=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], Public.text12);
                     }
 
                     if ((BL.TYPENAME == "单桩基础") || (BL.TYPENAME == "低承台桩基础") || (BL.TYPENAME == "高承台桩基础") || (BL.TYPENAME == "板桩复合直柱基础"))
@@ -1783,20 +1324,16 @@ namespace Tower_foundation
                         rd.DealString(str181.ReadLine());
 
                         string tmax1 = rd.result[1];
-                        sqlstr1 = "update line_tower set tower_nmax=" + "'" + rd.result[1] + "'" + "," + "tower_nx=" + "'" + rd.result[0] + "'" + "," + "tower_ny=" + "'" + rd.result[2] + "'"
-                                    + "where tower_no= " + "'" +
-                                    Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                        sqlstr1 = "update line_tower set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=?";
                         tabelname4 = "line_tower";
-                        updatedat(sqlstr1, tabelname4);
+                        updatedat(sqlstr1, tabelname4, rd.result[1], rd.result[0], rd.result[2], Public.text24, this.textBox1.Text);
 
                         rd.DealString(str181.ReadLine());
                         rd.result[1] = Convert.ToString(Math.Abs(Convert.ToDouble(rd.result[1])));
 
-                        sqlstr1 = "update line_tower set tower_tmax=" + "'" + rd.result[1] + "'" + "," + "tower_tx=" + "'" + rd.result[0] + "'" + "," + "tower_ty=" + "'" + rd.result[2] + "'"
-                                    + "where tower_no= " + "'" +
-                                    Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                        sqlstr1 = "update line_tower set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=?";
                         tabelname4 = "line_tower";
-                        updatedat(sqlstr1, tabelname4);
+                        updatedat(sqlstr1, tabelname4, rd.result[1], rd.result[0], rd.result[2], Public.text24, this.textBox1.Text);
 
                         rd.DealString(str181.ReadLine());
                         string tmin1 = rd.result[1];
@@ -1805,20 +1342,20 @@ namespace Tower_foundation
                         if (Math.Abs(Convert.ToDouble(tmax1) / Convert.ToDouble(tmin1) - 1.3) < 0.01)
                         {
                             string hsxs1 = "1.30";
-                            sqlstr1 = "update " + tabelname + " set foundation_hsxs=" + "'" + hsxs1 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, hsxs1, Public.text12);
                         }
                         else if (Math.Abs(Convert.ToDouble(tmax1) / Convert.ToDouble(tmin1) - 1.35) < 0.01)
                         {
                             string hsxs2 = "1.35";
-                            sqlstr1 = "update " + tabelname + " set foundation_hsxs=" + "'" + hsxs2 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, hsxs2, Public.text12);
                         }
                         else if (Math.Abs(Convert.ToDouble(tmax1) / Convert.ToDouble(tmin1) - 1.4) < 0.01)
                         {
                             string hsxs3 = "1.40";
-                            sqlstr1 = "update " + tabelname + " set foundation_hsxs=" + "'" + hsxs3 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, hsxs3, Public.text12);
                         }
                     }
                 }
@@ -1841,29 +1378,25 @@ namespace Tower_foundation
                     if (rd.result[0] == "1")
                     {
                         string zclx = "支立于土中";
-                        sqlstr1 = "update " + tabelname + " set foundation_zclx=" + "'" + zclx + "'" + "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, zclx, Public.text12);
                     }
                     else if (rd.result[0] == "2")
                     {
                         string zclx = "风化岩层上";
-                        sqlstr1 = "update " + tabelname + " set foundation_zclx=" + "'" + zclx + "'" + "where towermessage_no= " + "'" +
-                                                   Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, zclx, Public.text12);
                     }
                     else if (rd.result[0] == "3")
                     {
                         string zclx = "嵌固岩层内";
-                        sqlstr1 = "update " + tabelname + " set foundation_zclx=" + "'" + zclx + "'" + "where towermessage_no= " + "'" +
-                                                   Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, zclx, Public.text12);
                     }
                     //输出样本数
                     tabelname1 = "line_geological";
-                    sqlstr1 = "update " + tabelname1 + " set geology_zjctrcs=" + "'" + rd.result[1] + "'" + "where geology_no= " + "'" +
-                                                this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                    updatedat(sqlstr1, tabelname1);
+                    sqlstr1 = "update " + tabelname1 + " set geology_zjctrcs=? where geology_no= ? and transmission_no=?";
+                    updatedat(sqlstr1, tabelname1, rd.result[1], this.textBox5.Text, this.textBox1.Text);
                     BL.TU_N_zjc = Convert.ToInt32(rd.result[1]);
 
                     tabelname2 = "geological_zjc_line";
@@ -1872,19 +1405,14 @@ namespace Tower_foundation
                     {
                         rd.DealString(str181.ReadLine());
 
-                        sqlstr1 = "update " + tabelname2 + " set geology_mz" + Convert.ToString(i + 1) + "="
-                                                 + "'" + rd.result[0] + "'" + "," + "geology_jxczl" + Convert.ToString(i + 1) + " = '" + rd.result[1] + "'" + ","
-                                                 + "geology_nmzj" + Convert.ToString(i + 1) + " = '" + rd.result[2] + "'" + "," + "geology_yxzd" + Convert.ToString(i + 1) + " = '" + rd.result[3] + "'" + "," + "geology_hd" + Convert.ToString(i + 1) + " = '" + rd.result[4] + "'" + "," + "geology_jbxs" + Convert.ToString(i + 1) + " = '" + rd.result[5] + "'" + ","
-                                                 + "geology_jxdczl" + Convert.ToString(i + 1) + " = '" + rd.result[6] + "'" + "," + "geology_trlx" + Convert.ToString(i + 1) + " = '" + rd.result[7] + "'"
-                                                 + "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname2);
+                        sqlstr1 = "update " + tabelname2 + " set geology_mz" + Convert.ToString(i + 1) + "=?,geology_jxczl" + Convert.ToString(i + 1) + " = ?,geology_nmzj" + Convert.ToString(i + 1) + " = ?,geology_yxzd" + Convert.ToString(i + 1) + " = ?,geology_hd" + Convert.ToString(i + 1) + " = ?,geology_jbxs" + Convert.ToString(i + 1) + " = ?,geology_jxdczl" + Convert.ToString(i + 1) + " = ?,geology_trlx" + Convert.ToString(i + 1) + " = ? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname2, rd.result[0], rd.result[1], rd.result[2], rd.result[3], rd.result[4], rd.result[5], rd.result[6], rd.result[7], this.textBox5.Text, this.textBox1.Text);
                     }
                     if ((BL.TYPENAME == "低承台桩基础") || (BL.TYPENAME == "板桩复合直柱基础"))
                     {
                         rd.DealString(str181.ReadLine());
-                        sqlstr1 = "update " + tabelname + " set foundation_tyhntjcm=" + "'" + rd.result[0] + "'" + "," + "foundation_jssbj= " + "'" + rd.result[1] + "'" +
-                                  "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_tyhntjcm=?,foundation_jssbj= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], Public.text12);
 
                     }
                 }
@@ -1907,10 +1435,8 @@ namespace Tower_foundation
                     rd.DealString(str181.ReadLine());
                     if ((BL.TYPENAME == "单桩基础") || (BL.TYPENAME == "高承台桩基础") || (BL.TYPENAME == "框架桩基础"))
                     {
-                        sqlstr1 = "update " + tabelname1 + " set geology_hsgd=" + "'" + rd.result[0] + "'" + "," + "geology_zdcssd= " + "'" + rd.result[1] + "'" + ","
-                                                     + "geology_zjw= " + "'" + rd.result[2] + "'" + "," + "geology_dxs= " + "'" + rd.result[3] + "'" +
-                                                     "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname1);
+                        sqlstr1 = "update " + tabelname1 + " set geology_hsgd=?,geology_zdcssd= ?,geology_zjw= ?,geology_dxs= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname1, rd.result[0], rd.result[1], rd.result[2], rd.result[3], this.textBox5.Text, this.textBox1.Text);
                     }
                     BL.zjw = rd.result[2];
                     BL.dxs = rd.result[3];
@@ -1918,19 +1444,16 @@ namespace Tower_foundation
                     if ((BL.zjw == "1") && (BL.TYPENAME != "低承台桩基础"))
                     {
                         rd.DealString(str181.ReadLine());
-                        sqlstr1 = "update " + tabelname1 + " set geology_slsvx=" + "'" + rd.result[0] + "'" + "," + "geology_slsvz= " + "'" + rd.result[1] + "'" + ","
-                                                     + "geology_zjwzlwx= " + "'" + rd.result[2] + "'" + "," + "geology_zjwzlwz= " + "'" + rd.result[3] + "'" +
-                                                     "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname1);
+                        sqlstr1 = "update " + tabelname1 + " set geology_slsvx=?,geology_slsvz= ?,geology_zjwzlwx= ?,geology_zjwzlwz= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname1, rd.result[0], rd.result[1], rd.result[2], rd.result[3], this.textBox5.Text, this.textBox1.Text);
                         rd.DealString(str181.ReadLine());
                         string stdzs = rd.result[0];
                         if ((stdzs != "0") && (BL.TYPENAME != "低承台桩基础"))
                         {
                             if (stdzs == "1")
                             {
-                                sqlstr1 = "update " + tabelname1 + " set geology_cszjdzs=" + "'" + rd.result[0] + "'" + "," + "geology_cszjdzh= " + "'" + rd.result[1] + "'" +
-                                                         "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                                updatedat(sqlstr1, tabelname1);
+                                sqlstr1 = "update " + tabelname1 + " set geology_cszjdzs=?,geology_cszjdzh= ? where geology_no= ? and transmission_no=?";
+                                updatedat(sqlstr1, tabelname1, rd.result[0], rd.result[1], this.textBox5.Text, this.textBox1.Text);
                             }
                             else
                             {
@@ -1942,18 +1465,16 @@ namespace Tower_foundation
                                     else
                                     { s = s + rd.result[j] + ","; }
                                 }
-                                sqlstr1 = "update " + tabelname1 + " set geology_cszjdzs=" + "'" + rd.result[0] + "'" + "," + "geology_cszjdzh= " + "'" + s + "'" +
-                                                             "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                                updatedat(sqlstr1, tabelname1);
+                                sqlstr1 = "update " + tabelname1 + " set geology_cszjdzs=?,geology_cszjdzh= ? where geology_no= ? and transmission_no=?";
+                                updatedat(sqlstr1, tabelname1, rd.result[0], s, this.textBox5.Text, this.textBox1.Text);
                             }
                         }
                     }
                     if (BL.dxs == "1")
                     {
                         rd.DealString(str181.ReadLine());
-                        sqlstr1 = "update " + tabelname1 + " set geology_trgsw=" + "'" + rd.result[0] + "'" + "," + "geology_trdsw= " + "'" + rd.result[1] + "'" +
-                                                     "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname1);
+                        sqlstr1 = "update " + tabelname1 + " set geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname1, rd.result[0], rd.result[1], this.textBox5.Text, this.textBox1.Text);
                     }
                 }
                 catch
@@ -1972,57 +1493,53 @@ namespace Tower_foundation
                         return;
                     }
                     rd.DealString(str181.ReadLine());
-                    sqlstr1 = "update " + tabelname + " set foundation_lntqddj=" + "'" + rd.result[0] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_lntqddj=? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, rd.result[0], Public.text12);
                     /********基础构造尺寸TR7*********************/
                     i = rd.DealString(str181.ReadLine());
                     if (BL.TYPENAME == "单桩基础")
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg=" + "'" + rd.result[0] + "'" + "," + "foundation_zzjzj= " + "'" + rd.result[2] + "'" + "," + "foundation_zgjgg= " + "'" + rd.result[3] + "'" + "," + "foundation_zgjzj= " + "'" + rd.result[5] + "'" +
-                                  "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zgjgg= ?,foundation_zgjzj= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[2], rd.result[3], rd.result[5], Public.text12);
 
                         if (i == 7)
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_zzjsl=" + "'" + rd.result[6] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, rd.result[6], Public.text12);
                         }
                         else
                         {
                             string zzjsl1 = "0";
-                            sqlstr1 = "update " + tabelname + " set foundation_zzjsl=" + "'" + zzjsl1 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, zzjsl1, Public.text12);
                         }
                     }
                     else
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg=" + "'" + rd.result[0] + "'" + "," + "foundation_zzjzj= " + "'" + rd.result[2] + "'" + "," + "foundation_zgjgg= " + "'" + rd.result[3] + "'" + "," + "foundation_zgjzj= " + "'" + rd.result[5] + "'" +
-                                   "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zgjgg= ?,foundation_zgjzj= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[2], rd.result[3], rd.result[5], Public.text12);
                         if (i == 7)
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_zzjsl=" + "'" + rd.result[6] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, rd.result[6], Public.text12);
                         }
                         else
                         {
                             string zzjsl2 = "0";
-                            sqlstr1 = "update " + tabelname + " set foundation_zzjsl=" + "'" + zzjsl2 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, zzjsl2, Public.text12);
                         }
                     }
                     if ((BL.TYPENAME == "低承台桩基础") || (BL.TYPENAME == "高承台桩基础") || (BL.TYPENAME == "板桩复合直柱基础"))
                     {
                         /***************TR7.2***************/
                         rd.DealString(str181.ReadLine());
-                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg1=" + "'" + rd.result[0] + "'" + "," + "foundation_zzjzj1= " + "'" + rd.result[2] + "'" + "," + "foundation_zgjgg1= " + "'" + rd.result[3] + "'" + "," + "foundation_zgjzj1= " + "'" + rd.result[5] + "'" +
-                                  "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg1=?,foundation_zzjzj1= ?,foundation_zgjgg1= ?,foundation_zgjzj1= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[2], rd.result[3], rd.result[5], Public.text12);
                         /********承台柱尾钢筋**************IR9**********/
                         rd.DealString(str181.ReadLine());
-                        sqlstr1 = "update " + tabelname + " set foundation_ctzjgg=" + "'" + rd.result[0] + "'" + "," + "foundation_ctzjzj= " + "'" + rd.result[2] + "'" +
-                                 "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_ctzjgg=?,foundation_ctzjzj= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[2], Public.text12);
                     }
                     else if (BL.TYPENAME == "框架桩基础")
                     {
@@ -2048,30 +1565,29 @@ namespace Tower_foundation
                 {
                     BL.CTBH = 0;
                     rd.DealString(str181.ReadLine());
-                    sqlstr1 = "update " + tabelname + " set foundation_zj=" + "'" + rd.result[0] + "'" + "," + "foundation_zsm= " + "'" + rd.result[1] + "'" +
-                              "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_zj=?,foundation_zsm= ? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], Public.text12);
 
                     rd.DealString(str181.ReadLine());
                     if (!(BL.TYPENAME == "框架桩基础"))
                     {
                         if ((BL.TYPENAME == "低承台桩基础") || (BL.TYPENAME == "高承台桩基础") || (BL.TYPENAME == "板桩复合直柱基础"))
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_zzxj=" + "'" + rd.result[0] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_zzxj=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, rd.result[0], Public.text12);
                         }
                         else
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_xljczxgk=" + "'" + rd.result[0] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_xljczxgk=? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, rd.result[0], Public.text12);
                         }
                     }
 
                     rd.DealString(str181.ReadLine());
                     if (!(BL.TYPENAME == "框架桩基础"))
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_jclt=" + "'" + rd.result[0] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_jclt=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], Public.text12);
                     }
 
                     if ((BL.TYPENAME == "低承台桩基础") || (BL.TYPENAME == "高承台桩基础") || (BL.TYPENAME == "板桩复合直柱基础"))
@@ -2082,14 +1598,12 @@ namespace Tower_foundation
                             str181.ReadLine();
                         }
                         rd.DealString(str181.ReadLine());
-                        sqlstr1 = "update " + tabelname + " set foundation_ctkd=" + "'" + rd.result[0] + "'" + "," + "foundation_ctgd= " + "'" + rd.result[2] + "'" +
-                                  "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_ctkd=?,foundation_ctgd= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[2], Public.text12);
 
                         rd.DealString(str181.ReadLine());
-                        sqlstr1 = "update " + tabelname + " set foundation_lzkd=" + "'" + rd.result[0] + "'" + "," + "foundation_lzgd= " + "'" + rd.result[1] + "'" +
-                                  "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_lzkd=?,foundation_lzgd= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], Public.text12);
                     }
                     else if (BL.TYPENAME == "框架桩基础")
                     {
@@ -2098,16 +1612,15 @@ namespace Tower_foundation
 
                     /**************TR8*****混凝土***********/
                     rd.DealString(str181.ReadLine());
-                    sqlstr1 = "update " + tabelname + " set foundation_zbhc=" + "'" + rd.result[0] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_zbhc=? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, rd.result[0], Public.text12);
 
                     if (!(BL.TYPENAME == "框架桩基础"))
                     {
                         if ((BL.TYPENAME == "低承台桩基础") || (BL.TYPENAME == "高承台桩基础") || (BL.TYPENAME == "板桩复合直柱基础"))
                         {
-                            sqlstr1 = "update " + tabelname + " set foundation_zbhc=" + "'" + rd.result[0] + "'" + "," + "foundation_lzbhc= " + "'" + rd.result[1] + "'" + "," + "foundation_ctbhc= " + "'" + rd.result[2] + "'" +
-                               "where towermessage_no= " + "'" + Public.text12 + "'";
-                            updatedat(sqlstr1, tabelname);
+                            sqlstr1 = "update " + tabelname + " set foundation_zbhc=?,foundation_lzbhc= ?,foundation_ctbhc= ? where towermessage_no= ?";
+                            updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], rd.result[2], Public.text12);
                         }
                     }
 
@@ -2129,66 +1642,50 @@ namespace Tower_foundation
                 try
                 {
                     rd.DealString(str181.ReadLine());
-                    sqlstr1 = "update " + tabelname4 + " set tower_djlszl=" + "'" + rd.result[0] + "'" + "," + "tower_djlssl=" + "'" + rd.result[2] + "'" + "," + "tower_djlszj=" + "'" + rd.result[3] + "'" + "," + "tower_dilsjj=" + "'" + rd.result[4] + "'"
-                                + "where tower_no= " + "'" +
-                                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                    updatedat(sqlstr1, tabelname4);
+                    sqlstr1 = "update " + tabelname4 + " set tower_djlszl=?,tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=?";
+                    updatedat(sqlstr1, tabelname4, rd.result[0], rd.result[2], rd.result[3], rd.result[4], Public.text24, this.textBox1.Text);
                     rd.DealString(str181.ReadLine());
                     if (rd.result[0] == "B1")
                     {
                         string djlsxs1 = "L型";
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=" + "'" + djlsxs1 + "'"
-                               + "where tower_no= " + "'" +
-                               Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, djlsxs1, Public.text24, this.textBox1.Text);
                     }
                     else if (rd.result[0] == "B2")
                     {
                         string djlsxs2 = "J型(普通)";
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=" + "'" + djlsxs2 + "'"
-                + "where tower_no= " + "'" +
-                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, djlsxs2, Public.text24, this.textBox1.Text);
                     }
                     else if (rd.result[0] == "B21")
                     {
                         string djlsxs3 = "J型(加长)";
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=" + "'" + djlsxs3 + "'"
-                + "where tower_no= " + "'" +
-                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, djlsxs3, Public.text24, this.textBox1.Text);
                     }
                     else if (rd.result[0] == "B3")
                     {
                         string djlsxs4 = "棘爪型(普通)";
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=" + "'" + djlsxs4 + "'"
-                + "where tower_no= " + "'" +
-                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, djlsxs4, Public.text24, this.textBox1.Text);
                     }
                     else if (rd.result[0] == "B31")
                     {
                         string djlsxs5 = "棘爪型(加长)";
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=" + "'" + djlsxs5 + "'"
-                + "where tower_no= " + "'" +
-                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, djlsxs5, Public.text24, this.textBox1.Text);
                     }
                     else if (rd.result[0] == "B4")
                     {
                         string djlsxs6 = "T型";
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=" + "'" + djlsxs6 + "'"
-                + "where tower_no= " + "'" +
-                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, djlsxs6, Public.text24, this.textBox1.Text);
                     }
                     else if (rd.result[0] == "B5")
                     {
                         string djlsxs7 = "双头螺帽型";
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=" + "'" + djlsxs7 + "'"
-                + "where tower_no= " + "'" +
-                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, djlsxs7, Public.text24, this.textBox1.Text);
                     }
                 }
                 catch
@@ -2205,10 +1702,8 @@ namespace Tower_foundation
                     return;
                 }
                 rd.DealString(str181.ReadLine());
-                sqlstr1 = "update " + tabelname + " set foundation_zjjd=" + "'" + rd.result[0] + "'" + "," + "foundation_jcgksl=" + "'" + rd.result[1] + "'"
-                            + "where towermessage_no= " + "'" +
-                            Public.text12 + "'";
-                updatedat(sqlstr1, tabelname);
+                sqlstr1 = "update " + tabelname + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+                updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], Public.text12);
                 BL.GK_zjcN = Convert.ToInt32(rd.result[1]);
 
                 tabelname2 = "foundation_jcgkcc";
@@ -2218,26 +1713,20 @@ namespace Tower_foundation
 
                     for (i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sqlstr1 = "update " + tabelname2 + " set foundationg_hcg" + Convert.ToString(i + 1) + "="
-                                                 + "'" + rd.result[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                        updatedat(sqlstr1, tabelname2);
+                        sqlstr1 = "update " + tabelname2 + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sqlstr1, tabelname2, rd.result[i], Public.text12, b);
                     }
                     rd.DealString(str181.ReadLine());
                     for (i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sqlstr1 = "update " + tabelname2 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "="
-                                                 + "'" + rd.result[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                        updatedat(sqlstr1, tabelname2);
+                        sqlstr1 = "update " + tabelname2 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sqlstr1, tabelname2, rd.result[i], Public.text12, b);
                     }
                     rd.DealString(str181.ReadLine());
                     for (i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sqlstr1 = "update " + tabelname2 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "="
-                                                 + "'" + rd.result[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                        updatedat(sqlstr1, tabelname2);
+                        sqlstr1 = "update " + tabelname2 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sqlstr1, tabelname2, rd.result[i], Public.text12, b);
                     }
                 }
                 rd.DealString(str181.ReadLine());
@@ -2246,40 +1735,19 @@ namespace Tower_foundation
                 if (rd.result[0] == "OPTI")
                 {
                     rd.DealString(str181.ReadLine());
-                    sqlstr1 = "update " + tabelname3 + " set zjmin_gzz="
-                                                 + "'" + rd.result[0] + "'" + ","
-                                                 + "zjmax_gzz=" + "'" + rd.result[1] + "'" + ","
-                                                 + "zjbc_gzz=" + "'" + rd.result[2] + "'"
-                                                 + "where tower_no= " + "'" +
-                                                 dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                 "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                 + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set zjmin_gzz=?,zjmax_gzz=?,zjbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, rd.result[0], rd.result[1], rd.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                     /*********************************优化范围数据***2011.1.17******深度范围***参见IAA9 pile.cs///////*/
                     rd.DealString(str181.ReadLine());
-                    sqlstr1 = "update " + tabelname3 + " set zmsmin_gzz="
-                                + "'" + rd.result[0] + "'" + ","
-                                + "zmsmax_gzz=" + "'" + rd.result[1] + "'" + ","
-                                + "zmsbc_gzz=" + "'" + rd.result[2] + "'"
-                                + "where tower_no= " + "'" +
-                                dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set zmsmin_gzz=?,zmsmax_gzz=?,zmsbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, rd.result[0], rd.result[1], rd.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                     if ((BL.jctypedat == "403") || (BL.jctypedat == "404") || (BL.jctypedat == "405"))
                     {
                         /**********************优化范围数据***2011.1.17******承台高度范围***参见IAAA9 pile.cs///////*/
                         rd.DealString(str181.ReadLine());
-                        sqlstr1 = "update " + tabelname3 + " set ctgmin_gzz="
-                            + "'" + rd.result[0] + "'" + ","
-                            + "ctgmax_gzz=" + "'" + rd.result[1] + "'" + ","
-                            + "ctgbc_gzz=" + "'" + rd.result[2] + "'"
-                            + "where tower_no= " + "'" +
-                            dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                            "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                            + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr1, tabelname3);
+                        sqlstr1 = "update " + tabelname3 + " set ctgmin_gzz=?,ctgmax_gzz=?,ctgbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr1, tabelname3, rd.result[0], rd.result[1], rd.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                         /*****************************优化范围数据***2011.1.17******承台短边钢筋根数范围***参见IAAAA9 para4.cs///////*/
                         rd.DealString(str181.ReadLine());
 
@@ -2291,34 +1759,19 @@ namespace Tower_foundation
                 {
                     /*********************************优化范围数据***2011.1.17**桩长范围缺省值*参见IAA9 pile.cs///////*/
 
-                    sqlstr1 = "update " + tabelname3 + " set zjmin_gzz=" + 400 + "," +
-                              "zjmax_gzz=" + 1200 + "," +
-                              "zjbc_gzz=" + 100 + " where tower_no= " + "'" +
-                              dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                              "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                              + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
+                    sqlstr1 = "update " + tabelname3 + " set zjmin_gzz=?,zjmax_gzz=?,zjbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
 
-                    updatedat(sqlstr1, tabelname3);
+                    updatedat(sqlstr1, tabelname3, 400, 1200, 100, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                     /********************优化范围数据***2011.1.17**桩埋深范围缺省值*参见IAAA9 pile.cs///////*/
 
-                    sqlstr1 = "update " + tabelname3 + " set zmsmin_gzz=" + 4000 + "," +
-                              "zmsmax_gzz=" + 15000 + "," +
-                              "zmsbc_gzz=" + 500 + " where tower_no= " + "'" +
-                              dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                              "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                              + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set zmsmin_gzz=?,zmsmax_gzz=?,zmsbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, 4000, 15000, 500, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                     if ((BL.TYPENAME == "板桩复合直柱基础") || (BL.TYPENAME == "板桩复合斜柱基础") || (BL.TYPENAME == "低承台桩基础") || (BL.TYPENAME == "高承台桩基础"))
                     {
                         /*****************************承台范围缺省值*参见IAAAA9 para4.cs///////*/
-                        sqlstr1 = "update " + tabelname3 + " set ctgmin_gzz=" + 300 + "," +
-                                  "ctgmax_gzz=" + 800 + "," +
-                                  "ctgbc_gzz=" + 100 + " where tower_no= " + "'" +
-                                  dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                  "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                  + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                        updatedat(sqlstr1, tabelname3);
+                        sqlstr1 = "update " + tabelname3 + " set ctgmin_gzz=?,ctgmax_gzz=?,ctgbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                        updatedat(sqlstr1, tabelname3, 300, 800, 100, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                     }
                 }//////
                 str181.Close();
@@ -2356,10 +1809,9 @@ namespace Tower_foundation
                     if (BL.jctypedat == "411")
                     {
                         BL.TYPENAME = "人工挖孔桩基础";
-                        sqlstr1 = "update foundation_rgwkz set foundation_jslx" + " " +
-                                 "='" + jslx + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
+                        sqlstr1 = "update foundation_rgwkz set foundation_jslx =? where towermessage_no= ?";
                         tabelname = "foundation_rgwkz";
-                        updatedat(sqlstr1, tabelname);
+                        updatedat(sqlstr1, tabelname, jslx, Public.text12);
                     }
                     else
                     {
@@ -2385,19 +1837,15 @@ namespace Tower_foundation
                 {
                     rd.DealString(str411.ReadLine());
                     string tmax1 = rd.result[1];
-                    sqlstr1 = "update line_tower set tower_nmax=" + "'" + rd.result[0] + "'" + "," + "tower_nx=" + "'" + rd.result[1] + "'" + "," + "tower_ny=" + "'" + rd.result[2] + "'"
-                                + "where tower_no= " + "'" +
-                                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                    sqlstr1 = "update line_tower set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=?";
                     tabelname4 = "line_tower";
-                    updatedat(sqlstr1, tabelname4);
+                    updatedat(sqlstr1, tabelname4, rd.result[0], rd.result[1], rd.result[2], Public.text24, this.textBox1.Text);
 
                     rd.DealString(str411.ReadLine());
                     rd.result[1] = Convert.ToString(Math.Abs(Convert.ToDouble(rd.result[1])));
-                    sqlstr1 = "update line_tower set tower_tmax=" + "'" + rd.result[0] + "'" + "," + "tower_tx=" + "'" + rd.result[1] + "'" + "," + "tower_ty=" + "'" + rd.result[2] + "'"
-                                + "where tower_no= " + "'" +
-                                Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                    sqlstr1 = "update line_tower set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=?";
                     tabelname4 = "line_tower";
-                    updatedat(sqlstr1, tabelname4);
+                    updatedat(sqlstr1, tabelname4, rd.result[0], rd.result[1], rd.result[2], Public.text24, this.textBox1.Text);
 
                     rd.DealString(str411.ReadLine());
                     string tmin1 = rd.result[1];
@@ -2406,20 +1854,20 @@ namespace Tower_foundation
                     if (Math.Abs(Convert.ToDouble(tmax1) / Convert.ToDouble(tmin1) - 1.3) < 0.01)
                     {
                         string hsxs1 = "1.30";
-                        sqlstr1 = "update " + tabelname + " set foundation_hsxs=" + "'" + hsxs1 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, hsxs1, Public.text12);
                     }
                     else if (Math.Abs(Convert.ToDouble(tmax1) / Convert.ToDouble(tmin1) - 1.35) < 0.01)
                     {
                         string hsxs2 = "1.35";
-                        sqlstr1 = "update " + tabelname + " set foundation_hsxs=" + "'" + hsxs2 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, hsxs2, Public.text12);
                     }
                     else if (Math.Abs(Convert.ToDouble(tmax1) / Convert.ToDouble(tmin1) - 1.4) < 0.01)
                     {
                         string hsxs3 = "1.40";
-                        sqlstr1 = "update " + tabelname + " set foundation_hsxs=" + "'" + hsxs3 + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, hsxs3, Public.text12);
                     }
                 }
                 catch
@@ -2439,9 +1887,8 @@ namespace Tower_foundation
                 {
                     rd.DealString(str411.ReadLine());
                     tabelname1 = "line_geological";
-                    sqlstr1 = "update " + tabelname1 + " set geology_zjctrcs=" + "'" + rd.result[0] + "'" + "where geology_no= " + "'" +
-                                                this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                    updatedat(sqlstr1, tabelname1);
+                    sqlstr1 = "update " + tabelname1 + " set geology_zjctrcs=? where geology_no= ? and transmission_no=?";
+                    updatedat(sqlstr1, tabelname1, rd.result[0], this.textBox5.Text, this.textBox1.Text);
                     BL.TU_N_zjc = Convert.ToInt32(rd.result[0]);
 
                     tabelname2 = "geological_zjc_line";
@@ -2449,27 +1896,21 @@ namespace Tower_foundation
                     {
                         rd.DealString(str411.ReadLine());
 
-                        sqlstr1 = "update " + tabelname2 + " set geology_mz" + Convert.ToString(i + 1) + "="
-                                                 + "'" + rd.result[0] + "'" + "," + "geology_jxczl" + Convert.ToString(i + 1) + " = '" + rd.result[1] + "'" + ","
-                                                 + "geology_nmzj" + Convert.ToString(i + 1) + " = '" + rd.result[2] + "'" + "," + "geology_yxzd" + Convert.ToString(i + 1) + " = '" + rd.result[3] + "'" + "," + "geology_hd" + Convert.ToString(i + 1) + " = '" + rd.result[4] + "'" + "," + "geology_jbxs" + Convert.ToString(i + 1) + " = '" + rd.result[5] + "'" + ","
-                                                 + "geology_jxdczl" + Convert.ToString(i + 1) + " = '" + rd.result[6] + "'" + "," + "geology_trlx" + Convert.ToString(i + 1) + " = '" + rd.result[7] + "'"
-                                                 + "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname2);
+                        sqlstr1 = "update " + tabelname2 + " set geology_mz" + Convert.ToString(i + 1) + "=?,geology_jxczl" + Convert.ToString(i + 1) + " = ?,geology_nmzj" + Convert.ToString(i + 1) + " = ?,geology_yxzd" + Convert.ToString(i + 1) + " = ?,geology_hd" + Convert.ToString(i + 1) + " = ?,geology_jbxs" + Convert.ToString(i + 1) + " = ?,geology_jxdczl" + Convert.ToString(i + 1) + " = ?,geology_trlx" + Convert.ToString(i + 1) + " = ? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname2, rd.result[0], rd.result[1], rd.result[2], rd.result[3], rd.result[4], rd.result[5], rd.result[6], rd.result[7], this.textBox5.Text, this.textBox1.Text);
                     }
                     /***********地下水********************/
                     rd.DealString(str411.ReadLine());
                     if (rd.result[0] == "1")
                     {
-                        sqlstr1 = "update " + tabelname1 + " set geology_dxs=" + "'" + rd.result[0] + "'" + "," + "geology_trgsw=" + "'" + rd.result[1] + "'" + "," + "geology_trdsw= " + "'" + rd.result[2] + "'" +
-                                  "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname1);
+                        sqlstr1 = "update " + tabelname1 + " set geology_dxs=?,geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname1, rd.result[0], rd.result[1], rd.result[2], this.textBox5.Text, this.textBox1.Text);
                     }
                     else
                     {
                         string dxs0 = "0";
-                        sqlstr1 = "update " + tabelname1 + " set geology_dxs=" + "'" + dxs0 + "'" + "," + "geology_trgsw=" + "'" + dxs0 + "'" + "," + "geology_trdsw= " + "'" + dxs0 + "'" +
-                                  "where geology_no= " + "'" + this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname1);
+                        sqlstr1 = "update " + tabelname1 + " set geology_dxs=?,geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname1, dxs0, dxs0, dxs0, this.textBox5.Text, this.textBox1.Text);
                     }
                 }
                 catch
@@ -2501,73 +1942,64 @@ namespace Tower_foundation
                     {
                         type = "耐张转角、终端、大跨越型";
                     }
-                    sqlstr1 = "update " + tabelname + " set foundation_tower=" + "'" + type + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_tower=? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, type, Public.text12);
 
-                    sqlstr1 = "update line_tower set tower_classify=" + "'" + type + "'" + "where tower_no= " + "'" + Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
+                    sqlstr1 = "update line_tower set tower_classify=? where tower_no= ? and transmission_no=?";
                     tabelname4 = "line_tower";
-                    updatedat(sqlstr1, tabelname4);
+                    updatedat(sqlstr1, tabelname4, type, Public.text24, this.textBox1.Text);
 
-                    sqlstr1 = "update " + tabelname + " set foundation_lntqddj=" + "'" + rd.result[1] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_lntqddj=? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, rd.result[1], Public.text12);
 
                     if (rd.result[2] == "1")
                     {
                         string zclx = "支立于土中";
-                        sqlstr1 = "update " + tabelname + " set foundation_zclx=" + "'" + zclx + "'" + "where towermessage_no= " + "'" +
-                                                    Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, zclx, Public.text12);
                     }
                     else if (rd.result[2] == "2")
                     {
                         string zclx = "风化岩层上";
-                        sqlstr1 = "update " + tabelname + " set foundation_zclx=" + "'" + zclx + "'" + "where towermessage_no= " + "'" +
-                                                   Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, zclx, Public.text12);
                     }
                     else if (rd.result[2] == "3")
                     {
                         string zclx = "嵌固岩层内";
-                        sqlstr1 = "update " + tabelname + " set foundation_zclx=" + "'" + zclx + "'" + "where towermessage_no= " + "'" +
-                                                   Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, zclx, Public.text12);
                     }
                     if (i == 4)
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_dspxz=" + "'" + rd.result[3] + "'" + "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_dspxz=? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[3], Public.text12);
                     }
                     i = rd.DealString(str411.ReadLine());
                     if (i == 3)
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg=" + "'" + rd.result[0] + "'" + "," + "foundation_zzjzj= " + "'" + rd.result[1] + "'" + "," + "foundation_zzjsl= " + "'" + rd.result[2] + "'" +
-                                  "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zzjsl= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], rd.result[2], Public.text12);
                     }
                     else
                     {
                         string zzjsl = "0";
-                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg=" + "'" + rd.result[0] + "'" + "," + "foundation_zzjzj= " + "'" + rd.result[1] + "'" + "," + "foundation_zzjsl= " + "'" + zzjsl + "'" +
-                                  "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zzjsl= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], zzjsl, Public.text12);
                     }
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname + " set foundation_zgjgg=" + "'" + rd.result[0] + "'" + "," + "foundation_zgjzj= " + "'" + rd.result[1] + "'" +
-                              "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_zgjgg=?,foundation_zgjzj= ? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], Public.text12);
 
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname + " set foundation_cltjjcsl=" + "'" + rd.result[0] + "'" + "," + "foundation_zbhc= " + "'" + rd.result[1] + "'" + "," + "foundation_zdbhcg= " + "'" + rd.result[2] + "'" +
-                              "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_cltjjcsl=?,foundation_zbhc= ?,foundation_zdbhcg= ? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], rd.result[2], Public.text12);
 
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname + " set foundation_dbyxgd=" + "'" + rd.result[0] + "'" + "," + "foundation_xljczxgk= " + "'" + rd.result[2] + "'" +
-                              "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
-                    sqlstr1 = "update " + tabelname1 + " set geology_dmczdzdwy=" + "'" + rd.result[1] + "'" + "where geology_no= " + "'" +
-                                this.textBox4.Text + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                    updatedat(sqlstr1, tabelname1);
+                    sqlstr1 = "update " + tabelname + " set foundation_dbyxgd=?,foundation_xljczxgk= ? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, rd.result[0], rd.result[2], Public.text12);
+                    sqlstr1 = "update " + tabelname1 + " set geology_dmczdzdwy=? where geology_no= ? and transmission_no=?";
+                    updatedat(sqlstr1, tabelname1, rd.result[1], this.textBox5.Text, this.textBox1.Text);
                 }
                 catch
                 {
@@ -2586,23 +2018,20 @@ namespace Tower_foundation
                 {
                     BL.CTBH = 0;
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname + " set foundation_zj=" + "'" + rd.result[0] + "'" + "," + "foundation_zsm= " + "'" + rd.result[1] + "'" + "," + "foundation_jclt= " + "'" + rd.result[2] + "'" +
-                                "where towermessage_no= " + "'" + Public.text12 + "'";
-                    updatedat(sqlstr1, tabelname);
+                    sqlstr1 = "update " + tabelname + " set foundation_zj=?,foundation_zsm= ?,foundation_jclt= ? where towermessage_no= ?";
+                    updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], rd.result[2], Public.text12);
 
                     i = rd.DealString(str411.ReadLine());
                     if (i == 3)
                     {
                         string sfkd = "1";
-                        sqlstr1 = "update " + tabelname + " set foundation_sfkd=" + "'" + sfkd + "'" + "," + "foundation_kdk= " + "'" + rd.result[0] + "'" + "," + "foundation_dbytg= " + "'" + rd.result[1] + "'" + "," + "foundation_jclt= " + "'" + rd.result[2] + "'" +
-                              "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_sfkd=?,foundation_kdk= ?,foundation_dbytg= ?,foundation_jclt= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, sfkd, rd.result[0], rd.result[1], rd.result[2], Public.text12);
                     }
                     else
                     {
-                        sqlstr1 = "update " + tabelname + " set foundation_sfkd=" + "'" + rd.result[0] + "'" + "," + "foundation_kdk= " + "'" + rd.result[1] + "'" + "," + "foundation_dbytg= " + "'" + rd.result[2] + "'" + "," + "foundation_jclt= " + "'" + rd.result[3] + "'" +
-                              "where towermessage_no= " + "'" + Public.text12 + "'";
-                        updatedat(sqlstr1, tabelname);
+                        sqlstr1 = "update " + tabelname + " set foundation_sfkd=?,foundation_kdk= ?,foundation_dbytg= ?,foundation_jclt= ? where towermessage_no= ?";
+                        updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], rd.result[2], rd.result[3], Public.text12);
                     }
                 }
                 catch
@@ -2621,16 +2050,12 @@ namespace Tower_foundation
                 try
                 {
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname4 + " set tower_djlszl=" + "'" + rd.result[0] + "'"
-                       + "where tower_no= " + "'" +
-                       Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                    updatedat(sqlstr1, tabelname4);
+                    sqlstr1 = "update " + tabelname4 + " set tower_djlszl=? where tower_no= ? and transmission_no=?";
+                    updatedat(sqlstr1, tabelname4, rd.result[0], Public.text24, this.textBox1.Text);
 
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname4 + " set tower_djlssl=" + "'" + rd.result[0] + "'" + "," + "tower_djlszj=" + "'" + rd.result[1] + "'" + "," + "tower_dilsjj=" + "'" + rd.result[2] + "'"
-                        + "where tower_no= " + "'" +
-                        Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                    updatedat(sqlstr1, tabelname4);
+                    sqlstr1 = "update " + tabelname4 + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=?";
+                    updatedat(sqlstr1, tabelname4, rd.result[0], rd.result[1], rd.result[2], Public.text24, this.textBox1.Text);
 
                     string djlsxs = "";
                     if (rd.result[3] == "B1")
@@ -2663,10 +2088,8 @@ namespace Tower_foundation
                     }
                     if (djlsxs != "")
                     {
-                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=" + "'" + djlsxs + "'"
-                            + "where tower_no= " + "'" +
-                            Public.text24 + "'" + "and transmission_no=" + "'" + this.textBox1.Text + "'";
-                        updatedat(sqlstr1, tabelname4);
+                        sqlstr1 = "update " + tabelname4 + " set tower_djlsxs=? where tower_no= ? and transmission_no=?";
+                        updatedat(sqlstr1, tabelname4, djlsxs, Public.text24, this.textBox1.Text);
                     }
                 }
                 catch
@@ -2683,10 +2106,8 @@ namespace Tower_foundation
                     return;
                 }
                 rd.DealString(str411.ReadLine());
-                sqlstr1 = "update " + tabelname + " set foundation_zjjd=" + "'" + rd.result[0] + "'" + "," + "foundation_jcgksl=" + "'" + rd.result[1] + "'"
-                            + "where towermessage_no= " + "'" +
-                            Public.text12 + "'";
-                updatedat(sqlstr1, tabelname);
+                sqlstr1 = "update " + tabelname + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+                updatedat(sqlstr1, tabelname, rd.result[0], rd.result[1], Public.text12);
                 BL.GK_zjcN = Convert.ToInt32(rd.result[1]);
 
                 tabelname2 = "foundation_jcgkcc";
@@ -2695,26 +2116,20 @@ namespace Tower_foundation
                     rd.DealString(str411.ReadLine());
                     for (i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sqlstr1 = "update " + tabelname2 + " set foundationg_hcg" + Convert.ToString(i + 1) + "="
-                                                 + "'" + rd.result[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                        updatedat(sqlstr1, tabelname2);
+                        sqlstr1 = "update " + tabelname2 + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sqlstr1, tabelname2, rd.result[i], Public.text12, b);
                     }
                     rd.DealString(str411.ReadLine());
                     for (i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sqlstr1 = "update " + tabelname2 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "="
-                                                 + "'" + rd.result[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                        updatedat(sqlstr1, tabelname2);
+                        sqlstr1 = "update " + tabelname2 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sqlstr1, tabelname2, rd.result[i], Public.text12, b);
                     }
                     rd.DealString(str411.ReadLine());
                     for (i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sqlstr1 = "update " + tabelname2 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "="
-                                                 + "'" + rd.result[i] + "'" + "where towermessage_no= " + "'" +
-                                                 Public.text12 + "'" + " and foundationg_jclx= " + "'" + b + "'";
-                        updatedat(sqlstr1, tabelname2);
+                        sqlstr1 = "update " + tabelname2 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sqlstr1, tabelname2, rd.result[i], Public.text12, b);
                     }
                 }
                 rd.DealString(str411.ReadLine());
@@ -2723,61 +2138,27 @@ namespace Tower_foundation
                 if (rd.result[0] == "OPTI")
                 {
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname3 + " set zjmin_gzz="
-                                                 + "'" + rd.result[0] + "'" + ","
-                                                 + "zjmax_gzz=" + "'" + rd.result[1] + "'" + ","
-                                                 + "zjbc_gzz=" + "'" + rd.result[2] + "'"
-                                                 + "where tower_no= " + "'" +
-                                                 dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                                 "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                                 + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set zjmin_gzz=?,zjmax_gzz=?,zjbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, rd.result[0], rd.result[1], rd.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname3 + " set zmsmin_gzz="
-                                + "'" + rd.result[0] + "'" + ","
-                                + "zmsmax_gzz=" + "'" + rd.result[1] + "'" + ","
-                                + "zmsbc_gzz=" + "'" + rd.result[2] + "'"
-                                + "where tower_no= " + "'" +
-                                dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                                "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                                + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set zmsmin_gzz=?,zmsmax_gzz=?,zmsbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, rd.result[0], rd.result[1], rd.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
                     rd.DealString(str411.ReadLine());
-                    sqlstr1 = "update " + tabelname3 + " set kdmin="
-                            + "'" + rd.result[0] + "'" + ","
-                            + "kdmax=" + "'" + rd.result[1] + "'"
-                            + "where tower_no= " + "'" +
-                            dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                            "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                            + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set kdmin=?,kdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, rd.result[0], rd.result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                 }
                 else
                 {
-                    sqlstr1 = "update " + tabelname3 + " set zjmin_gzz=" + 400 + "," +
-                              "zjmax_gzz=" + 1200 + "," +
-                              "zjbc_gzz=" + 100 + " where tower_no= " + "'" +
-                              dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                              "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                              + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set zjmin_gzz=?,zjmax_gzz=?,zjbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, 400, 1200, 100, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
-                    sqlstr1 = "update " + tabelname3 + " set zmsmin_gzz=" + 4000 + "," +
-                              "zmsmax_gzz=" + 15000 + "," +
-                              "zmsbc_gzz=" + 500 + " where tower_no= " + "'" +
-                              dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                              "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                              + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set zmsmin_gzz=?,zmsmax_gzz=?,zmsbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, 4000, 15000, 500, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
 
-                    sqlstr1 = "update " + tabelname3 + " set kdmin=100" + "," +
-                              "kdmax=400" + " where tower_no= " + "'" +
-                              dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "'" + " and transmission_no=" +
-                              "'" + this.textBox1.Text + "'" + " and foundation_no=" + "'" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'"
-                              + "and geology_no=" + "'" + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'";
-                    updatedat(sqlstr1, tabelname3);
+                    sqlstr1 = "update " + tabelname3 + " set kdmin=100,kdmax=400 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=?";
+                    updatedat(sqlstr1, tabelname3, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), this.textBox1.Text, this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
                 }
                 str411.Close();
                 str411.Dispose();

@@ -103,24 +103,23 @@ namespace Tower_foundation
                         if ((Convert.ToBoolean(((DataGridViewCheckBoxCell)this.dataGridView1.Rows[i].Cells["xuanze"]).Value) == true) && (((DataGridViewTextBoxCell)this.dataGridView1.Rows[i].Cells["foundation_hnt"]).Value.ToString() != "" && ((DataGridViewTextBoxCell)this.dataGridView1.Rows[i].Cells["foundation_gc"]).Value.ToString() != ""))
                         {
                             //如果固定目录存在，则删除该目录，再建新目录
-                            if (System.IO.Directory.Exists(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString()))
+                            if (System.IO.Directory.Exists(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString()))
                             {
-                                // Folder and file names come from CurrentRow, while the quantities
-                                // below come from row i; they match only when the current row is
-                                // the checked one.
-                                System.IO.DirectoryInfo dirs = new System.IO.DirectoryInfo(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
+                                // Folder and file names come from the checked row i, as the
+                                // quantities below do.
+                                System.IO.DirectoryInfo dirs = new System.IO.DirectoryInfo(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString());
                                 dirs.Delete(true);
                             }
-                            if (!System.IO.Directory.Exists(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString()))
+                            if (!System.IO.Directory.Exists(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString()))
                             {
-                                System.IO.Directory.CreateDirectory(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString());
+                                System.IO.Directory.CreateDirectory(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString());
                             }
                             //将文件复制到工程项目目录下
-                            if (System.IO.File.Exists(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "\\" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad"))
+                            if (System.IO.File.Exists(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + "\\" + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad"))
                             {
                                 // The last argument true overwrites a file with the same name in
                                 // the target folder.
-                                System.IO.File.Copy(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "\\" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad", Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad", true);
+                                System.IO.File.Copy(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + "\\" + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad", Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad", true);
                             }
 
                             // The shared submission folder for the whole line is emptied each
@@ -134,9 +133,9 @@ namespace Tower_foundation
                             {
                                 System.IO.Directory.CreateDirectory(Public.text31 + "\\" + this.textBox1.Text + "\\" + "提资数据");
                             }
-                            if (System.IO.File.Exists(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "\\" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad"))
+                            if (System.IO.File.Exists(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + "\\" + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad"))
                             {
-                                System.IO.File.Copy(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "\\" + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad", Public.text31 + "\\" + this.textBox1.Text + "\\" + "提资数据" + "\\L_" + b + this.dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + this.dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + ".ycad", true);
+                                System.IO.File.Copy(Public.text31 + "\\" + this.textBox1.Text + "\\" + this.dataGridView1.Rows[i].Cells["tower_no1"].Value.ToString() + "\\" + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + "\\L_" + b + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad", Public.text31 + "\\" + this.textBox1.Text + "\\" + "提资数据" + "\\L_" + b + this.dataGridView1.Rows[i].Cells["geology_no"].Value.ToString() + this.dataGridView1.Rows[i].Cells["foundation_no"].Value.ToString() + ".ycad", true);
                             }
                             //显示浇制量
                             for (int j = 0; j < this.DataGridView3.Rows.Count; j++)
@@ -327,10 +326,12 @@ namespace Tower_foundation
         /// Runs an SQL statement through a data adapter Fill; it suits statements that need no
         /// parameters, since the text is passed unchanged.
         /// </summary>
-        private void updatedat(string sql, string a)
+        private void updatedat(string sql, string a, params object[] values)
         {
             OleDbConnection con1 = new OleDbConnection(Public.str);
             OleDbDataAdapter da1 = new OleDbDataAdapter(sql, con1);
+            // The values are bound to the statement's ? markers, in order.
+            foreach (object value in values) da1.SelectCommand.Parameters.AddWithValue("?", value);
             DataSet ds1 = new DataSet();
             con1.Open();
             da1.Fill(ds1, a);

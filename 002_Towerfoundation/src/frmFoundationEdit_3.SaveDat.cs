@@ -66,135 +66,135 @@ namespace Tower_foundation
                     if (BL.jctypedat == "101")
                     {
                         BL.TYPENAME = "台阶式基础";
-                        sql = "update foundation_tjsjc set foundation_type='" + jlx.ToString() + "' ,foundation_jslx ='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_tjsjc set foundation_type=? ,foundation_jslx =? where towermessage_no= ?";
                         tablename = "foundation_tjsjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "102")
                     {
                         BL.TYPENAME = "板式直柱基础";
-                        sql = "update foundation_bszzjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bszzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_bszzjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "112")
                     {
                         BL.TYPENAME = "板式直柱斜坡底板基础";
-                        sql = "update foundation_bszzxpdbjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bszzxpdbjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_bszzxpdbjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "103")
                     {
                         BL.TYPENAME = "板式斜柱基础";
-                        sql = "update foundation_bsxzjc set foundation_type='" + jlx.ToString() + "' ,foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bsxzjc set foundation_type=? ,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_bsxzjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "104")
                     {
                         BL.TYPENAME = "台阶式基础";
-                        sql = "update foundation_tjsjc set foundation_type='" + jlx.ToString() + "' ,foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_tjsjc set foundation_type=? ,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_tjsjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "105")
                     {
                         BL.TYPENAME = "板式斜柱地栓式基础";
-                        sql = "update foundation_bsxzdssjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bsxzdssjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_bsxzdssjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "106")
                     {
                         BL.TYPENAME = "板式斜柱基础";
-                        sql = "update foundation_bsxzjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bsxzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_bsxzjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "107")
                     {
                         BL.TYPENAME = "板式直柱下沉式基础";
-                        sql = "update foundation_bszzxcsjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bszzxcsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_bszzxcsjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "108")
                     {
                         BL.TYPENAME = "板式斜柱下沉式基础";
-                        sql = "update foundation_bsxzxcsjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bsxzxcsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_bsxzxcsjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "109")
                     {
                         BL.TYPENAME = "台阶式基础";
-                        sql = "update foundation_ysdmzlsjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_ysdmzlsjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_ysdmzlsjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "201")
                     {
                         BL.TYPENAME = "全掏挖基础";
-                        sql = "update foundation_qtwjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_qtwjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_qtwjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "202")
                     {
                         BL.TYPENAME = "半掏挖直柱基础";
-                        sql = "update foundation_btwzzjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_btwzzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_btwzzjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "203")
                     {
                         BL.TYPENAME = "半掏挖斜柱基础";
-                        sql = "update foundation_btwxzjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_btwxzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_btwxzjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "204")
                     {
                         BL.TYPENAME = "全掏挖基础";
-                        sql = "update foundation_qtwjc_gbsst set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_qtwjc_gbsst set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "foundation_qtwjc_gbsst";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "301")
                     {
                         BL.TYPENAME = "岩石嵌固基础";
-                        sql = "update  foundation_ysqgjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update  foundation_ysqgjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = " foundation_ysqgjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "304")
                     {
                         BL.TYPENAME = "掏挖型岩石嵌固基础";
-                        sql = "update  foundation_twxysqgjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update  foundation_twxysqgjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = " foundation_twxysqgjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "305")
                     {
                         BL.TYPENAME = "承台式岩石直锚基础";
-                        sql = "update  foundation_ctsyszmjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update  foundation_ctsyszmjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = " foundation_ctsyszmjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "302")
                     {
                         BL.TYPENAME = "岩石嵌固高柱基础";
-                        sql = "update  foundation_ysqggzjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update  foundation_ysqggzjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = " foundation_ysqggzjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "303")
                     {
                         BL.TYPENAME = "岩石直锚基础";
-                        sql = "update   foundation_yszmjc set foundation_type='" + jlx.ToString() + "'" + ",foundation_jslx='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update   foundation_yszmjc set foundation_type=?,foundation_jslx=? where towermessage_no= ?";
                         tablename = "  foundation_yszmjc";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jlx.ToString(), jslx.ToString(), Public.text12);
                     }
                     else
                     {
@@ -216,14 +216,14 @@ namespace Tower_foundation
                 {
                     s = p_FSTreadfileStreamReader.ReadLine();
                     st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                    sql = "update line_tower_xx set tower_nmax='" + st[0] + "',tower_nx='" + st[1] + "',tower_ny='" + st[2] + "'" + "where tower_no= '" + Public.text24 + "'and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
+                    sql = "update line_tower_xx set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                     tablename1 = "line_tower_xx";
-                    updatedat(sql, tablename1);
+                    updatedat(sql, tablename1, st[0], st[1], st[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                     st[0] = Convert.ToString(Math.Abs(Convert.ToDouble(st[0])));
-                    sql = "update line_tower_xx set tower_tmax='" + st[0] + "',tower_tx='" + st[1] + "',tower_ty='" + st[2] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
+                    sql = "update line_tower_xx set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                     tablename1 = "line_tower_xx";
-                    updatedat(sql, tablename1);
+                    updatedat(sql, tablename1, st[0], st[1], st[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                 }
                 catch
                 {
@@ -359,52 +359,52 @@ namespace Tower_foundation
                             }
                             else if (BL.trlx_xy == "5")
                             {
-                                qzjb = "红粘土（含水比≤0.8）";
+                                qzjb = "大面积压实填土（粉土）";
                             }
                             else if (BL.trlx_xy == "6")
                             {
-                                qzjb = "大面积压实填土（粉土）";
+                                qzjb = "大面积压实填土（砂石）";
                             }
                             else if (BL.trlx_xy == "7")
                             {
-                                qzjb = "大面积压实填土（砂石）";
+                                qzjb = "粉土（粘粒含量≥10%）";
                             }
                             else if (BL.trlx_xy == "8")
                             {
-                                qzjb = "粉土（粘粒含量≥10%）";
+                                qzjb = "粉土（粘粒含量<10%）";
                             }
                             else if (BL.trlx_xy == "9")
                             {
-                                qzjb = "粉土（粘粒含量<10%）";
+                                qzjb = "e或Il<0.85的粘性土";
                             }
                             else if (BL.trlx_xy == "10")
                             {
-                                qzjb = "e或Il<0.85的粘性土";
+                                qzjb = "粉砂、细砂";
                             }
                             else if (BL.trlx_xy == "11")
                             {
-                                qzjb = "粉砂、细砂";
+                                qzjb = "中砂、粗砂、砂砾和碎石土";
                             }
                         }
                         tablename2 = "line_geological_xx";
-                        sql = "update " + tablename2 + " set geology_trlx='" + qzcr + "'" + ",geology_trlb='" + qzjb + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_trlx=?,geology_trlb=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, qzcr, qzjb, this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         if (st.Length == 3)
                         {
-                            sql = "update " + tablename2 + " set geology_trlx='" + qzcr + "'" + ",geology_trlb='" + qzjb + "'" + ",geology_trkbtthdmxtcs='" + st[2] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename2);
+                            sql = "update " + tablename2 + " set geology_trlx=?,geology_trlb=?,geology_trkbtthdmxtcs=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                            updatedat(sql, tablename2, qzcr, qzjb, st[2], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "岩石直锚基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {
                         //岩石基础
                         tablename2 = "line_geological_xx";
-                        sql = "update " + tablename2 + " set geology_gjysjhxtsjnjqd='" + st[0] + "'" + ",geology_ysysjhxtsjnjqd='" + st[1] + "'" + ",geology_ysdajxjqqd='" + st[2] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + "and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_gjysjhxtsjnjqd=?,geology_ysysjhxtsjnjqd=?,geology_ysdajxjqqd=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st[0], st[1], st[2], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         if (BL.jctypedat == "304" || BL.jctypedat == "305")
                         {
-                            sql = "update " + tablename2 + " set geology_gjysjhxtsjnjqd='" + st[0] + "'" + ",geology_ysysjhxtsjnjqd='" + st[1] + "'" + ",geology_ysdajxjqqd='" + st[2] + "'" + ",geology_ysczl='" + st[3] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename2);
+                            sql = "update " + tablename2 + " set geology_gjysjhxtsjnjqd=?,geology_ysysjhxtsjnjqd=?,geology_ysdajxjqqd=?,geology_ysczl=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                            updatedat(sql, tablename2, st[0], st[1], st[2], st[3], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                     }
                     if (BL.TYPENAME != "岩石嵌固基础" && BL.TYPENAME != "岩石嵌固高柱基础" && BL.TYPENAME != "岩石直锚基础" && BL.TYPENAME != "掏挖型岩石嵌固基础" && BL.TYPENAME != "承台式岩石直锚基础")
@@ -412,21 +412,21 @@ namespace Tower_foundation
                         //保存数据
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         tablename2 = "line_geological_xx";
-                        sql = "update " + tablename2 + " set geology_trczltzz='" + st[0] + "'" + ",geology_trcs='" + st[1] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_trczltzz=?,geology_trcs=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st[0], st[1], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         BL.TU_N_tjjc = Convert.ToInt32(st[1]);
                         tablename3 = "geological_trcs_line_xx";
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (int i = 0; i < BL.TU_N_tjjc; i++)
                         {
-                            sql = "update " + tablename3 + " set geology_tchd" + Convert.ToString(i + 1) + "='" + st[i] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename3);
+                            sql = "update " + tablename3 + " set geology_tchd" + Convert.ToString(i + 1) + "=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                            updatedat(sql, tablename3, st[i], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (int i = 0; i < BL.TU_N_tjjc; i++)
                         {
-                            sql = "update " + tablename3 + " set geology_trrz" + Convert.ToString(i + 1) + "='" + st[i] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename3);
+                            sql = "update " + tablename3 + " set geology_trrz" + Convert.ToString(i + 1) + "=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                            updatedat(sql, tablename3, st[i], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础")
@@ -440,28 +440,28 @@ namespace Tower_foundation
                             BL.xwc = "0";
                         }
                         tablename2 = "line_geological_xx";
-                        sql = "update " + tablename2 + " set geology_dxs='" + st[1] + "'" + ",geology_rwxwc='" + st[2] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_dxs=?,geology_rwxwc=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st[1], st[2], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                         {
                             tablename2 = "line_geological_xx";
-                            sql = "update " + tablename2 + " set geology_trnjl='" + st[0] + "'" + ",geology_trnmzj='" + st[1] + "'" + ",geology_trdjxs='" + st[2] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename2);
+                            sql = "update " + tablename2 + " set geology_trnjl=?,geology_trnmzj=?,geology_trdjxs=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                            updatedat(sql, tablename2, st[0], st[1], st[2], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         if (BL.TYPENAME != "全掏挖基础" && BL.TYPENAME != "半掏挖直柱基础" && BL.TYPENAME != "半掏挖斜柱基础")
                         {
                             //岩土工程勘察报告中地下水对混凝土的腐蚀性评价表
                             tablename2 = "line_geological_xx";
-                            sql = "update " + tablename2 + " set geology_trfzd='" + st[0] + "'" + ",geology_trgsw='" + st[1] + "'" + ",geology_trdsw='" + st[2] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename2);
+                            sql = "update " + tablename2 + " set geology_trfzd=?,geology_trgsw=?,geology_trdsw=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                            updatedat(sql, tablename2, st[0], st[1], st[2], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         if (BL.TYPENAME != "全掏挖基础" && BL.TYPENAME != "半掏挖直柱基础" && BL.TYPENAME != "半掏挖斜柱基础")
                         {
-                            sql = "update " + tablename2 + " set geology_trxwcsd='" + st[0] + "'" + ",geology_trylkzj='" + st[1] + "'" + ",geology_trxwcjbrxczl='" + st[2] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename2);
+                            sql = "update " + tablename2 + " set geology_trxwcsd=?,geology_trylkzj=?,geology_trxwcjbrxczl=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                            updatedat(sql, tablename2, st[0], st[1], st[2], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                     }
                 }
@@ -492,11 +492,11 @@ namespace Tower_foundation
                     {
                         jgxs = "耐张转角、终端、大跨越型";
                     }
-                    sql = "update " + tablename + " set foundation_tower='" + jgxs.ToString() + "'" + ",foundation_lntqddj='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
-                    sql = "update line_tower_xx set tower_classify='" + jgxs + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
+                    sql = "update " + tablename + " set foundation_tower=?,foundation_lntqddj=? where towermessage_no= ?";
+                    updatedat(sql, tablename, jgxs.ToString(), st[1], Public.text12);
+                    sql = "update line_tower_xx set tower_classify=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                     tablename1 = "line_tower_xx";
-                    updatedat(sql, tablename1);
+                    updatedat(sql, tablename1, jgxs, Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     //某些基础要加载小柱类型数据
                     if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
@@ -525,8 +525,8 @@ namespace Tower_foundation
                                 jglxfs = "正方形";
                             }
                         }
-                        sql = "update " + tablename + " set foundation_ltxz='" + jglxfs + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_ltxz=? where towermessage_no= ?";
+                        updatedat(sql, tablename, jglxfs, Public.text12);
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {
@@ -545,65 +545,65 @@ namespace Tower_foundation
                             {
                                 fhcd = "强风化";
                             }
-                            sql = "update " + tablename + " set foundation_ysfhcd='" + fhcd + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_ysfhcd=? where towermessage_no= ?";
+                            updatedat(sql, tablename, fhcd, Public.text12);
                         }
                         else
                         {
                             BL.ltxz = st[2];
-                            sql = "update " + tablename + " set foundation_ltxz='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_ltxz=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[2], Public.text12);
                         }
                     }
                     if (BL.TYPENAME != "岩石嵌固基础" && BL.TYPENAME != "岩石嵌固高柱基础" && BL.TYPENAME != "岩石直锚基础" && BL.TYPENAME != "掏挖型岩石嵌固基础" && BL.TYPENAME != "承台式岩石直锚基础")
                     {
                         //主柱主角钢规格
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_zzzjgg='" + st[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzzjgg=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], Public.text12);
                         if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
-                            sql = "update " + tablename + " set foundation_tjzjgg='" + st[1] + "'" + ",foundation_dbzjgg='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_tjzjgg=?,foundation_dbzjgg=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[1], st[2], Public.text12);
                         }
                         //主柱主角钢直径
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_zzzjzj='" + st[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzzjzj=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], Public.text12);
                         if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
-                            sql = "update " + tablename + " set foundation_tjzjzj='" + st[1] + "'" + ",foundation_dbzjzj='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_tjzjzj=?,foundation_dbzjzj=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[1], st[2], Public.text12);
                         }
                     }
                     if (BL.TYPENAME == "岩石嵌固高柱基础" || BL.jctypedat == "304")
                     {
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_zzzjgg='" + st[0] + "'" + ",foundation_zzzjzj='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzzjgg=?,foundation_zzzjzj=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], Public.text12);
                     }
                     else if (BL.jctypedat == "305")
                     {
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_zzzjgg='" + st[0] + "'" + ",foundation_tjzjgg='" + st[1] + "'" + ",foundation_dbzjgg='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzzjgg=?,foundation_tjzjgg=?,foundation_dbzjgg=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], st[2], Public.text12);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_zzzjzj='" + st[0] + "'" + ",foundation_tjzjzj='" + st[1] + "'" + ",foundation_dbzjzj='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzzjzj=?,foundation_tjzjzj=?,foundation_dbzjzj=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], st[2], Public.text12);
                     }
                     if (BL.TYPENAME == "岩石直锚基础")
                     {
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_mkzj='" + st[1] + "'" + ",foundation_mksd='" + st[2] + "'" + ",foundation_mjjkdjl='" + st[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_mkzj=?,foundation_mksd=?,foundation_mjjkdjl=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[1], st[2], st[3], Public.text12);
                     }
                     st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                    sql = "update " + tablename + " set foundation_cltjjcsl='" + st[0] + "'" + ",foundation_blc='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    sql = "update " + tablename + " set foundation_cltjjcsl=?,foundation_blc=? where towermessage_no= ?";
+                    updatedat(sql, tablename, st[0], st[1], Public.text12);
                     if (BL.jctypedat == "305")
                     {
-                        sql = "update " + tablename + " set foundation_zzbhc='" + st[1] + "'" + ",foundation_ctbhc='" + st[2] + "'" + ",foundation_mjbhc='" + st[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzbhc=?,foundation_ctbhc=?,foundation_mjbhc=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[1], st[2], st[3], Public.text12);
                     }
                     st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                 }
@@ -622,37 +622,37 @@ namespace Tower_foundation
                     st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                     if (BL.TYPENAME != "岩石嵌固基础" && BL.TYPENAME != "岩石嵌固高柱基础" && BL.TYPENAME != "岩石直锚基础" && BL.TYPENAME != "掏挖型岩石嵌固基础" && BL.TYPENAME != "承台式岩石直锚基础")
                     {
-                        sql = "update " + tablename + " set foundation_zzkd='" + st[0] + "'" + ",foundation_zzgd='" + st[1] + "'" + ",foundation_zzlt='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], st[2], Public.text12);
                         if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
                         {
                             BL.TJ_N = Convert.ToInt32(st[3]);
-                            sql = "update " + tablename + " set foundation_tjsl='" + st[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_tjsl=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[3], Public.text12);
                         }
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {
                         if (BL.jctypedat == "304")
                         {
-                            sql = "update " + tablename + " set foundation_zzkd='" + st[0] + "'" + ",foundation_zzgd='" + st[1] + "'" + ",foundation_zzlt='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[1], st[2], Public.text12);
                         }
                         else if (BL.jctypedat == "305")
                         {
-                            sql = "update " + tablename + " set foundation_zzkd='" + st[0] + "'" + ",foundation_zzgd='" + st[1] + "'" + ",foundation_zzlt='" + st[2] + "'" + ",foundation_zzpy='" + st[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_zzkd=?,foundation_zzgd=?,foundation_zzlt=?,foundation_zzpy=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[1], st[2], st[3], Public.text12);
                         }
                         else
                         {
-                            sql = "update " + tablename + " set foundation_jdzj='" + st[0] + "'" + ",foundation_jdzj1='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_jdzj=?,foundation_jdzj1=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[1], Public.text12);
                         }
                     }
                     else if (BL.TYPENAME == "岩石直锚基础")
                     {
-                        sql = "update " + tablename + " set foundation_ffhckd='" + st[0] + "'" + ",foundation_ffhchd='" + st[1] + "'" + ",foundation_ffhcsg='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_ffhckd=?,foundation_ffhchd=?,foundation_ffhcsg=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], st[2], Public.text12);
                     }
                     st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                     if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式斜柱地栓式基础")
@@ -660,37 +660,37 @@ namespace Tower_foundation
                         tablename6 = "foundation_tjcc";
                         for (int i = 0; i < BL.TJ_N; i++)
                         {
-                            sql = "update " + tablename6 + " set foundation_tjkd" + Convert.ToString(i + 1) + "='" + st[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundation_jclx= '" + b + "'";
-                            updatedat(sql, tablename6);
+                            sql = "update " + tablename6 + " set foundation_tjkd" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundation_jclx= ?";
+                            updatedat(sql, tablename6, st[i], Public.text12, b);
                         }
                     }
                     else if (BL.TYPENAME == "板式直柱斜坡底板基础")
                     {
-                        sql = "update " + tablename + " set foundation_dbsk='" + st[0] + "'" + ",foundation_dbxk='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_dbsk=?,foundation_dbxk=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], Public.text12);
                     }
                     else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
-                        sql = "update " + tablename + " set foundation_dbsyzzj='" + st[0] + "'" + ",foundation_dbsyzgd='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_dbsyzzj=?,foundation_dbsyzgd=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], Public.text12);
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
                     {
                         if (BL.jctypedat == "305")
                         {
-                            sql = "update " + tablename + " set foundation_mksl='" + st[0] + "'" + ",foundation_mkzj='" + st[1] + "'" + ",foundation_mkjj='" + st[2] + "'" + ",foundation_mksd='" + st[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_mksl=?,foundation_mkzj=?,foundation_mkjj=?,foundation_mksd=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[1], st[2], st[3], Public.text12);
                         }
                         else if (BL.jctypedat == "304")
                         {
                             BL.ltxz = st[1];
-                            sql = "update " + tablename + " set foundation_rdts='" + st[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_rdts=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], Public.text12);
                         }
                         else
                         {
-                            sql = "update " + tablename + " set foundation_jclt='" + st[0] + "'" + ",foundation_jcsm='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_jclt=?,foundation_jcsm=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[1], Public.text12);
                         }
                     }
                     if (BL.TYPENAME != "岩石嵌固基础" && BL.TYPENAME != "岩石嵌固高柱基础" && BL.TYPENAME != "岩石直锚基础" && BL.TYPENAME != "承台式岩石直锚基础" && BL.TYPENAME != "掏挖型岩石嵌固基础")
@@ -700,14 +700,14 @@ namespace Tower_foundation
                         {
                             for (int i = 0; i < BL.TJ_N; i++)
                             {
-                                sql = "update " + tablename6 + " set foundation_tjgd" + Convert.ToString(i + 1) + "='" + st[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundation_jclx= '" + b + "'";
-                                updatedat(sql, tablename6);
+                                sql = "update " + tablename6 + " set foundation_tjgd" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundation_jclx= ?";
+                                updatedat(sql, tablename6, st[i], Public.text12, b);
                             }
                         }
                         else if (BL.TYPENAME == "板式直柱斜坡底板基础")
                         {
-                            sql = "update " + tablename + " set foundation_dbpg='" + st[0] + "'" + ",foundation_dbdg='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_dbpg=?,foundation_dbdg=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[1], Public.text12);
                         }
                         else if (BL.TYPENAME == "全掏挖基础")
                         {
@@ -715,13 +715,13 @@ namespace Tower_foundation
                             if (st.Length == 1)
                             {
                                 st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sql = "update " + tablename + " set foundation_kdgd='" + st[0] + "'" + ",foundation_dbyzgd='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                                updatedat(sql, tablename);
+                                sql = "update " + tablename + " set foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sql, tablename, st[0], st[1], Public.text12);
                             }
                             else
                             {
-                                sql = "update " + tablename + " set foundation_kdkd='" + st[0] + "'" + ",foundation_kdgd='" + st[1] + "'" + ",foundation_dbyzgd='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                                updatedat(sql, tablename);
+                                sql = "update " + tablename + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sql, tablename, st[0], st[1], st[2], Public.text12);
                             }
                         }
                         else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
@@ -730,13 +730,13 @@ namespace Tower_foundation
                             if (st.Length == 1)
                             {
                                 st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sql = "update " + tablename + " set foundation_kdgd='" + st[0] + "'" + ",foundation_dbyzgd='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                                updatedat(sql, tablename);
+                                sql = "update " + tablename + " set foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sql, tablename, st[0], st[1], Public.text12);
                             }
                             else
                             {
-                                sql = "update " + tablename + " set foundation_kdkd='" + st[0] + "'" + ",foundation_kdgd='" + st[1] + "'" + ",foundation_dbyzgd='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                                updatedat(sql, tablename);
+                                sql = "update " + tablename + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                                updatedat(sql, tablename, st[0], st[1], st[2], Public.text12);
                             }
                         }
                         if (BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
@@ -785,8 +785,8 @@ namespace Tower_foundation
                             {
                                 zzqxfxyspfx = "相反";
                             }
-                            sql = "update " + tablename + " set foundation_jcttwz='" + jcttwz.ToString() + "'" + ",foundation_spfxyxlfx='" + spfxyxlfx.ToString() + "'" + ",foundation_zzqxfxyspfx='" + zzqxfxyspfx.ToString() + "'" + ",foundation_jcszspdjsqj='" + st[3] + "'" + ",foundation_jcdbybzjl='" + st[4] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_jcttwz=?,foundation_spfxyxlfx=?,foundation_zzqxfxyspfx=?,foundation_jcszspdjsqj=?,foundation_jcdbybzjl=? where towermessage_no= ?";
+                            updatedat(sql, tablename, jcttwz.ToString(), spfxyxlfx.ToString(), zzqxfxyspfx.ToString(), st[3], st[4], Public.text12);
                         }
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "掏挖型岩石嵌固基础" || BL.TYPENAME == "承台式岩石直锚基础")
@@ -797,13 +797,13 @@ namespace Tower_foundation
                         }
                         if (BL.jctypedat == "304")
                         {
-                            sql = "update " + tablename + " set foundation_kdkd='" + st[0] + "'" + ",foundation_kdgd='" + st[1] + "'" + ",foundation_dbyzgd='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_kdkd=?,foundation_kdgd=?,foundation_dbyzgd=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[1], st[2], Public.text12);
                         }
                         else if (BL.jctypedat == "305")
                         {
-                            sql = "update " + tablename + " set foundation_ctkd='" + st[0] + "'" + ",foundation_ctgd='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_ctkd=?,foundation_ctgd=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[2], Public.text12);
                         }
                     }
                 }
@@ -821,17 +821,17 @@ namespace Tower_foundation
                     {
                         s = p_FSTreadfileStreamReader.ReadLine();
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_jggz='" + st[0] + "'" + ",foundation_msdj='" + st[1] + "'" + ",foundation_mszj='" + st[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_jggz=?,foundation_msdj=?,foundation_mszj=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], st[3], Public.text12);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_jgzk='" + st[0] + "'" + ",foundation_jgzh='" + st[1] + "'" + ",foundation_jgzx='" + st[2] + "'" + ",foundation_jgmj='" + st[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_jgzk=?,foundation_jgzh=?,foundation_jgzx=?,foundation_jgmj=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], st[2], st[3], Public.text12);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_zj='" + st[0] + "'" + ",foundation_sl='" + st[1] + "'" + ",foundation_pl='" + st[2] + "'" + ",foundation_jgsc='" + st[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zj=?,foundation_sl=?,foundation_pl=?,foundation_jgsc=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], st[2], st[3], Public.text12);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename + " set foundation_ttzmpd='" + st[0] + "'" + ",foundation_ttcmpd='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_ttzmpd=?,foundation_ttcmpd=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st[0], st[1], Public.text12);
                         s = p_FSTreadfileStreamReader.ReadLine();
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         BL.DUIDA = st[0];
@@ -844,8 +844,8 @@ namespace Tower_foundation
                         {
                             a = "搭接";
                         }
-                        sql = "update " + tablename + " set foundation_ljfs='" + a + "'" + ",foundation_ttzczx='" + st[1] + "'" + ",foundation_ttzchd='" + st[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_ljfs=?,foundation_ttzczx=?,foundation_ttzchd=? where towermessage_no= ?";
+                        updatedat(sql, tablename, a, st[1], st[2], Public.text12);
                     }
                     catch
                     {
@@ -861,18 +861,18 @@ namespace Tower_foundation
                     try
                     {
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename1 + " set tower_djlszl='" + st[0] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlszl=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, st[0], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         if (st.Length == 2)
                         {
-                            sql = "update " + tablename1 + " set tower_djlssl='" + st[0] + "'" + ",tower_djlszj='" + st[1] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename1);
+                            sql = "update " + tablename1 + " set tower_djlssl=?,tower_djlszj=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                            updatedat(sql, tablename1, st[0], st[1], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                         else if (st.Length == 3)
                         {
-                            sql = "update " + tablename1 + " set tower_djlssl='" + st[0] + "'" + ",tower_djlszj='" + st[1] + "'" + ",tower_dilsjj='" + st[2] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename1);
+                            sql = "update " + tablename1 + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                            updatedat(sql, tablename1, st[0], st[1], st[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                         else if (st.Length == 4)
                         {
@@ -906,15 +906,15 @@ namespace Tower_foundation
                             {
                                 dsxs = "双头螺帽型";
                             }
-                            sql = "update " + tablename1 + " set tower_djlssl='" + st[0] + "'" + ",tower_djlszj='" + st[1] + "'" + ",tower_dilsjj='" + st[2] + "'" + ",tower_djlsxs='" + dsxs + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename1);
+                            sql = "update " + tablename1 + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=?,tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                            updatedat(sql, tablename1, st[0], st[1], st[2], dsxs, Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                         }
                         if (BL.TYPENAME == "板式斜柱地栓式基础")
                         {
                             //地脚螺栓预留孔深与内拉盘尺寸
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename + " set foundation_ttzmpd='" + st[0] + "'" + ",foundation_ttcmpd='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_ttzmpd=?,foundation_ttcmpd=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st[0], st[1], Public.text12);
                         }
                     }
                     catch
@@ -929,8 +929,8 @@ namespace Tower_foundation
                 st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                 try
                 {
-                    sql = "update " + tablename + " set foundation_zjjd='" + st[0] + "'" + ",foundation_jcgksl='" + st[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    sql = "update " + tablename + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+                    updatedat(sql, tablename, st[0], st[1], Public.text12);
                     BL.GK_ttjcN = Convert.ToInt32(st[1]);
                     tablename4 = "foundation_jcgkcc";
                     if (BL.GK_ttjcN > 0)
@@ -938,20 +938,20 @@ namespace Tower_foundation
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (int i = 0; i < BL.GK_ttjcN; i++)
                         {
-                            sql = "update " + tablename4 + " set foundationg_hcg" + Convert.ToString(i + 1) + "='" + st[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                            updatedat(sql, tablename4);
+                            sql = "update " + tablename4 + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                            updatedat(sql, tablename4, st[i], Public.text12, b);
                         }
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (int i = 0; i < BL.GK_ttjcN; i++)
                         {
-                            sql = "update " + tablename4 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "='" + st[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                            updatedat(sql, tablename4);
+                            sql = "update " + tablename4 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                            updatedat(sql, tablename4, st[i], Public.text12, b);
                         }
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
                         for (int i = 0; i < BL.GK_ttjcN; i++)
                         {
-                            sql = "update " + tablename4 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "='" + st[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                            updatedat(sql, tablename4);
+                            sql = "update " + tablename4 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                            updatedat(sql, tablename4, st[i], Public.text12, b);
                         }
                     }
                 }
@@ -969,36 +969,36 @@ namespace Tower_foundation
                     if (BL.TYPENAME == "全掏挖基础")
                     {
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twytgdmin='" + st[0] + "'" + ",twytgdmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twytgdmin=?,twytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         s = p_FSTreadfileStreamReader.ReadLine();
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twzzkdmin='" + st[0] + "'" + ",twzzkdmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twzzkdmin=?,twzzkdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twjcsmmin='" + st[0] + "'" + ",twjcsmmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twjcsmmin=?,twjcsmmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twjdzkjmin='" + st[0] + "'" + ",twjdzkjmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twjdzkjmin=?,twjdzkjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                     }
                     else if (BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                     {
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twyzgdmin='" + st[0] + "'" + ",twyzgdmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twyzgdmin=?,twyzgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twytgdmin='" + st[0] + "'" + ",twytgdmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twytgdmin=?,twytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twzzkdmin='" + st[0] + "'" + ",twzzkdmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twzzkdmin=?,twzzkdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twjcsmmin='" + st[0] + "'" + ",twjcsmmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twjcsmmin=?,twjcsmmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                        sql = "update " + tablename5 + " set twjdzkjmin='" + st[0] + "'" + ",twjdzkjmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set twjdzkjmin=?,twjdzkjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                     }
                     else if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
                     {
@@ -1012,36 +1012,36 @@ namespace Tower_foundation
                             if (BL.TYPENAME == "台阶式基础")
                             {
                                 st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sql = "update " + tablename5 + " set ttjc_dkwtjmsmin='" + st[0] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                                updatedat(sql, tablename5);
+                                sql = "update " + tablename5 + " set ttjc_dkwtjmsmin=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                                updatedat(sql, tablename5, st[0], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             }
                             else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
                             {
                                 st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sql = "update " + tablename5 + " set ttjc_dkwxtjmsmin='" + st[0] + "'" + ",ttjc_dkwxtjmsmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + " 'and no_mark='" + Public.text46 + "'";
-                                updatedat(sql, tablename5);
+                                sql = "update " + tablename5 + " set ttjc_dkwxtjmsmin=?,ttjc_dkwxtjmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                                updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString() + " ", Public.text46);
                             }
                             if (BL.TYPENAME == "台阶式基础")
                             {
                                 st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sql = "update " + tablename5 + " set ttjc_dkwzxctjgdmin='" + st[0] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                                updatedat(sql, tablename5);
+                                sql = "update " + tablename5 + " set ttjc_dkwzxctjgdmin=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                                updatedat(sql, tablename5, st[0], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             }
                             else if (BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础" || BL.TYPENAME == "板式直柱斜坡底板基础")
                             {
                                 st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                                sql = "update " + tablename5 + " set ttjc_dkwdbgdmin='" + st[0] + "'" + ",ttjc_dkwdbgdmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                                updatedat(sql, tablename5);
+                                sql = "update " + tablename5 + " set ttjc_dkwdbgdmin=?,ttjc_dkwdbgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                                updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             }
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set ttjc_dkwzkmin='" + st[0] + "'" + ",ttjc_dkwzkmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set ttjc_dkwzkmin=?,ttjc_dkwzkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set ttjc_dkwdbkmin='" + st[0] + "'" + ",ttjc_dkwdbkmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set ttjc_dkwdbkmin=?,ttjc_dkwdbkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set ttjc_dkwmsmin='" + st[0] + "'" + ",ttjc_dkwmsmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set ttjc_dkwmsmin=?,ttjc_dkwmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         }
                     }
                     else if (BL.TYPENAME == "岩石嵌固基础" || BL.TYPENAME == "岩石嵌固高柱基础" || BL.TYPENAME == "承台式岩石直锚基础" || BL.TYPENAME == "掏挖型岩石嵌固基础")
@@ -1051,35 +1051,35 @@ namespace Tower_foundation
                             //岩石嵌固高柱基础
                             //临近掏挖基础
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set qtwytgdmin='" + st[0] + "'" + ",qtwytgdmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set qtwytgdmin=?,qtwytgdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set qtwzkmin='" + st[0] + "'" + ",qtwzkmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set qtwzkmin=?,qtwzkmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set qtwmsmin='" + st[0] + "'" + ",qtwmsmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set qtwmsmin=?,qtwmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         }
                         else if (BL.jctypedat == "305")
                         {
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set mksdmin='" + st[0] + "'" + ",mksdmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + " 'and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set mksdmin=?,mksdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString() + " ", Public.text46);
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set 305ctgmin='" + st[0] + "'" + ",305ctgmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set 305ctgmin=?,305ctgmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         }
                         else
                         {
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set ysjcjdzjmin='" + st[0] + "'" + ",ysjcjdzjmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set ysjcjdzjmin=?,ysjcjdzjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set ysjcjdizjmin='" + st[0] + "'" + ",ysjcjdizjmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set ysjcjdizjmin=?,ysjcjdizjmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                             st = System.Text.RegularExpressions.Regex.Replace(p_FSTreadfileStreamReader.ReadLine().Trim(), @"\s+", ",").Split(',');
-                            sql = "update " + tablename5 + " set ysjcmsmin='" + st[0] + "'" + ",ysjcmsmax='" + st[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "'and no_mark='" + Public.text46 + "'";
-                            updatedat(sql, tablename5);
+                            sql = "update " + tablename5 + " set ysjcmsmin=?,ysjcmsmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                            updatedat(sql, tablename5, st[0], st[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         }
                     }
                     //下牌距离优化范围
@@ -1120,9 +1120,9 @@ namespace Tower_foundation
                     {
                         //单桩基础
                         BL.TYPENAME = "单桩基础";
-                        sql = "update foundation_dz set foundation_jslx ='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_dz set foundation_jslx =? where towermessage_no= ?";
                         tablename = "foundation_dz";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "402")
                     {
@@ -1132,24 +1132,24 @@ namespace Tower_foundation
                     {
                         //低承台桩基础
                         BL.TYPENAME = "低承台桩基础";
-                        sql = "update foundation_dctz set foundation_jslx ='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
                         tablename = "foundation_dctz";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "404")
                     {
                         //高承台桩基础
                         BL.TYPENAME = "高承台桩基础";
-                        sql = "update foundation_dctz set foundation_jslx ='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
                         tablename = "foundation_dctz";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "405")
                     {
                         BL.TYPENAME = "板桩复合直柱基础";
-                        sql = "update foundation_bzfhzz set foundation_jslx ='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_bzfhzz set foundation_jslx =? where towermessage_no= ?";
                         tablename = "foundation_bzfhzz";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "406")
                     {
@@ -1175,21 +1175,21 @@ namespace Tower_foundation
                     {
                         jgxs = "耐张转角、终端、大跨越型";
                     }
-                    sql = "update " + tablename + " set foundation_tower='" + jgxs.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
-                    sql = "update line_tower_xx set tower_classify='" + jgxs + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
+                    sql = "update " + tablename + " set foundation_tower=? where towermessage_no= ?";
+                    updatedat(sql, tablename, jgxs.ToString(), Public.text12);
+                    sql = "update line_tower_xx set tower_classify=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                     tablename1 = "line_tower_xx";
-                    updatedat(sql, tablename1);
+                    updatedat(sql, tablename1, jgxs, Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     if (c == 3)
                     {
-                        sql = "update " + tablename + " set foundation_cltjjcsl='" + st1.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_cltjjcsl=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[2], Public.text12);
                     }
                     else
                     {
                         string cltjjc = "4";
-                        sql = "update " + tablename + " set foundation_cltjjcsl='" + cltjjc + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_cltjjcsl=? where towermessage_no= ?";
+                        updatedat(sql, tablename, cltjjc, Public.text12);
                     }
                 }
                 catch
@@ -1213,8 +1213,8 @@ namespace Tower_foundation
                     BL.Num_Load = int.Parse(st1.result[2]);
                     if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
-                        sql = "update " + tablename + " set foundation_zs='" + st1.result[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zs=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], Public.text12);
                     }
                     if (BL.TYPENAME == "单桩基础" || BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
@@ -1222,15 +1222,15 @@ namespace Tower_foundation
                         s = p_FSTreadfileStreamReader.ReadLine();
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                         string tempN = st1.result[1];
-                        sql = "update line_tower_xx set tower_nmax='" + st1.result[1] + "',tower_nx='" + st1.result[0] + "',tower_ny='" + st1.result[2] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
+                        sql = "update line_tower_xx set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                         tablename1 = "line_tower";
-                        updatedat(sql, tablename1);
+                        updatedat(sql, tablename1, st1.result[1], st1.result[0], st1.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                         // 拉剪
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                         st1.result[1] = Convert.ToString(Math.Abs(Convert.ToInt32(st1.result[1])));
-                        sql = "update line_tower_xx set tower_tmax='" + st1.result[1] + "',tower_tx='" + st1.result[0] + "',tower_ty='" + st1.result[2] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
+                        sql = "update line_tower_xx set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                         tablename1 = "line_tower";
-                        updatedat(sql, tablename1);
+                        updatedat(sql, tablename1, st1.result[1], st1.result[0], st1.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                         //砼保加载
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                         string tempPNmax = st1.result[1];
@@ -1239,20 +1239,20 @@ namespace Tower_foundation
                         if (Math.Abs(Convert.ToDouble(tempN) / Convert.ToDouble(tempPNmax) - 1.3) < 0.01)
                         {
                             string xs = "1.30";
-                            sql = "update " + tablename + " set foundation_hsxs='" + xs + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sql, tablename, xs, Public.text12);
                         }
                         else if (Math.Abs(Convert.ToDouble(tempN) / Convert.ToDouble(tempPNmax) - 1.35) < 0.01)
                         {
                             string xs = "1.35";
-                            sql = "update " + tablename + " set foundation_hsxs='" + xs + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sql, tablename, xs, Public.text12);
                         }
                         else if (Math.Abs(Convert.ToDouble(tempN) / Convert.ToDouble(tempPNmax) - 1.4) < 0.01)
                         {
                             string xs = "1.40";
-                            sql = "update " + tablename + " set foundation_hsxs='" + xs + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_hsxs=? where towermessage_no= ?";
+                            updatedat(sql, tablename, xs, Public.text12);
                         }
                     }
                 }
@@ -1275,39 +1275,39 @@ namespace Tower_foundation
                     if (st1.result[0] == "1")
                     {
                         string zclx = "支立于土中";
-                        sql = "update " + tablename + " set foundation_zclx='" + zclx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sql, tablename, zclx.ToString(), Public.text12);
                     }
                     else if (st1.result[0] == "2")
                     {
                         string zclx = "风化岩层上";
-                        sql = "update " + tablename + " set foundation_zclx='" + zclx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sql, tablename, zclx.ToString(), Public.text12);
                     }
                     else if (st1.result[0] == "3")
                     {
                         string zclx = "嵌固岩层内";
-                        sql = "update " + tablename + " set foundation_zclx='" + zclx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sql, tablename, zclx.ToString(), Public.text12);
                     }
                     {
                         tablename2 = "line_geological_xx";
-                        sql = "update " + tablename2 + " set geology_zjctrcs='" + st1.result[1] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_zjctrcs=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st1.result[1], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     BL.TU_N_zjc = Convert.ToInt32(st1.result[1]);
                     tablename3 = "geological_zjc_line_xx";
                     for (int i = 0; i < BL.TU_N_zjc; i++)
                     {
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename3 + " set geology_mz" + Convert.ToString(i + 1) + "='" + st1.result[0] + "'" + ",geology_jxczl" + Convert.ToString(i + 1) + " = '" + st1.result[1] + "'" + ",geology_nmzj" + Convert.ToString(i + 1) + " = '" + st1.result[2] + "'" + ",geology_yxzd" + Convert.ToString(i + 1) + " = '" + st1.result[3] + "'" + ",geology_hd" + Convert.ToString(i + 1) + " = '" + st1.result[4] + "'" + ",geology_jbxs" + Convert.ToString(i + 1) + " = '" + st1.result[5] + "'" + ",geology_jxdczl" + Convert.ToString(i + 1) + " = '" + st1.result[6] + "'" + ",geology_trlx" + Convert.ToString(i + 1) + " = '" + st1.result[7] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename3);
+                        sql = "update " + tablename3 + " set geology_mz" + Convert.ToString(i + 1) + "=?,geology_jxczl" + Convert.ToString(i + 1) + " = ?,geology_nmzj" + Convert.ToString(i + 1) + " = ?,geology_yxzd" + Convert.ToString(i + 1) + " = ?,geology_hd" + Convert.ToString(i + 1) + " = ?,geology_jbxs" + Convert.ToString(i + 1) + " = ?,geology_jxdczl" + Convert.ToString(i + 1) + " = ?,geology_trlx" + Convert.ToString(i + 1) + " = ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename3, st1.result[0], st1.result[1], st1.result[2], st1.result[3], st1.result[4], st1.result[5], st1.result[6], st1.result[7], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename + " set foundation_tyhntjcm='" + st1.result[0] + "'" + ",foundation_jssbj= '" + st1.result[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_tyhntjcm=?,foundation_jssbj= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], st1.result[1], Public.text12);
                     }
                 }
                 catch
@@ -1329,16 +1329,16 @@ namespace Tower_foundation
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     if (BL.TYPENAME == "单桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "框架桩基础")
                     {
-                        sql = "update " + tablename2 + " set geology_hsgd='" + st1.result[0] + "'" + ",geology_zdcssd= '" + st1.result[1] + "'" + ",geology_zjw= '" + st1.result[2] + "'" + ",geology_dxs= '" + st1.result[3] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_hsgd=?,geology_zdcssd= ?,geology_zjw= ?,geology_dxs= ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st1.result[0], st1.result[1], st1.result[2], st1.result[3], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     BL.zjw = st1.result[2];
                     BL.dxs = st1.result[3];
                     if (BL.zjw == "1" && BL.TYPENAME != "低承台桩基础")
                     {
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename2 + " set geology_slsvx='" + st1.result[0] + "'" + ",geology_slsvz= '" + st1.result[1] + "'" + ",geology_zjwzlwx= '" + st1.result[2] + "'" + ",geology_zjwzlwz= '" + st1.result[3] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_slsvx=?,geology_slsvz= ?,geology_zjwzlwx= ?,geology_zjwzlwz= ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st1.result[0], st1.result[1], st1.result[2], st1.result[3], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                         string nzjdlxs = st1.result[0];
                         if (nzjdlxs != "0" && BL.TYPENAME != "低承台桩基础")
@@ -1346,8 +1346,8 @@ namespace Tower_foundation
                             if (nzjdlxs == "1")
                             {
                                 //嵌在基岩里的承载力特征值
-                                sql = "update " + tablename2 + " set geology_cszjdzs='" + st1.result[0] + "'" + ",geology_cszjdzh= '" + st1.result[1] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                                updatedat(sql, tablename2);
+                                sql = "update " + tablename2 + " set geology_cszjdzs=?,geology_cszjdzh= ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                                updatedat(sql, tablename2, st1.result[0], st1.result[1], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                             }
                             else
                             {
@@ -1363,8 +1363,8 @@ namespace Tower_foundation
                                         s = s + st1.result[i] + ',';
                                     }
                                 }
-                                sql = "update " + tablename2 + " set geology_cszjdzs='" + st1.result[0] + "'" + ",geology_cszjdzh= '" + s.ToString() + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + "and tower_no_mark='" + Public.text46 + "'";
-                                updatedat(sql, tablename2);
+                                sql = "update " + tablename2 + " set geology_cszjdzs=?,geology_cszjdzh= ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                                updatedat(sql, tablename2, st1.result[0], s.ToString(), this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                             }
                         }
                     }
@@ -1372,8 +1372,8 @@ namespace Tower_foundation
                     {
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                         tablename2 = "line_geological_xx";
-                        sql = "update " + tablename2 + " set geology_trgsw='" + st1.result[0] + "'" + ",geology_trdsw= '" + st1.result[1] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st1.result[0], st1.result[1], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                 }
                 catch
@@ -1393,49 +1393,49 @@ namespace Tower_foundation
                         return;
                     }
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename + " set foundation_lntqddj='" + st1.result[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    sql = "update " + tablename + " set foundation_lntqddj=? where towermessage_no= ?";
+                    updatedat(sql, tablename, st1.result[0], Public.text12);
                     c = st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     if (BL.TYPENAME == "单桩基础")
                     {
-                        sql = "update " + tablename + " set foundation_zzjgg='" + st1.result[0] + "'" + ",foundation_zzjzj= '" + st1.result[2] + "'" + ",foundation_zgjgg= '" + st1.result[3] + "'" + ",foundation_zgjzj= '" + st1.result[5] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zgjgg= ?,foundation_zgjzj= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], st1.result[2], st1.result[3], st1.result[5], Public.text12);
                         if (c == 7)
                         {
-                            sql = "update " + tablename + " set foundation_zzjsl='" + st1.result[6] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st1.result[6], Public.text12);
                         }
                         else
                         {
                             string zg = "0";
-                            sql = "update " + tablename + " set foundation_zzjsl='" + zg + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sql, tablename, zg, Public.text12);
                         }
                     }
                     else
                     {
-                        sql = "update " + tablename + " set foundation_zzjgg='" + st1.result[0] + "'" + ",foundation_zzjzj= '" + st1.result[2] + "'" + ",foundation_zgjgg= '" + st1.result[3] + "'" + ",foundation_zgjzj= '" + st1.result[5] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zgjgg= ?,foundation_zgjzj= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], st1.result[2], st1.result[3], st1.result[5], Public.text12);
                         if (c == 7)
                         {
-                            sql = "update " + tablename + " set foundation_zzjsl='" + st1.result[6] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st1.result[6], Public.text12);
                         }
                         else
                         {
                             string zg = "0";
-                            sql = "update " + tablename + " set foundation_zzjsl='" + zg + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_zzjsl=? where towermessage_no= ?";
+                            updatedat(sql, tablename, zg, Public.text12);
                         }
                     }
                     if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename + " set foundation_zzjgg1='" + st1.result[0] + "',foundation_zzjzj1= '" + st1.result[2] + "',foundation_zgjgg1= '" + st1.result[3] + "',foundation_zgjzj1= '" + st1.result[5] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzjgg1=?,foundation_zzjzj1= ?,foundation_zgjgg1= ?,foundation_zgjzj1= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], st1.result[2], st1.result[3], st1.result[5], Public.text12);
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename + " set foundation_ctzjgg='" + st1.result[0] + "',foundation_ctzjzj= '" + st1.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_ctzjgg=?,foundation_ctzjzj= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], st1.result[2], Public.text12);
                     }
                     else if (BL.TYPENAME == "框架桩基础")
                     {
@@ -1462,28 +1462,28 @@ namespace Tower_foundation
                     BL.CTBH = 0;
                     //保存数据
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename + " set foundation_zj='" + st1.result[0] + "'" + ",foundation_zsm= '" + st1.result[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    sql = "update " + tablename + " set foundation_zj=?,foundation_zsm= ? where towermessage_no= ?";
+                    updatedat(sql, tablename, st1.result[0], st1.result[1], Public.text12);
                     c = st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     if (!(BL.TYPENAME == "框架桩基础"))
                     {
                         if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                         {
-                            sql = "update " + tablename + " set foundation_zzxj='" + st1.result[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_zzxj=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st1.result[0], Public.text12);
                         }
                         else
                         {
-                            sql = "update " + tablename + " set foundation_xljczxgk='" + st1.result[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_xljczxgk=? where towermessage_no= ?";
+                            updatedat(sql, tablename, st1.result[0], Public.text12);
                         }
 
                     }
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     if (!(BL.TYPENAME == "框架桩基础"))
                     {
-                        sql = "update " + tablename + " set foundation_jclt='" + st1.result[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_jclt=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], Public.text12);
                     }
                     if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                     {
@@ -1493,25 +1493,25 @@ namespace Tower_foundation
                             s = p_FSTreadfileStreamReader.ReadLine();
                         }
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename + " set foundation_ctkd='" + st1.result[0] + "'" + ",foundation_ctgd= '" + st1.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_ctkd=?,foundation_ctgd= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], st1.result[2], Public.text12);
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename + " set foundation_lzkd='" + st1.result[0] + "'" + ",foundation_lzgd= '" + st1.result[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_lzkd=?,foundation_lzgd= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st1.result[0], st1.result[1], Public.text12);
                     }
                     else if (BL.TYPENAME == "框架桩基础")
                     {
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     }
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename + " set foundation_zbhc='" + st1.result[0] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    sql = "update " + tablename + " set foundation_zbhc=? where towermessage_no= ?";
+                    updatedat(sql, tablename, st1.result[0], Public.text12);
                     if (!(BL.TYPENAME == "框架桩基础"))
                     {
                         if (BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础" || BL.TYPENAME == "板桩复合直柱基础")
                         {
-                            sql = "update " + tablename + " set foundation_zbhc='" + st1.result[0] + "'" + ",foundation_lzbhc= '" + st1.result[1] + "'" + ",foundation_ctbhc= '" + st1.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                            updatedat(sql, tablename);
+                            sql = "update " + tablename + " set foundation_zbhc=?,foundation_lzbhc= ?,foundation_ctbhc= ? where towermessage_no= ?";
+                            updatedat(sql, tablename, st1.result[0], st1.result[1], st1.result[2], Public.text12);
                         }
                     }
                 }
@@ -1532,50 +1532,50 @@ namespace Tower_foundation
                 try
                 {
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename1 + " set tower_djlszl='" + st1.result[0] + "'" + ",tower_djlssl='" + st1.result[2] + "'" + ",tower_djlszj='" + st1.result[3] + "'" + ",tower_dilsjj='" + st1.result[4] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename1);
+                    sql = "update " + tablename1 + " set tower_djlszl=?,tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                    updatedat(sql, tablename1, st1.result[0], st1.result[2], st1.result[3], st1.result[4], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     if (st1.result[0] == "B1")
                     {
                         string dsxs = "L型";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st1.result[0] == "B2")
                     {
                         string dsxs = "J型(普通)";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st1.result[0] == "B21")
                     {
                         string dsxs = "J型(加长)";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st1.result[0] == "B3")
                     {
                         string dsxs = "棘爪型(普通)";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st1.result[0] == "B31")
                     {
                         string dsxs = "棘爪型(加长)";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st1.result[0] == "B4")
                     {
                         string dsxs = "T型";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st1.result[0] == "B5")
                     {
                         string dsxs = "双头螺帽型";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                 }
                 catch
@@ -1594,8 +1594,8 @@ namespace Tower_foundation
                 }
                 //保存数据
                 st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                sql = "update " + tablename + " set foundation_zjjd='" + st1.result[0] + "'" + ",foundation_jcgksl='" + st1.result[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                updatedat(sql, tablename);
+                sql = "update " + tablename + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+                updatedat(sql, tablename, st1.result[0], st1.result[1], Public.text12);
                 BL.GK_zjcN = Convert.ToInt32(st1.result[1]);
                 tablename4 = "foundation_jcgkcc";
                 if (BL.GK_zjcN > 0)
@@ -1603,20 +1603,20 @@ namespace Tower_foundation
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + tablename4 + " set foundationg_hcg" + Convert.ToString(i + 1) + "='" + st1.result[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                        updatedat(sql, tablename4);
+                        sql = "update " + tablename4 + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sql, tablename4, st1.result[i], Public.text12, b);
                     }
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + tablename4 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "='" + st1.result[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                        updatedat(sql, tablename4);
+                        sql = "update " + tablename4 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sql, tablename4, st1.result[i], Public.text12, b);
                     }
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + tablename4 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "='" + st1.result[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                        updatedat(sql, tablename4);
+                        sql = "update " + tablename4 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sql, tablename4, st1.result[i], Public.text12, b);
                     }
                 }
                 //保存优化方案范围
@@ -1626,18 +1626,18 @@ namespace Tower_foundation
                 {
                     //桩长
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename5 + " set zjmin_gzz='" + st1.result[0] + "'" + ",zjmax_gzz='" + st1.result[1] + "'" + ",zjbc_gzz='" + st1.result[2] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
+                    sql = "update " + tablename5 + " set zjmin_gzz=?,zjmax_gzz=?,zjbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, st1.result[0], st1.result[1], st1.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                     //桩埋深
                     st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename5 + " set zmsmin_gzz='" + st1.result[0] + "'" + ",zmsmax_gzz='" + st1.result[1] + "'" + ",zmsbc_gzz='" + st1.result[2] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
+                    sql = "update " + tablename5 + " set zmsmin_gzz=?,zmsmax_gzz=?,zmsbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, st1.result[0], st1.result[1], st1.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                     if (BL.jctypedat == "403" || BL.jctypedat == "404" || BL.jctypedat == "405")
                     {
                         //承台高度
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename5 + " set ctgmin_gzz='" + st1.result[0] + "'" + ",ctgmax_gzz='" + st1.result[1] + "'" + ",ctgbc_gzz='" + st1.result[2] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set ctgmin_gzz=?,ctgmax_gzz=?,ctgbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, st1.result[0], st1.result[1], st1.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                         //桩顶主筋配置中的钢筋连接长度
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                         //桩顶主筋配置中的搭接长
@@ -1646,14 +1646,14 @@ namespace Tower_foundation
                 }
                 else
                 {
-                    sql = "update " + tablename5 + " set zjmin_gzz=400,zjmax_gzz=1200,zjbc_gzz=100 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
-                    sql = "update " + tablename5 + " set zmsmin_gzz=4000,zmsmax_gzz=15000,zmsbc_gzz=500 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
+                    sql = "update " + tablename5 + " set zjmin_gzz=400,zjmax_gzz=1200,zjbc_gzz=100 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
+                    sql = "update " + tablename5 + " set zmsmin_gzz=4000,zmsmax_gzz=15000,zmsbc_gzz=500 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                     if (BL.TYPENAME == "板桩复合直柱基础" || BL.TYPENAME == "板桩复合斜柱基础" || BL.TYPENAME == "低承台桩基础" || BL.TYPENAME == "高承台桩基础")
                     {
-                        sql = "update " + tablename5 + " set ctgmin_gzz=300,ctgmax_gzz=800,ctgbc_gzz=100 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename5);
+                        sql = "update " + tablename5 + " set ctgmin_gzz=300,ctgmax_gzz=800,ctgbc_gzz=100 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                        updatedat(sql, tablename5, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                     }
                 }
                 p_FSTreadfileStreamReader.Close();
@@ -1691,9 +1691,9 @@ namespace Tower_foundation
                     {
                         //人工挖孔桩基础
                         BL.TYPENAME = "人工挖孔桩基础";
-                        sql = "update foundation_rgwkz set foundation_jslx ='" + jslx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
+                        sql = "update foundation_rgwkz set foundation_jslx =? where towermessage_no= ?";
                         tablename = "foundation_rgwkz";
-                        updatedat(sql, tablename);
+                        updatedat(sql, tablename, jslx.ToString(), Public.text12);
                     }
                     else
                     {
@@ -1720,15 +1720,15 @@ namespace Tower_foundation
                     //单桩基础
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     string tempN = st2.result[1];
-                    sql = "update line_tower_xx set tower_nmax='" + st2.result[1] + "',tower_nx='" + st2.result[0] + "',tower_ny='" + st2.result[2] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
+                    sql = "update line_tower_xx set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                     tablename1 = "line_tower_xx";
-                    updatedat(sql, tablename1);
+                    updatedat(sql, tablename1, st2.result[1], st2.result[0], st2.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     // 拉剪
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     st2.result[1] = Convert.ToString(Math.Abs(Convert.ToInt32(st2.result[1])));
-                    sql = "update line_tower_xx set tower_tmax='" + st2.result[1] + "',tower_tx='" + st2.result[0] + "',tower_ty='" + st2.result[2] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
+                    sql = "update line_tower_xx set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                     tablename1 = "line_tower_xx";
-                    updatedat(sql, tablename1);
+                    updatedat(sql, tablename1, st2.result[1], st2.result[0], st2.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     //砼保加载
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     string tempPNmax = st2.result[1];
@@ -1737,20 +1737,20 @@ namespace Tower_foundation
                     if (Math.Abs(Convert.ToDouble(tempN) / Convert.ToDouble(tempPNmax) - 1.3) < 0.01)
                     {
                         string xs = "1.30";
-                        sql = "update " + tablename + " set foundation_hsxs='" + xs + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sql, tablename, xs, Public.text12);
                     }
                     else if (Math.Abs(Convert.ToDouble(tempN) / Convert.ToDouble(tempPNmax) - 1.35) < 0.01)
                     {
                         string xs = "1.35";
-                        sql = "update " + tablename + " set foundation_hsxs='" + xs + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sql, tablename, xs, Public.text12);
                     }
                     else if (Math.Abs(Convert.ToDouble(tempN) / Convert.ToDouble(tempPNmax) - 1.4) < 0.01)
                     {
                         string xs = "1.40";
-                        sql = "update " + tablename + " set foundation_hsxs='" + xs + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_hsxs=? where towermessage_no= ?";
+                        updatedat(sql, tablename, xs, Public.text12);
                     }
                 }
                 catch
@@ -1771,28 +1771,28 @@ namespace Tower_foundation
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     {
                         tablename2 = "line_geological_xx";
-                        sql = "update " + tablename2 + " set geology_zjctrcs='" + st2.result[0] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx='" + Public.text45.ToString() + "' and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_zjctrcs=? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st2.result[0], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     BL.TU_N_zjc = Convert.ToInt32(st2.result[0]);
                     tablename3 = "geological_zjc_line_xx";
                     for (int i = 0; i < BL.TU_N_zjc; i++)
                     {
                         st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        sql = "update " + tablename3 + " set geology_mz" + Convert.ToString(i + 1) + "='" + st2.result[0] + "'" + ",geology_jxczl" + Convert.ToString(i + 1) + " = '" + st2.result[1] + "'" + ",geology_nmzj" + Convert.ToString(i + 1) + " = '" + st2.result[2] + "'" + ",geology_yxzd" + Convert.ToString(i + 1) + " = '" + st2.result[3] + "'" + ",geology_hd" + Convert.ToString(i + 1) + " = '" + st2.result[4] + "'" + ",geology_jbxs" + Convert.ToString(i + 1) + " = '" + st2.result[5] + "'" + ",geology_jxdczl" + Convert.ToString(i + 1) + " = '" + st2.result[6] + "'" + ",geology_trlx" + Convert.ToString(i + 1) + " = '" + st2.result[7] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename3);
+                        sql = "update " + tablename3 + " set geology_mz" + Convert.ToString(i + 1) + "=?,geology_jxczl" + Convert.ToString(i + 1) + " = ?,geology_nmzj" + Convert.ToString(i + 1) + " = ?,geology_yxzd" + Convert.ToString(i + 1) + " = ?,geology_hd" + Convert.ToString(i + 1) + " = ?,geology_jbxs" + Convert.ToString(i + 1) + " = ?,geology_jxdczl" + Convert.ToString(i + 1) + " = ?,geology_trlx" + Convert.ToString(i + 1) + " = ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename3, st2.result[0], st2.result[1], st2.result[2], st2.result[3], st2.result[4], st2.result[5], st2.result[6], st2.result[7], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     if (st2.result[0] == "1")
                     {
-                        sql = "update " + tablename2 + " set geology_dxs='" + st2.result[0] + "'" + ",geology_trgsw='" + st2.result[1] + "'" + ",geology_trdsw= '" + st2.result[2] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_dxs=?,geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, st2.result[0], st2.result[1], st2.result[2], this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else
                     {
                         string dxs = "0";
-                        sql = "update " + tablename2 + " set geology_dxs='" + dxs + "'" + ",geology_trgsw='" + dxs + "'" + ",geology_trdsw= '" + dxs + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'" + "and tower_no_xx=" + Public.text45.ToString() + " and tower_no_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename2);
+                        sql = "update " + tablename2 + " set geology_dxs=?,geology_trgsw=?,geology_trdsw= ? where geology_no= ? and transmission_no=? and tower_no_xx=? and tower_no_mark=?";
+                        updatedat(sql, tablename2, dxs, dxs, dxs, this.textBox5.Text, this.textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                 }
                 catch
@@ -1825,59 +1825,59 @@ namespace Tower_foundation
                     {
                         jgxs = "耐张转角、终端、大跨越型";
                     }
-                    sql = "update " + tablename + " set foundation_tower='" + jgxs.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
-                    sql = "update line_tower set tower_classify='" + jgxs + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'";
+                    sql = "update " + tablename + " set foundation_tower=? where towermessage_no= ?";
+                    updatedat(sql, tablename, jgxs.ToString(), Public.text12);
+                    sql = "update line_tower set tower_classify=? where tower_no= ? and transmission_no=?";
                     tablename1 = "line_tower";
-                    updatedat(sql, tablename1);
-                    sql = "update " + tablename + " set foundation_lntqddj='" + st2.result[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    updatedat(sql, tablename1, jgxs, Public.text24, textBox1.Text);
+                    sql = "update " + tablename + " set foundation_lntqddj=? where towermessage_no= ?";
+                    updatedat(sql, tablename, st2.result[1], Public.text12);
                     if (st2.result[2] == "1")
                     {
                         string zclx = "支立于土中";
-                        sql = "update " + tablename + " set foundation_zclx='" + zclx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sql, tablename, zclx.ToString(), Public.text12);
                     }
                     else if (st2.result[2] == "2")
                     {
                         string zclx = "风化岩层上";
-                        sql = "update " + tablename + " set foundation_zclx='" + zclx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sql, tablename, zclx.ToString(), Public.text12);
                     }
                     else if (st2.result[2] == "3")
                     {
                         string zclx = "嵌固岩层内";
-                        sql = "update " + tablename + " set foundation_zclx='" + zclx.ToString() + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zclx=? where towermessage_no= ?";
+                        updatedat(sql, tablename, zclx.ToString(), Public.text12);
                     }
                     if (c == 4)
                     {
-                        sql = "update " + tablename + " set foundation_dspxz='" + st2.result[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_dspxz=? where towermessage_no= ?";
+                        updatedat(sql, tablename, st2.result[3], Public.text12);
                     }
                     c = st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     if (c == 3)
                     {
-                        sql = "update " + tablename + " set foundation_zzjgg='" + st2.result[0] + "'" + ",foundation_zzjzj= '" + st2.result[1] + "'" + ",foundation_zzjsl= '" + st2.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zzjsl= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st2.result[0], st2.result[1], st2.result[2], Public.text12);
                     }
                     else
                     {
                         string zg = "0";
-                        sql = "update " + tablename + " set foundation_zzjgg='" + st2.result[0] + "'" + ",foundation_zzjzj= '" + st2.result[1] + "'" + ",foundation_zzjsl= '" + zg + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_zzjgg=?,foundation_zzjzj= ?,foundation_zzjsl= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st2.result[0], st2.result[1], zg, Public.text12);
                     }
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename + " set foundation_zgjgg='" + st2.result[0] + "'" + ",foundation_zgjzj= '" + st2.result[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    sql = "update " + tablename + " set foundation_zgjgg=?,foundation_zgjzj= ? where towermessage_no= ?";
+                    updatedat(sql, tablename, st2.result[0], st2.result[1], Public.text12);
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename + " set foundation_cltjjcsl='" + st2.result[0] + "'" + ",foundation_zbhc= '" + st2.result[1] + "'" + ",foundation_zdbhcg= '" + st2.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    sql = "update " + tablename + " set foundation_cltjjcsl=?,foundation_zbhc= ?,foundation_zdbhcg= ? where towermessage_no= ?";
+                    updatedat(sql, tablename, st2.result[0], st2.result[1], st2.result[2], Public.text12);
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename + " set foundation_dbyxgd='" + st2.result[0] + "'" + ",foundation_xljczxgk= '" + st2.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
-                    sql = "update " + tablename2 + " set geology_dmczdzdwy='" + st2.result[1] + "'" + "where geology_no= '" + this.textBox4.Text + "'" + "and transmission_no='" + this.textBox1.Text + "'";
-                    updatedat(sql, tablename2);
+                    sql = "update " + tablename + " set foundation_dbyxgd=?,foundation_xljczxgk= ? where towermessage_no= ?";
+                    updatedat(sql, tablename, st2.result[0], st2.result[2], Public.text12);
+                    sql = "update " + tablename2 + " set geology_dmczdzdwy=? where geology_no= ? and transmission_no=?";
+                    updatedat(sql, tablename2, st2.result[1], this.textBox5.Text, this.textBox1.Text);
                 }
                 catch
                 {
@@ -1898,19 +1898,19 @@ namespace Tower_foundation
                     BL.CTBH = 0;
                     //保存数据
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename + " set foundation_zj='" + st2.result[0] + "'" + ",foundation_zsm= '" + st2.result[1] + "'" + ",foundation_jclt= '" + st2.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                    updatedat(sql, tablename);
+                    sql = "update " + tablename + " set foundation_zj=?,foundation_zsm= ?,foundation_jclt= ? where towermessage_no= ?";
+                    updatedat(sql, tablename, st2.result[0], st2.result[1], st2.result[2], Public.text12);
                     c = st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     if (c == 3)
                     {
                         string SFKD = "1";
-                        sql = "update " + tablename + " set foundation_sfkd='" + SFKD + "'" + ",foundation_kdk= '" + st2.result[0] + "'" + ",foundation_dbytg= '" + st2.result[1] + "'" + ",foundation_jclt= '" + st2.result[2] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_sfkd=?,foundation_kdk= ?,foundation_dbytg= ?,foundation_jclt= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, SFKD, st2.result[0], st2.result[1], st2.result[2], Public.text12);
                     }
                     else
                     {
-                        sql = "update " + tablename + " set foundation_sfkd='" + st2.result[0] + "'" + ",foundation_kdk= '" + st2.result[1] + "'" + ",foundation_dbytg= '" + st2.result[2] + "'" + ",foundation_jclt= '" + st2.result[3] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                        updatedat(sql, tablename);
+                        sql = "update " + tablename + " set foundation_sfkd=?,foundation_kdk= ?,foundation_dbytg= ?,foundation_jclt= ? where towermessage_no= ?";
+                        updatedat(sql, tablename, st2.result[0], st2.result[1], st2.result[2], st2.result[3], Public.text12);
                     }
                 }
                 catch
@@ -1930,52 +1930,52 @@ namespace Tower_foundation
                 try
                 {
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename1 + " set tower_djlszl='" + st2.result[0] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename1);
+                    sql = "update " + tablename1 + " set tower_djlszl=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                    updatedat(sql, tablename1, st2.result[0], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename1 + " set tower_djlssl='" + st2.result[0] + "'" + ",tower_djlszj='" + st2.result[1] + "'" + ",tower_dilsjj='" + st2.result[2] + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename1);
+                    sql = "update " + tablename1 + " set tower_djlssl=?,tower_djlszj=?,tower_dilsjj=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                    updatedat(sql, tablename1, st2.result[0], st2.result[1], st2.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     if (st2.result[3] == "B1")
                     {
                         string dsxs = "L型";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st2.result[3] == "B2")
                     {
                         string dsxs = "J型(普通)";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st2.result[3] == "B21")
                     {
                         string dsxs = "J型(加长)";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st2.result[3] == "B3")
                     {
                         string dsxs = "棘爪型(普通)";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st2.result[3] == "B31")
                     {
                         string dsxs = "棘爪型(加长)";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st2.result[3] == "B4")
                     {
                         string dsxs = "T型";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                     else if (st2.result[3] == "B5")
                     {
                         string dsxs = "双头螺帽型";
-                        sql = "update " + tablename1 + " set tower_djlsxs='" + dsxs.ToString() + "'" + "where tower_no= '" + Public.text24 + "'" + "and transmission_no='" + textBox1.Text + "'" + "and tower_xx=" + Public.text45.ToString() + " and tower_mark='" + Public.text46 + "'";
-                        updatedat(sql, tablename1);
+                        sql = "update " + tablename1 + " set tower_djlsxs=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                        updatedat(sql, tablename1, dsxs.ToString(), Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     }
                 }
                 catch
@@ -1994,8 +1994,8 @@ namespace Tower_foundation
                 }
                 //保存数据
                 st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                sql = "update " + tablename + " set foundation_zjjd='" + st2.result[0] + "'" + ",foundation_jcgksl='" + st2.result[1] + "'" + "where towermessage_no= '" + Public.text12 + "'";
-                updatedat(sql, tablename);
+                sql = "update " + tablename + " set foundation_zjjd=?,foundation_jcgksl=? where towermessage_no= ?";
+                updatedat(sql, tablename, st2.result[0], st2.result[1], Public.text12);
                 BL.GK_zjcN = Convert.ToInt32(st2.result[1]);
                 tablename4 = "foundation_jcgkcc";
                 if (BL.GK_zjcN > 0)
@@ -2003,20 +2003,20 @@ namespace Tower_foundation
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + tablename4 + " set foundationg_hcg" + Convert.ToString(i + 1) + "='" + st2.result[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                        updatedat(sql, tablename4);
+                        sql = "update " + tablename4 + " set foundationg_hcg" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sql, tablename4, st2.result[i], Public.text12, b);
                     }
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + tablename4 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "='" + st2.result[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                        updatedat(sql, tablename4);
+                        sql = "update " + tablename4 + " set foundationg_zmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sql, tablename4, st2.result[i], Public.text12, b);
                     }
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
                     for (int i = 0; i < BL.GK_zjcN; i++)
                     {
-                        sql = "update " + tablename4 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "='" + st2.result[i] + "'" + "where towermessage_no= '" + Public.text12 + "' and foundationg_jclx= '" + b + "'";
-                        updatedat(sql, tablename4);
+                        sql = "update " + tablename4 + " set foundationg_cmgk" + Convert.ToString(i + 1) + "=? where towermessage_no= ? and foundationg_jclx= ?";
+                        updatedat(sql, tablename4, st2.result[i], Public.text12, b);
                     }
                 }
                 //保存优化方案范围
@@ -2026,24 +2026,24 @@ namespace Tower_foundation
                 {
                     //桩长
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename5 + " set zjmin_gzz='" + st2.result[0] + "'" + ",zjmax_gzz='" + st2.result[1] + "'" + ",zjbc_gzz='" + st2.result[2] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
+                    sql = "update " + tablename5 + " set zjmin_gzz=?,zjmax_gzz=?,zjbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, st2.result[0], st2.result[1], st2.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                     //桩埋深
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename5 + " set zmsmin_gzz='" + st2.result[0] + "'" + ",zmsmax_gzz='" + st2.result[1] + "'" + ",zmsbc_gzz='" + st2.result[2] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "'and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
+                    sql = "update " + tablename5 + " set zmsmin_gzz=?,zmsmax_gzz=?,zmsbc_gzz=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, st2.result[0], st2.result[1], st2.result[2], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    sql = "update " + tablename5 + " set kdmin='" + st2.result[0] + "'" + ",kdmax='" + st2.result[1] + "'" + "where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "'and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
+                    sql = "update " + tablename5 + " set kdmin=?,kdmax=? where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, st2.result[0], st2.result[1], dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                 }
                 else
                 {
-                    sql = "update " + tablename5 + " set zjmin_gzz=400,zjmax_gzz=1200,zjbc_gzz=100 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
-                    sql = "update " + tablename5 + " set zmsmin_gzz=4000,zmsmax_gzz=15000,zmsbc_gzz=500 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "' and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
-                    sql = "update " + tablename5 + " set kdmin=100,kdmax=400 where tower_no= '" + dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString() + "' and transmission_no='" + textBox1.Text + "' and foundation_no='" + dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString() + "'" + "and geology_no='" + dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString() + "'" + "and no_xx='" + Public.text45.ToString() + "'and no_mark='" + Public.text46 + "'";
-                    updatedat(sql, tablename5);
+                    sql = "update " + tablename5 + " set zjmin_gzz=400,zjmax_gzz=1200,zjbc_gzz=100 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
+                    sql = "update " + tablename5 + " set zmsmin_gzz=4000,zmsmax_gzz=15000,zmsbc_gzz=500 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
+                    sql = "update " + tablename5 + " set kdmin=100,kdmax=400 where tower_no= ? and transmission_no=? and foundation_no=? and geology_no=? and no_xx=? and no_mark=?";
+                    updatedat(sql, tablename5, dataGridView1.CurrentRow.Cells["tower_no1"].Value.ToString(), textBox1.Text, dataGridView1.CurrentRow.Cells["foundation_no"].Value.ToString(), dataGridView1.CurrentRow.Cells["geology_no"].Value.ToString(), Public.text45.ToString(), Public.text46);
                 }
                 p_FSTreadfileStreamReader.Close();
                 p_FSTreadfileStreamReader.Dispose();

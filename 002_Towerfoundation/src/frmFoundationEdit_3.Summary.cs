@@ -440,10 +440,12 @@ namespace Tower_foundation
         /// Runs the given SQL through Fill on its own connection. The filled DataSet is dropped, so
         /// this is meant for statements whose result is not needed.
         /// </summary>
-        private void updatedat(string sql, string ta)
+        private void updatedat(string sql, string ta, params object[] values)
         {
             OleDbConnection strconn = new OleDbConnection(Public.str);
             OleDbDataAdapter da = new OleDbDataAdapter(sql, strconn);
+            // The values are bound to the statement's ? markers, in order.
+            foreach (object value in values) da.SelectCommand.Parameters.AddWithValue("?", value);
             DataSet tems = new DataSet();
             strconn.Open();
             da.Fill(tems, ta);
