@@ -315,6 +315,26 @@ namespace Tower_foundation.Tests
             Assert.Equal("0  400  C15", Lines(dir, "D_SETCAD.txt")[1]);
         }
 
+        // An empty field, which the loader would fill from the next one, or a row missing from the
+        // grid refuses the save with the dialog's message and leaves the file as it was.
+        [Fact]
+        public void A_save_with_an_empty_field_or_a_missing_row_is_refused_and_keeps_the_file()
+        {
+            string dir = UseProgramCopy();
+            BL.SAVE_QUIT = "保存";
+            string[] files = { "C_B5220.txt", "C_B4211.txt", "C_B5230.txt", "D_SETCAD.txt" };
+            string[] before = files.Select(n => File.ReadAllText(dir + n)).ToArray();
+            using (var boxes = new MessageBoxes())
+            {
+                LoadEditSave<Frm_Czlxzxs>("Frm_Czlxzxs_Load", "Czlxzxs_sure_Click", f => Grid(f, "dataGridView_Czlxzxss").Rows[3].Cells[1].Value = "");
+                LoadEditSave<Frm_Sphzxs>("Frm_Sphzxs_Load", "Sphzxs_sure_Click", f => Grid(f, "dataGridView_Sphzxs").Rows[1].Cells[2].Value = null);
+                LoadEditSave<Frm_Czlxsh>("czlxsh_Load", "Czlxsh_sure_Click", f => Grid(f, "dataGridView_czlxsh").Rows.RemoveAt(20));
+                LoadEditSave<PadProtectionCapForm>("Frm_Dcbhm_Load", "Dcbhm_save_Click", f => Get<TextBox>(f, "Dcbhm_dcg1").Text = "");
+                Assert.Equal(files.Select(n => "保存" + n + "数据出错，请核对"), boxes.Texts);
+            }
+            Assert.Equal(before, files.Select(n => File.ReadAllText(dir + n)));
+        }
+
         [Fact]
         public void A_bad_table_line_is_refused_with_its_line_number()
         {

@@ -71,24 +71,27 @@ namespace Tower_foundation
 
         private void Czlxsh_sure_Click(object sender, EventArgs e)
         {
-            StreamWriter czlxshsave = new StreamWriter(BL.ProgramPath + "C_B5230.txt");
+            StringWriter czlxshsave = new StringWriter();
             try
             {
                 // The header "21  4" pairs with the fixed 21-row loop. The 取值 column is never
                 // written, so its state is not kept across a save. A grid with fewer than 21 rows
-                // makes the indexer throw, which lands in the catch.
+                // makes the indexer throw, and an empty cell is refused; both land in the catch
+                // before the file is written.
                 czlxshsave.WriteLine("21" + "  " + "4");
                 for (int ii = 0; ii < 21; ii++)
                 {
-                    czlxshsave.WriteLine(dataGridView_czlxsh.Rows[ii].Cells[0].Value?.ToString() + "  "
-                    + dataGridView_czlxsh.Rows[ii].Cells[1].Value?.ToString() + "  "
-                     + dataGridView_czlxsh.Rows[ii].Cells[2].Value?.ToString() + "  "
-                       + dataGridView_czlxsh.Rows[ii].Cells[3].Value?.ToString());
+                    czlxshsave.WriteLine(Public.Field(dataGridView_czlxsh.Rows[ii].Cells[0].Value) + "  "
+                    + Public.Field(dataGridView_czlxsh.Rows[ii].Cells[1].Value) + "  "
+                     + Public.Field(dataGridView_czlxsh.Rows[ii].Cells[2].Value) + "  "
+                       + Public.Field(dataGridView_czlxsh.Rows[ii].Cells[3].Value));
                 }
+                File.WriteAllText(BL.ProgramPath + "C_B5230.txt", czlxshsave.ToString());
             }
             catch
             {
-                // On failure the dialog stays open with the edited values.
+                // On failure the dialog stays open with the edited values, and the file keeps its
+                // old text.
                 MessageBox.Show("保存C_B5230.txt数据出错，请核对",
                 "保存基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 czlxshsave.Close();

@@ -117,29 +117,30 @@ namespace Tower_foundation
             // closes the dialog without saving, just like Cancel.
             if (BL.SAVE_QUIT == "保存")
             {
-                StreamWriter zxzxssave = new StreamWriter(BL.ProgramPath + "C_B5220.txt");
+                StringWriter zxzxssave = new StringWriter();
                 try
                 {
                     // The header "11  4" declares 11 rows of four fields, matching the 11 fixed
-                    // names on load. Each row holds a 1-based index, ηb, ηd and a short name, and
-                    // an empty cell writes an empty string.
+                    // names on load. Each row holds a 1-based index, ηb, ηd and a short name; an
+                    // empty cell is refused. The file is written only once every line is made.
                     zxzxssave.WriteLine("11" + "  " + "4");
-                    zxzxssave.WriteLine(Convert.ToString(1) + "  " + dataGridView_Czlxzxss.Rows[0].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[0].Cells[2].Value?.ToString() + "  " + "淤泥");
-                    zxzxssave.WriteLine(Convert.ToString(2) + "  " + dataGridView_Czlxzxss.Rows[1].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[1].Cells[2].Value?.ToString() + "  " + "人工填土");
-                    zxzxssave.WriteLine(Convert.ToString(3) + "  " + dataGridView_Czlxzxss.Rows[2].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[2].Cells[2].Value?.ToString() + "  " + "红黏土1");
-                    zxzxssave.WriteLine(Convert.ToString(4) + "  " + dataGridView_Czlxzxss.Rows[3].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[3].Cells[2].Value?.ToString() + "  " + "红黏土2");
-                    zxzxssave.WriteLine(Convert.ToString(5) + "  " + dataGridView_Czlxzxss.Rows[4].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[4].Cells[2].Value?.ToString() + "  " + "压实填土1");
-                    zxzxssave.WriteLine(Convert.ToString(6) + "  " + dataGridView_Czlxzxss.Rows[5].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[5].Cells[2].Value?.ToString() + "  " + "压实填土2");
-                    zxzxssave.WriteLine(Convert.ToString(7) + "  " + dataGridView_Czlxzxss.Rows[6].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[6].Cells[2].Value?.ToString() + "  " + "粉土1");
-                    zxzxssave.WriteLine(Convert.ToString(8) + "  " + dataGridView_Czlxzxss.Rows[7].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[7].Cells[2].Value?.ToString() + "  " + "粉土2");
-                    zxzxssave.WriteLine(Convert.ToString(9) + "  " + dataGridView_Czlxzxss.Rows[8].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[8].Cells[2].Value?.ToString() + "  " + "黏性土");
-                    zxzxssave.WriteLine(Convert.ToString(10) + "  " + dataGridView_Czlxzxss.Rows[9].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[9].Cells[2].Value?.ToString() + "  " + "粉细砂");
-                    zxzxssave.WriteLine(Convert.ToString(11) + "  " + dataGridView_Czlxzxss.Rows[10].Cells[1].Value?.ToString() + "  " + dataGridView_Czlxzxss.Rows[10].Cells[2].Value?.ToString() + "  " + "中粗砂");
+                    zxzxssave.WriteLine(Convert.ToString(1) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[0].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[0].Cells[2].Value) + "  " + "淤泥");
+                    zxzxssave.WriteLine(Convert.ToString(2) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[1].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[1].Cells[2].Value) + "  " + "人工填土");
+                    zxzxssave.WriteLine(Convert.ToString(3) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[2].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[2].Cells[2].Value) + "  " + "红黏土1");
+                    zxzxssave.WriteLine(Convert.ToString(4) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[3].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[3].Cells[2].Value) + "  " + "红黏土2");
+                    zxzxssave.WriteLine(Convert.ToString(5) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[4].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[4].Cells[2].Value) + "  " + "压实填土1");
+                    zxzxssave.WriteLine(Convert.ToString(6) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[5].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[5].Cells[2].Value) + "  " + "压实填土2");
+                    zxzxssave.WriteLine(Convert.ToString(7) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[6].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[6].Cells[2].Value) + "  " + "粉土1");
+                    zxzxssave.WriteLine(Convert.ToString(8) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[7].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[7].Cells[2].Value) + "  " + "粉土2");
+                    zxzxssave.WriteLine(Convert.ToString(9) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[8].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[8].Cells[2].Value) + "  " + "黏性土");
+                    zxzxssave.WriteLine(Convert.ToString(10) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[9].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[9].Cells[2].Value) + "  " + "粉细砂");
+                    zxzxssave.WriteLine(Convert.ToString(11) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[10].Cells[1].Value) + "  " + Public.Field(dataGridView_Czlxzxss.Rows[10].Cells[2].Value) + "  " + "中粗砂");
+                    File.WriteAllText(BL.ProgramPath + "C_B5220.txt", zxzxssave.ToString());
                 }
                 catch
                 {
-                    // On failure the file is closed and the dialog stays open, so the values can
-                    // be corrected and saved again.
+                    // On failure the file keeps its old text and the dialog stays open, so the
+                    // values can be corrected and saved again.
                     MessageBox.Show("保存C_B5220.txt数据出错，请核对",
                      "保存基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     zxzxssave.Close();

@@ -105,7 +105,7 @@ namespace Tower_foundation
         private void Sphzxs_sure_Click(object sender, EventArgs e)
         {
 
-            StreamWriter sr = new StreamWriter(BL.ProgramPath + "C_B4211.txt");
+            StringWriter sr = new StringWriter();
 
             try
             {
@@ -113,21 +113,23 @@ namespace Tower_foundation
 
                 for (int i = 0; i < 3; i++)
                 {
-                    // An empty cell leaves adjacent separators that the loader merges, so that
-                    // line reads back with one field fewer.
-                    string line = dataGridView_Sphzxs.Rows[i].Cells[0].Value?.ToString() + "  " +
-                            dataGridView_Sphzxs.Rows[i].Cells[2].Value?.ToString() +
-                            "  " + dataGridView_Sphzxs.Rows[i].Cells[3].Value?.ToString()
-                            + "  " + dataGridView_Sphzxs.Rows[i].Cells[5].Value?.ToString();
+                    // An empty cell would leave adjacent separators that the loader merges, so
+                    // that line would read back with one field fewer: it is refused.
+                    string line = Public.Field(dataGridView_Sphzxs.Rows[i].Cells[0].Value) + "  " +
+                            Public.Field(dataGridView_Sphzxs.Rows[i].Cells[2].Value) +
+                            "  " + Public.Field(dataGridView_Sphzxs.Rows[i].Cells[3].Value)
+                            + "  " + Public.Field(dataGridView_Sphzxs.Rows[i].Cells[5].Value);
 
                     sr.WriteLine(line);
                 }
 
                 sr.WriteLine("p17（表4.2.1-2）水平荷载影响系数γe");
+                File.WriteAllText(BL.ProgramPath + "C_B4211.txt", sr.ToString());
             }
             catch
             {
-                // The dialog stays open after a failed save so the values can be corrected.
+                // The dialog stays open after a failed save so the values can be corrected; the
+                // file keeps its old text.
                 MessageBox.Show("保存C_B4211.txt数据出错，请核对", "保存基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 sr.Close();
                 return;

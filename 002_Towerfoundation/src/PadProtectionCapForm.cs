@@ -81,14 +81,23 @@ namespace Tower_foundation
 
         private void Dcbhm_save_Click(object sender, EventArgs e)
         {
-            // The writer's default UTF-8 encoding matches the UTF-8 reader used on load.
-            StreamWriter SW1 = new StreamWriter(BL.ProgramPath + "D_SETCAD.txt");
-            // The two-space separator is read back by the whitespace split on load.
-            SW1.WriteLine(Dcbhm_dcwsk1.Text + "  " + Dcbhm_dcg1.Text + "  " + Dcbhm_hntdj1.Text);
-            SW1.WriteLine(Dcbhm_bhmk1.Text + "  " + Dcbhm_bhmg1.Text + "  " + Dcbhm_bhmdj1.Text);
-            SW1.Write("说明：垫层外伸宽，垫层高，垫层等级" + "\r\n");
-            SW1.Write("      保护帽宽，保护帽高，保护帽等级" + "\r\n");
-            SW1.Close();
+            // The file is written in UTF-8, which matches the UTF-8 reader used on load, and only
+            // once every field is given: an empty one would shift the fields after it on load.
+            StringWriter SW1 = new StringWriter();
+            try
+            {
+                // The two-space separator is read back by the whitespace split on load.
+                SW1.WriteLine(Public.Field(Dcbhm_dcwsk1.Text) + "  " + Public.Field(Dcbhm_dcg1.Text) + "  " + Public.Field(Dcbhm_hntdj1.Text));
+                SW1.WriteLine(Public.Field(Dcbhm_bhmk1.Text) + "  " + Public.Field(Dcbhm_bhmg1.Text) + "  " + Public.Field(Dcbhm_bhmdj1.Text));
+                SW1.Write("说明：垫层外伸宽，垫层高，垫层等级" + "\r\n");
+                SW1.Write("      保护帽宽，保护帽高，保护帽等级" + "\r\n");
+                File.WriteAllText(BL.ProgramPath + "D_SETCAD.txt", SW1.ToString());
+            }
+            catch
+            {
+                MessageBox.Show("保存D_SETCAD.txt数据出错，请核对", "保存基础数据文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             Close();
         }
 

@@ -33,6 +33,17 @@ namespace Tower_foundation {
             return towerType.Substring(0, Math.Max(0, towerType.Length - (towerType.Substring(towerType.Length - 2).Contains("-") ? 2 : 3)));
         }
 
+        /// <summary>
+        /// A field of a line in a parameter file, whose fields are split at whitespace: an empty
+        /// one would let the next field take its place on reading, so it throws instead.
+        /// </summary>
+        public static string Field(object value)
+        {
+            string text = Convert.ToString(value);
+            if (text.Trim() == "") throw new FormatException();
+            return text;
+        }
+
         public static string str = "";
         public static int last14 = 0;
         /// <summary>
