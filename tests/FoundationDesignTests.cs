@@ -266,6 +266,32 @@ namespace Tower_foundation.Tests
             Get<CheckBox>(f, "checkBox_bztsj").Checked = true;
             Get<TextBox>(f, "textBox_Nxb").Text = "100";
             Assert.Equal("120", Get<TextBox>(f, "textBox_Nx_zjc").Text);
+            // A factor being typed that is no number yet gets the same message.
+            using (var m = new MessageBoxes())
+            {
+                Get<ComboBox>(f, "comboBox_sjbzzzh").Text = "-";
+                Get<TextBox>(f, "textBox_Nxb").Text = "200";
+                Assert.Equal(new[] { "作用力输入有误，请检查!" }, m.Texts);
+            }
+            f.Dispose();
+        }
+
+        // A pile size box cleared to type a new value leaves the cap drawing as it is until the box
+        // holds a number again.
+        [Fact]
+        public void A_pile_size_box_being_retyped_redraws_the_cap_once_it_holds_a_number()
+        {
+            Start();
+            var f = New("低桩承台基础ToolStripMenuItem_Click");
+            foreach (string e in new[] { "textBox_zj=800", "comboBox_sjbzzxj=2400", "textBox_ctzmkd=4000", "comboBox_zhuangN=4" })
+                Get<Control>(f, e.Split('=')[0]).Text = e.Split('=')[1];
+            Assert.Equal(4, BL.Num_Pile);
+            foreach (string box in new[] { "textBox_zj", "textBox_ctzmkd", "comboBox_sjbzzxj", "comboBox_zhuangN" })
+                Get<Control>(f, box).Text = "";
+            Assert.Equal(4, BL.Num_Pile);
+            foreach (string e in new[] { "comboBox_zhuangN=5", "textBox_zj=800", "comboBox_sjbzzxj=2400", "textBox_ctzmkd=4000" })
+                Get<Control>(f, e.Split('=')[0]).Text = e.Split('=')[1];
+            Assert.Equal(5, BL.Num_Pile);
             f.Dispose();
         }
 
@@ -375,6 +401,18 @@ namespace Tower_foundation.Tests
                 Assert.IsType<Form_boltpz>(d.Forms.Single());
             }
             Assert.Equal(int.Parse(File.ReadAllLines(dir + "地栓L型.txt")[0].Trim()), rows);
+            // A list that cannot be written is reported and the window stays.
+            using (var m = new MessageBoxes())
+            using (var paths = new Form_boltpz())
+            {
+                Click(paths, "Form_boltpz_Load");
+                File.Move(dir + "D_Bolt.txt", dir + "D_Bolt.old");
+                Directory.CreateDirectory(dir + "D_Bolt.txt");
+                Click(paths, "button_save_Click");
+                Assert.Equal(new[] { "写D_Bolt文件出错" }, m.Texts);
+                Directory.Delete(dir + "D_Bolt.txt");
+                File.Move(dir + "D_Bolt.old", dir + "D_Bolt.txt");
+            }
 
             File.WriteAllLines(dir + "B_p.bcad", new[] { "TYPE", "  401", "BOLT", "  Q235  0  4  36  200", "  B2  0  0", "END" });
             BL.Mfile = "p";

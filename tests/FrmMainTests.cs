@@ -67,6 +67,14 @@ namespace Tower_foundation.Tests
             }
             Assert.Equal("850  1000", File.ReadLines(dir + "OptiTw.txt").First());
             Assert.Equal("850", last);
+            // With no file for the type yet, 上次值 says it cannot read one.
+            File.Delete(dir + "OptiTw.txt");
+            using (var boxes = new MessageBoxes())
+            using (var dialogs = new Dialogs { Seen = r => Get<RadioButton>(r, "radioButton_sc").Checked = true })
+            {
+                Click(f, "button_yxfw_Click");
+                Assert.Contains("优化范围文件读取错误！", boxes.Texts.Concat(dialogs.Messages));
+            }
             f.Dispose();
         }
 

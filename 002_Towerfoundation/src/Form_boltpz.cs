@@ -46,9 +46,10 @@ namespace Tower_foundation
         {
             // Passing false overwrites instead of appending, so a successful save leaves exactly
             // seven lines.
-            StreamWriter SW = new StreamWriter(BL.ProgramPath + "D_Bolt.txt", false, Encoding.UTF8);
+            StreamWriter SW = null;
             try
             {
+                SW = new StreamWriter(BL.ProgramPath + "D_Bolt.txt", false, Encoding.UTF8);
                 // Keep this order identical to the reads in Form_boltpz_Load, or paths load into
                 // the wrong bolt type.
                 SW.WriteLine(textBox_l.Text); 
@@ -59,7 +60,7 @@ namespace Tower_foundation
             catch
             {
                 MessageBox.Show("写D_Bolt文件出错","架空输电线路铁塔基础", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                SW.Close(); return;
+                SW?.Close(); return;
             }
             SW.Close();
             // The dialog closes only after a successful write. On error it stays open so the user

@@ -638,13 +638,13 @@ namespace Tower_foundation
         {
             // Design loads are divided by bz to give standard loads. bz defaults to 1.35 and is
             // replaced by the combination factor when one is chosen. Example: 1350 / 1.35 = 1000.
-            // A non-numeric factor throws here, outside the try block.
+            // A non-numeric factor gets the same message as a bad load.
             double bz = 1.35;
-            if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
             if (checkBox_sjtbz.Checked)
             {
                 try
                 {
+                    if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
                     // The work is done only while the design-to-standard box is checked.
                     // Math.Round gives a whole number, so 1000 / 1.35 = 740.74 is shown as 741.
                     // Text that does not parse, including the empty text left while the field is
@@ -662,11 +662,11 @@ namespace Tower_foundation
         {
 
             double bz = 1.35;
-            if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
             if (checkBox_sjtbz.Checked)
             {
                 try
                 {
+                    if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
                     textBox_Nxb.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Nx_zjc.Text) / bz));
                 }
                 catch
@@ -680,11 +680,11 @@ namespace Tower_foundation
         {
 
             double bz = 1.35;
-            if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
             if (checkBox_sjtbz.Checked)
             {
                 try
                 {
+                    if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
                     textBox_Nyb.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Ny_zjc.Text) / bz));
                 }
                 catch
@@ -697,11 +697,11 @@ namespace Tower_foundation
         private void textBox_Ta_zjc_TextChanged(object sender, EventArgs e)
         {
             double bz = 1.35;
-            if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
             if (checkBox_sjtbz.Checked)
             {
                 try
                 {
+                    if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
                     textBox_Tab.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Ta_zjc.Text) / bz));
                 }
                 catch
@@ -715,11 +715,11 @@ namespace Tower_foundation
         private void textBox_Tx_zjc_TextChanged(object sender, EventArgs e)
         {
             double bz = 1.35;
-            if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
             if (checkBox_sjtbz.Checked)
             {
                 try
                 {
+                    if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
                     textBox_Txb.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Tx_zjc.Text) / bz));
                 }
                 catch
@@ -733,11 +733,11 @@ namespace Tower_foundation
         private void textBox_Ty_zjc_TextChanged(object sender, EventArgs e)
         {
             double bz = 1.35;
-            if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
             if (checkBox_sjtbz.Checked)
             {
                 try
                 {
+                    if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
                     textBox_Tyb.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Ty_zjc.Text) / bz));
                 }
                 catch
@@ -778,11 +778,11 @@ namespace Tower_foundation
             // textBox_Nab back when its own box is checked. With both boxes checked, the rounding
             // in each direction can move the value on every pass.
             double bz = 1.35;
-            if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
             if (checkBox_bztsj.Checked)
             {
                 try
                 {
+                    if (comboBox_sjbzzzh.Text != "") { bz = Convert.ToDouble(comboBox_sjbzzzh.Text); }
                     textBox_Na_zjc.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Nab.Text) * bz));
                 }
                 catch

@@ -32,15 +32,13 @@ namespace Tower_foundation {
         //承台荷载取值
         private void textBox_Nxb_TextChanged(object sender, EventArgs e) {
             // A combination factor of 1.35 applies when the factor box is empty. Non-numeric text
-            // in the factor box throws outside the try block below.
+            // in the factor box gets the same message as a bad load.
             double bztsj_fl = 1.35;
-            if (comboBox_sjbzzzh.Text != "") {
-                bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
-            }
             // Design values are filled in only while the checkbox is ticked; otherwise the target
             // box keeps what the user typed.
             if (checkBox_bztsj.Checked) {
                 try {
+                    if (comboBox_sjbzzzh.Text != "") bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
                     // The load is scaled by the factor and rounded to a whole number. For example,
                     // 100 × 1.35 gives 135. An empty or non-numeric load raises the message on
                     // every keystroke.
@@ -53,11 +51,9 @@ namespace Tower_foundation {
         //承台荷载取值
         private void textBox_Nyb_TextChanged(object sender, EventArgs e) {
             double bztsj_fl = 1.35;
-            if (comboBox_sjbzzzh.Text != "") {
-                bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
-            }
             if (checkBox_bztsj.Checked) {
                 try {
+                    if (comboBox_sjbzzzh.Text != "") bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
                     textBox_Ny_zjc.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Nyb.Text) * bztsj_fl, 0));
                 } catch {
                     MessageBox.Show("作用力输入有误，请检查!");
@@ -67,11 +63,9 @@ namespace Tower_foundation {
         //承台荷载取值
         private void textBox_Tab_TextChanged(object sender, EventArgs e) {
             double bztsj_fl = 1.35;
-            if (comboBox_sjbzzzh.Text != "") {
-                bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
-            }
             if (checkBox_bztsj.Checked) {
                 try {
+                    if (comboBox_sjbzzzh.Text != "") bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
                     textBox_Ta_zjc.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Tab.Text) * bztsj_fl, 0));
                 } catch {
                     MessageBox.Show("作用力输入有误，请检查!");
@@ -81,11 +75,9 @@ namespace Tower_foundation {
         //承台荷载取值
         private void textBox_Txb_TextChanged(object sender, EventArgs e) {
             double bztsj_fl = 1.35;
-            if (comboBox_sjbzzzh.Text != "") {
-                bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
-            }
             if (checkBox_bztsj.Checked) {
                 try {
+                    if (comboBox_sjbzzzh.Text != "") bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
                     textBox_Tx_zjc.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Txb.Text) * bztsj_fl, 0));
                 } catch {
                     MessageBox.Show("作用力输入有误，请检查!");
@@ -95,11 +87,9 @@ namespace Tower_foundation {
         //承台荷载取值
         private void textBox_Tyb_TextChanged(object sender, EventArgs e) {
             double bztsj_fl = 1.35;
-            if (comboBox_sjbzzzh.Text != "") {
-                bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
-            }
             if (checkBox_bztsj.Checked) {
                 try {
+                    if (comboBox_sjbzzzh.Text != "") bztsj_fl = Convert.ToDouble(comboBox_sjbzzzh.Text);
                     textBox_Ty_zjc.Text = Convert.ToString(Math.Round(Convert.ToDouble(textBox_Tyb.Text) * bztsj_fl, 0));
                 } catch {
                     MessageBox.Show("作用力输入有误，请检查!");
@@ -127,7 +117,7 @@ namespace Tower_foundation {
                         // A pile spacing of three pile diameters is proposed. For example, an 800
                         // mm pile gives 2400 mm.
                         double Num_Pile = Convert.ToDouble(3);
-                        zj = Convert.ToDouble(textBox_zj.Text);
+                        if (!double.TryParse(textBox_zj.Text, out zj)) return;
                         // Setting this text fires comboBox_sjbzzxj_TextChanged, which redraws
                         // before the cap width below has been updated.
                         comboBox_sjbzzxj.Text = Convert.ToString(zj * Num_Pile);
@@ -214,10 +204,9 @@ namespace Tower_foundation {
             Font drawfont = new Font("Arial", 15);
             // The pile diameter, cap width and spacing must all parse as numbers, and the cap
             // width must not be zero, or the scaling below fails or turns infinite.
-            zj = float.Parse(textBox_zj.Text);
-            ctzmkd = float.Parse(textBox_ctzmkd.Text);
-            float.Parse(textBox_ctzmkd.Text);
-            zzzxj = float.Parse(comboBox_sjbzzxj.Text);
+            // A box being cleared or typed into may hold no number yet: the panel is then left
+            // blank until it does.
+            if (!float.TryParse(textBox_zj.Text, out zj) || !float.TryParse(textBox_ctzmkd.Text, out ctzmkd) || !float.TryParse(comboBox_sjbzzxj.Text, out zzzxj)) return;
             float zmgkdat = 370;
             // Scale is 370 drawing units per cap width, so lengths are multiplied by 370 / ctzmkd.
             // For example, with a 1000 mm pile and a 5000 mm cap, the pile is drawn 74 units
@@ -229,7 +218,9 @@ namespace Tower_foundation {
             
             // comboBox_zhuangN must hold an integer here. Only 1, 4, 5, 8, 9 and 16 draw any
             // piles; other counts draw just the axes and border.
-            BL.Num_Pile = int.Parse(comboBox_zhuangN.Text);
+            int piles;
+            if (!int.TryParse(comboBox_zhuangN.Text, out piles)) return;
+            BL.Num_Pile = piles;
             Graphics g = panel_ct.CreateGraphics();
             g.TranslateTransform(NX_cenL, NX_cenH);//修改坐标系统,使原坐标点挪到桩基础础中心处
 

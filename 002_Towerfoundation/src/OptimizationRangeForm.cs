@@ -330,9 +330,10 @@ namespace Tower_foundation
 
             string[] stringsLine;
             // Opened as UTF-8, whereas button1_Click writes it with Encoding.Default.
-            StreamReader objReader = new StreamReader(BL.ProgramPath + strtiaocan, System.Text.Encoding.UTF8);
+            StreamReader objReader = null;
             try
             {
+                objReader = new StreamReader(BL.ProgramPath + strtiaocan, System.Text.Encoding.UTF8);
                 #region  读取文件
                 if (BL.TYPENAME == "全掏挖基础" || BL.TYPENAME == "半掏挖直柱基础" || BL.TYPENAME == "半掏挖斜柱基础")
                 {
@@ -494,12 +495,12 @@ namespace Tower_foundation
             }
             catch
             {
-                // A missing line makes ReadLine return null and Trim throw. A short line throws on
-                // indexing. Both end here, and boxes filled before the failure keep their new
-                // values.
+                // A missing file, or one for no type of this form, ends here too. A missing line
+                // makes ReadLine return null and Trim throw. A short line throws on indexing. All
+                // end here, and boxes filled before the failure keep their new values.
                 MessageBox.Show("优化范围文件读取错误！", "读优化范围文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                objReader.Close();
-                objReader.Dispose();
+                objReader?.Close();
+                objReader?.Dispose();
                 return;
             }
 
