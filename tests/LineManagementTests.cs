@@ -238,6 +238,17 @@ namespace Tower_foundation.Tests
                 Assert.Equal(new object[] { "L2" }, Fill("select " + x.c + " from " + x.t).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
             Assert.Equal(new object[] { "L2" }, Fill("select name from sqlite_master where name like 'L_'").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
             Assert.True(Directory.Exists(Path.Combine(dir, "L1")));
+
+            // A delete that fails shows its error instead of ending without a word.
+            Fill("drop table yhfw");
+            Click(form, "frmDeleteLine_Load");
+            Get<ComboBox>(form, "comboBox1").SelectedValue = "L2";
+            using (var dialogs = new Dialogs())
+            {
+                Click(form, "button1_Click");
+                Assert.Contains("yhfw", dialogs.Messages.Last());
+                Assert.DoesNotContain("数据库数据删除成功", dialogs.Messages);
+            }
         }
 
         [Fact]

@@ -127,7 +127,7 @@ namespace Tower_foundation
                     // One connection object serves every step, opened and closed around each
                     // statement. Each delete therefore takes effect on its own and the steps run
                     // strictly in the order written. When one throws, the deletes before it stay
-                    // done and the rest are skipped by the outer catch.
+                    // done and the rest are skipped by the outer catch, which shows the error.
                     var cnn = new OleDbConnection(Public.str);
                     // Exactly one of the three branches can run: folder only, database only, or
                     // both. With neither box ticked the click does nothing after the confirmation.
@@ -1294,8 +1294,9 @@ namespace Tower_foundation
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
