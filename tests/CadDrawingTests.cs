@@ -40,6 +40,21 @@ namespace Tower_foundation.Tests
             }, scr);
         }
 
+        // Every frame size sets a spacing, so several drawings lie side by side, not at the origin.
+        [Theory]
+        [InlineData("1号图", "tk/TK_A1.dxf", 900)]
+        [InlineData("2号加长1/8图", "tk/TK_A2+1_8.dxf", 800)]
+        public void Drawings_with_any_frame_lie_side_by_side(string label, string frame, int spacing)
+        {
+            string dir = UseProgramCopy();
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            string a = Drawing(dir, "a.dxf", label), b = Drawing(dir, "b.dxf", label);
+            using (new MessageBoxes()) new pub_lic()._CAD成图(new[] { a, b });
+            string[] scr = File.ReadAllLines(dir + "jc.scr", Encoding.UTF8);
+            Assert.Contains("Insert " + b + " " + spacing + ",0 1 1 0", scr);
+            Assert.Contains("Insert " + frame + " " + spacing + ",0 1 1 0", scr);
+        }
+
         [Fact]
         public void Drawing_stops_when_a_frame_file_is_missing()
         {

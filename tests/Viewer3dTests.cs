@@ -62,6 +62,25 @@ namespace Tower_foundation.Tests
             }
         }
 
+        // A column sloped back along X, or along Y alone, is drawn sloped (two lofts) like the
+        // steps shifted under its foot, not straight.
+        [Theory]
+        [InlineData(-0.1, 0.0)]
+        [InlineData(0.0, 0.1)]
+        public void A_column_sloped_either_way_is_drawn_sloped_over_its_steps(double ax, double ay)
+        {
+            string dir = UseProgramCopy();
+            using (new MessageBoxes())
+            using (Form_3d form = Open(WriteModel(dir, StepModel)))
+            {
+                typeof(Form_3d).GetField("ax", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(form, ax);
+                typeof(Form_3d).GetField("ay", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(form, ay);
+                Call(form, "Httj", new Vector3(0, 0, 0), 0.5);
+                Assert.Equal(2, Get<TopoShapeGroup>(form, "group").Count(s => s.Kind == "Loft"));
+                Assert.Equal(2, Get<TopoShapeGroup>(form, "group").Count(s => s.Kind == "Box"));
+            }
+        }
+
         // Under Mono a row's inherited style is its own: without a font there, painting the step
         // grid's row numbers threw and ended TFD_3D.
         [Fact]

@@ -8,8 +8,9 @@ namespace Tower_foundation
     {
         public void Httj(Vector3 v3, double tmd)
         {
-            // A slope below 0.0001 counts as a straight column, split at depth eh.
-            if (ax < 0.0001)
+            // Slopes below 0.0001 either way in both X and Y count as a straight column, split
+            // at depth eh.
+            if (System.Math.Abs(ax) < 0.0001 && System.Math.Abs(ay) < 0.0001)
             {
                 Zhu_Fang(new Vector3(v3.X, v3.Y, v3.Z - eh), cw, cw, eh, tmd);
                 Zhu_Fang(new Vector3(v3.X, v3.Y, v3.Z - ch), cw, cw, ch - eh, tmd);

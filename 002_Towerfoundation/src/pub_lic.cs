@@ -111,30 +111,40 @@ namespace Tower_foundation {
                 return;
             }
             // The first match wins, so "2号图" is checked before the longer "2号加长…" labels; a text
-            // that contains both gets the plain size-2 frame. Only the sizes 2, 3 and 4 set a
-            // spacing; the others leave it at 0, so every drawing lands at the origin.
+            // that contains both gets the plain size-2 frame. Each size sets a spacing a little
+            // over its frame (tk/*.dxf), so the drawings lie side by side.
             if (CADText.LastIndexOf("2号图") != -1) {
                 s = s2;
                 x_speed = 650;
                 y_speed = 500;
             } else if (CADText.LastIndexOf("2号加长1/8图") != -1) {
                 s = s4;
+                x_speed = 800;
+                y_speed = 500;
             } else if (CADText.LastIndexOf("2号加长2/8图") != -1) {
                 s = s5;
+                x_speed = 950;
+                y_speed = 500;
             } else if (CADText.LastIndexOf("2号加长4/8图") != -1) {
                 s = s6;
+                x_speed = 1250;
+                y_speed = 500;
             } else if (CADText.LastIndexOf("3号图") != -1) {
                 s = s3;
                 x_speed = 500;
                 y_speed = 350;
             } else if (CADText.LastIndexOf("1号图") != -1) {
                 s = s1;
+                x_speed = 900;
+                y_speed = 650;
             } else if(CADText.LastIndexOf("4号图") != -1) {
                 s = s7;
                 x_speed = 300;
                 y_speed = 400;
             }else {
                 s = s2;
+                x_speed = 650;
+                y_speed = 500;
             }
             // Mode "10" draws each file directly through Cad and skips the script path entirely.
             if (gcdw == "10") {
