@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
+using System.Data.OleDb;
 
 #endregion
 
@@ -42,6 +43,14 @@ namespace Tower_foundation {
             string text = Convert.ToString(value);
             if (text.Trim() == "") throw new FormatException();
             return text;
+        }
+
+        /// <summary>
+        /// Binds values to a statement's ? markers, in order: OLE DB binds by position.
+        /// </summary>
+        public static void AddValues(OleDbCommand command, params object[] values)
+        {
+            foreach (object value in values) command.Parameters.AddWithValue("?", value);
         }
 
         public static string str = "";

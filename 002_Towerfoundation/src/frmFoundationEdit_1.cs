@@ -388,8 +388,7 @@ namespace Tower_foundation
             try
             {
                 OleDbDataAdapter da = new OleDbDataAdapter(sql, conn);
-                // The values are bound to the statement's ? markers, in order.
-                foreach (object value in values) da.SelectCommand.Parameters.AddWithValue("?", value);
+                Public.AddValues(da.SelectCommand, values);
                 DataSet ds = new DataSet();
                 conn.Open();
                 da.Fill(ds, a);

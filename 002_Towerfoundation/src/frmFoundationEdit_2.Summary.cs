@@ -330,8 +330,7 @@ namespace Tower_foundation
         {
             OleDbConnection con1 = new OleDbConnection(Public.str);
             OleDbDataAdapter da1 = new OleDbDataAdapter(sql, con1);
-            // The values are bound to the statement's ? markers, in order.
-            foreach (object value in values) da1.SelectCommand.Parameters.AddWithValue("?", value);
+            Public.AddValues(da1.SelectCommand, values);
             DataSet ds1 = new DataSet();
             con1.Open();
             da1.Fill(ds1, a);

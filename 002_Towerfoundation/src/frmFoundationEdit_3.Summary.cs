@@ -444,8 +444,7 @@ namespace Tower_foundation
         {
             OleDbConnection strconn = new OleDbConnection(Public.str);
             OleDbDataAdapter da = new OleDbDataAdapter(sql, strconn);
-            // The values are bound to the statement's ? markers, in order.
-            foreach (object value in values) da.SelectCommand.Parameters.AddWithValue("?", value);
+            Public.AddValues(da.SelectCommand, values);
             DataSet tems = new DataSet();
             strconn.Open();
             da.Fill(tems, ta);
