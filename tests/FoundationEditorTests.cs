@@ -76,6 +76,12 @@ namespace Tower_foundation.Tests
                 ClickCell(form, "xuanze");
                 Assert.True(File.Exists(Path.Combine(folder, Line, Tower + Geology, Tower + Geology + "台阶式基础.dat")));
                 Assert.Equal(new[] { "ZM1-30,ZM1,30,2,G1,台阶式基础,0,0" }, Summary(form));
+                // A right click on the summary's row header selects the row and opens the menu.
+                var summary = Get<DataGridView>(form, "DataGridView3");
+                summary.ClearSelection();
+                Call(form, "DataGridView3_CellMouseDown", summary, new DataGridViewCellMouseEventArgs(-1, 0, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+                Assert.True(summary.Rows[0].Selected);
+                Get<ContextMenuStrip>(form, "contextMenuStrip1").Close();
                 Assert.Equal(new object[] { true, false }, Values("select xuanze from line_foundation where transmission_no=? and tower_no=? and geology_no=? order by foundation_no desc", Line, Tower, Geology));
                 form.Close();
             }
@@ -277,6 +283,115 @@ namespace Tower_foundation.Tests
                 Call(form, "savedat", file, "台阶式基础");
                 Assert.Contains("1'0", Values("select tower_nmax from line_tower_xx"));
                 Assert.Contains("中砂、粗砂、砂砾和碎石土", Values("select geology_trlb from line_geological_xx"));
+            }
+        }
+
+        // A pile file saved in the leg editor keeps its loads and bolts in the leg's row of line_tower_xx,
+        // and an uplift may have decimals; in a hand-dug pile file each load line starts with the maximum.
+        [Theory]
+        [InlineData("低承台桩基础")]
+        [InlineData("人工挖孔桩基础")]
+        public void Detailed_design_editor_saves_a_pile_files_loads_and_bolts_to_the_leg(string type)
+        {
+            string folder = DetailedDesignLine();
+            using (var boxes = new MessageBoxes())
+            {
+                AddCandidate(new FoundationSelectForm2(), type);
+                var form = new frmFoundationEdit_3();
+                form.Show();
+                ClickCell(form, "dat");
+                string file = Path.Combine(folder, Line, "详细设计", Tower, type, "T001A1G1" + type + ".dat");
+                var lines = File.ReadAllLines(file).ToList();
+                int load = lines.IndexOf("LOAD"), geol = lines.IndexOf("GEOL"), bolt = lines.IndexOf("BOLT");
+                const string layer = "  18  100  20  10  3  0.7  0  1";  // one soil layer in full
+                if (type == "人工挖孔桩基础")
+                {
+                    lines[bolt + 1] = "  4";
+                    lines[bolt + 2] = "  4  36  200  B1";
+                    lines[lines.IndexOf("DESI") + 1] = "  3  C25  3  0";  // a tension tower
+                    lines[geol + 2] = layer;
+                    lines.Insert(geol + 3, "  0  0  0");
+                    // Standard loads (maximum, x, y), shear, then the design loads: the standard ones over 1.35.
+                    lines.RemoveRange(load + 1, 4);
+                    lines.InsertRange(load + 1, new[] { "  1350  40  30", "  20  1.5  10", "  1000  30  22", "  -15  1  7" });
+                }
+                else
+                {
+                    lines[bolt + 1] = "  4  1  4  36  200";
+                    lines.Insert(geol + 2, layer);
+                    lines[load + 4] = "  1  -2.5  1  0  0  0";
+                }
+                File.WriteAllLines(file, lines);
+                BL.TYPENAME = type;
+                BL.jctypedat = lines[1].Trim().Split(' ')[0];
+                boxes.Texts.Clear();
+                Call(form, "savedat", file, type);
+                Assert.Empty(boxes.Texts);
+                Assert.Equal(new object[] { "36" }, Values("select tower_djlszj from line_tower_xx"));
+                if (type == "人工挖孔桩基础")
+                {
+                    Assert.Equal(new object[] { "1350", "40", "20", "1.5", "耐张转角、终端、大跨越型" },
+                        Fill("select tower_nmax, tower_nx, tower_tmax, tower_tx, tower_classify from line_tower_xx").Rows[0].ItemArray);
+                    Assert.Equal(new object[] { "1.35" }, Values("select foundation_hsxs from foundation_rgwkz"));
+                }
+                else
+                    Assert.Equal(new object[] { "2.5" }, Values("select tower_tmax from line_tower_xx"));
+                form.Close();
+            }
+        }
+
+        // The line and module editors store a high-cap pile file in foundation_gctz, and take a hand-dug
+        // pile's factor from its maximum loads (the first field), standard over design.
+        [Theory]
+        [InlineData("高承台桩基础")]
+        [InlineData("人工挖孔桩基础")]
+        public void Line_and_module_editors_save_a_pile_file_to_its_types_row(string type)
+        {
+            string folder = OptimisationLine();
+            using (var boxes = new MessageBoxes())
+            {
+                var line = OptimisationEditor(type);
+                ClickCell(line, "dat");
+                var module = new frmFoundationEdit_2();
+                module.textBox1.Text = Line;
+                module.textBox2.Text = module.textBox4.Text = Public.text24 = Tower;
+                module.textBox5.Text = Geology;
+                module.Show();
+                module.dataGridView1.DataSource = Fill("select * from line_foundation where transmission_no=? and tower_no=? and geology_no=?", Line, Tower, Geology);
+                module.dataGridView1.CurrentCell = module.dataGridView1.Rows[0].Cells[0];
+                string file = File1(folder, type);
+                var lines = File.ReadAllLines(file).ToList();
+                int load = lines.IndexOf("LOAD"), geol = lines.IndexOf("GEOL");
+                lines.Insert(geol + 2, "  18  100  20  10  3  0.7  0  1");  // one soil layer in full
+                if (type == "人工挖孔桩基础")
+                {
+                    lines[geol + 3] = "  0  0  0";
+                    // Standard loads (maximum, x, y), shear, then the design loads: the standard ones over 1.40.
+                    lines.RemoveRange(load + 1, 4);
+                    lines.InsertRange(load + 1, new[] { "  1400  40  30", "  20  1  10", "  1000  29  21", "  -14  1  7" });
+                }
+                else
+                {
+                    lines[1] = "  404  1";  // checked, not optimised
+                    lines[lines.IndexOf("BOLT") + 1] = "  4  1  4  36  200";
+                }
+                File.WriteAllLines(file, lines);
+                foreach (Form form in new Form[] { line, module })
+                {
+                    Fill("update foundation_gctz set foundation_jslx='优选'");
+                    Fill("update foundation_rgwkz set foundation_hsxs='1.35'");
+                    BL.TYPENAME = type;
+                    BL.jctypedat = lines[1].Trim().Split(' ')[0];
+                    boxes.Texts.Clear();
+                    Call(form, "savedat", file, type);
+                    Assert.Empty(boxes.Texts);
+                    if (type == "人工挖孔桩基础")
+                        Assert.Equal(new object[] { "1.40" }, Values("select foundation_hsxs from foundation_rgwkz"));
+                    else
+                        Assert.Equal(new object[] { "验算" }, Values("select foundation_jslx from foundation_gctz"));
+                }
+                line.Close();
+                module.Close();
             }
         }
 

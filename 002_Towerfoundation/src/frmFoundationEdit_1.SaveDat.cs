@@ -1127,8 +1127,8 @@ namespace Tower_foundation
                     else if (BL.jctypedat == "404")
                     {
                         BL.TYPENAME = "高承台桩基础";
-                        sql = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
-                        biao = "foundation_dctz";
+                        sql = "update foundation_gctz set foundation_jslx =? where towermessage_no= ?";
+                        biao = "foundation_gctz";
 						updatedat(sql, biao, yhys_temp1, Public.text12);
                     }
                     else if (BL.jctypedat == "405")
@@ -1712,7 +1712,7 @@ namespace Tower_foundation
                 try
                 {
                     RS.DealString(ZJ_sptr.ReadLine());
-                    string nmax=RS.result[1];
+                    string nmax=RS.result[0];
                     sql = "update line_tower set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=?";
 					biao_tower="line_tower";
 					updatedat(sql, biao_tower, RS.result[0], RS.result[1], RS.result[2], comboBox2.Text, textBox1.Text);
@@ -1722,7 +1722,7 @@ namespace Tower_foundation
 					biao_tower="line_tower";
 					updatedat(sql, biao_tower, RS.result[0], RS.result[1], RS.result[2], comboBox2.Text, textBox1.Text);
                     RS.DealString(ZJ_sptr.ReadLine());
-                    string tmax=RS.result[1];
+                    string tmax=RS.result[0];
                     RS.DealString(ZJ_sptr.ReadLine());
                     if (Math.Abs(Convert.ToDouble(nmax) / Convert.ToDouble(tmax) - 1.3) < 0.01)//计算上拔力和水平力的安全系数
                     {

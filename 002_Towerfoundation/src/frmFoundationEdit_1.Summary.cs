@@ -410,10 +410,10 @@ namespace Tower_foundation
                     this.DataGridView3.Rows[e.RowIndex].Selected = true;
                 }
                 //只选中一行时设置活动单元格
-                if (this.DataGridView3.SelectedRows.Count == 1)
+                // A right click on the row header gives ColumnIndex -1, which names no cell, so
+                // the row is only selected.
+                if (this.DataGridView3.SelectedRows.Count == 1 && e.ColumnIndex >= 0)
                 {
-                    // A right click on the row header gives ColumnIndex -1, and Cells[-1] throws
-                    // here.
                     this.DataGridView3.CurrentCell = this.DataGridView3.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 }
                 //弹出操作菜单

@@ -527,7 +527,7 @@ namespace Tower_foundation
                             string fname_update = ds_fj_update.Tables[0].Rows[n1 - 1]["towermessage_no"].ToString() + textBox5.Text;
                             conn_fj_update.Close();
                             //把优化参数传到数据库
-                            string str_table_name = "foundation_dctz";
+                            string str_table_name = "foundation_gctz";
                             //坑深度
                             str4 = "update " + str_table_name + " set foundation_zj='" + DLL_GZZ_1.DD.ToString() + "',foundation_zsm ='" + DLL_GZZ_1.HH.ToString() + "',foundation_ctkd='" + DLL_GZZ_1.CTB.ToString() + "',foundation_ctgd='" + DLL_GZZ_1.CTH.ToString() + "',foundation_zzxj='" + DLL_GZZ_1.XJJ.ToString() + "'where transmission_no= '" + EscapeSqlText(textBox1.Text) + "'and towermessage_no='" + EscapeSqlText(fname_update) + "'";
                             updatedat(str4, str_table_name);
@@ -558,7 +558,7 @@ namespace Tower_foundation
                             string fname_update = ds_fj_update.Tables[0].Rows[n1 - 1]["towermessage_no"].ToString() + textBox5.Text;
                             conn_fj_update.Close();
                             //把优化参数传到数据库
-                            string str_table_name = "foundation_dctz";
+                            string str_table_name = "foundation_bzfhzz";
                             //坑深度
                             str4 = "update " + str_table_name + " set foundation_zj='" + DLL_GZZ_1.DD.ToString() + "',foundation_zsm ='" + DLL_GZZ_1.HH.ToString() + "',foundation_ctkd='" + DLL_GZZ_1.CTB.ToString() + "',foundation_ctgd='" + DLL_GZZ_1.CTH.ToString() + "',foundation_zzxj='" + DLL_GZZ_1.XJJ.ToString() + "'where transmission_no= '" + EscapeSqlText(textBox1.Text) + "'and towermessage_no='" + EscapeSqlText(fname_update) + "'";
                             updatedat(str4, str_table_name);

@@ -1236,8 +1236,8 @@ namespace Tower_foundation
                     else if (BL.jctypedat == "404")
                     {
                         BL.TYPENAME = "高承台桩基础";
-                        sqlstr1 = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
-                        tabelname = "foundation_dctz";
+                        sqlstr1 = "update foundation_gctz set foundation_jslx =? where towermessage_no= ?";
+                        tabelname = "foundation_gctz";
                         updatedat(sqlstr1, tabelname, jslx, Public.text12);
                     }
                     else if (BL.jctypedat == "405")
@@ -1836,7 +1836,7 @@ namespace Tower_foundation
                 try
                 {
                     rd.DealString(str411.ReadLine());
-                    string tmax1 = rd.result[1];
+                    string tmax1 = rd.result[0];
                     sqlstr1 = "update line_tower set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=?";
                     tabelname4 = "line_tower";
                     updatedat(sqlstr1, tabelname4, rd.result[0], rd.result[1], rd.result[2], Public.text24, this.textBox1.Text);
@@ -1848,7 +1848,7 @@ namespace Tower_foundation
                     updatedat(sqlstr1, tabelname4, rd.result[0], rd.result[1], rd.result[2], Public.text24, this.textBox1.Text);
 
                     rd.DealString(str411.ReadLine());
-                    string tmin1 = rd.result[1];
+                    string tmin1 = rd.result[0];
                     rd.DealString(str411.ReadLine());
 
                     if (Math.Abs(Convert.ToDouble(tmax1) / Convert.ToDouble(tmin1) - 1.3) < 0.01)

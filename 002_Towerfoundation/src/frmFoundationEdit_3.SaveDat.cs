@@ -1140,8 +1140,8 @@ namespace Tower_foundation
                     {
                         //高承台桩基础
                         BL.TYPENAME = "高承台桩基础";
-                        sql = "update foundation_dctz set foundation_jslx =? where towermessage_no= ?";
-                        tablename = "foundation_dctz";
+                        sql = "update foundation_gctz set foundation_jslx =? where towermessage_no= ?";
+                        tablename = "foundation_gctz";
                         updatedat(sql, tablename, jslx.ToString(), Public.text12);
                     }
                     else if (BL.jctypedat == "405")
@@ -1223,13 +1223,13 @@ namespace Tower_foundation
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
                         string tempN = st1.result[1];
                         sql = "update line_tower_xx set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
-                        tablename1 = "line_tower";
+                        tablename1 = "line_tower_xx";
                         updatedat(sql, tablename1, st1.result[1], st1.result[0], st1.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                         // 拉剪
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
-                        st1.result[1] = Convert.ToString(Math.Abs(Convert.ToInt32(st1.result[1])));
+                        st1.result[1] = Convert.ToString(Math.Abs(Convert.ToDouble(st1.result[1])));
                         sql = "update line_tower_xx set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
-                        tablename1 = "line_tower";
+                        tablename1 = "line_tower_xx";
                         updatedat(sql, tablename1, st1.result[1], st1.result[0], st1.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                         //砼保加载
                         st1.DealString(p_FSTreadfileStreamReader.ReadLine());
@@ -1719,19 +1719,19 @@ namespace Tower_foundation
                 {
                     //单桩基础
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    string tempN = st2.result[1];
+                    string tempN = st2.result[0];
                     sql = "update line_tower_xx set tower_nmax=?,tower_nx=?,tower_ny=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                     tablename1 = "line_tower_xx";
-                    updatedat(sql, tablename1, st2.result[1], st2.result[0], st2.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
+                    updatedat(sql, tablename1, st2.result[0], st2.result[1], st2.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     // 拉剪
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    st2.result[1] = Convert.ToString(Math.Abs(Convert.ToInt32(st2.result[1])));
+                    st2.result[1] = Convert.ToString(Math.Abs(Convert.ToDouble(st2.result[1])));
                     sql = "update line_tower_xx set tower_tmax=?,tower_tx=?,tower_ty=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
                     tablename1 = "line_tower_xx";
-                    updatedat(sql, tablename1, st2.result[1], st2.result[0], st2.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
+                    updatedat(sql, tablename1, st2.result[0], st2.result[1], st2.result[2], Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     //砼保加载
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
-                    string tempPNmax = st2.result[1];
+                    string tempPNmax = st2.result[0];
                     st2.DealString(p_FSTreadfileStreamReader.ReadLine());
 
                     if (Math.Abs(Convert.ToDouble(tempN) / Convert.ToDouble(tempPNmax) - 1.3) < 0.01)
@@ -1827,9 +1827,9 @@ namespace Tower_foundation
                     }
                     sql = "update " + tablename + " set foundation_tower=? where towermessage_no= ?";
                     updatedat(sql, tablename, jgxs.ToString(), Public.text12);
-                    sql = "update line_tower set tower_classify=? where tower_no= ? and transmission_no=?";
-                    tablename1 = "line_tower";
-                    updatedat(sql, tablename1, jgxs, Public.text24, textBox1.Text);
+                    sql = "update line_tower_xx set tower_classify=? where tower_no= ? and transmission_no=? and tower_xx=? and tower_mark=?";
+                    tablename1 = "line_tower_xx";
+                    updatedat(sql, tablename1, jgxs, Public.text24, textBox1.Text, Public.text45.ToString(), Public.text46);
                     sql = "update " + tablename + " set foundation_lntqddj=? where towermessage_no= ?";
                     updatedat(sql, tablename, st2.result[1], Public.text12);
                     if (st2.result[2] == "1")
