@@ -292,6 +292,9 @@ namespace Tower_foundation.Tests
             foreach (string e in new[] { "comboBox_zhuangN=5", "textBox_zj=800", "comboBox_sjbzzxj=2400", "textBox_ctzmkd=4000" })
                 Get<Control>(f, e.Split('=')[0]).Text = e.Split('=')[1];
             Assert.Equal(5, BL.Num_Pile);
+            // Spacing under three diameters is warned of, even where the edge distance is met.
+            Get<Control>(f, "comboBox_sjbzzxj").Text = "2000";
+            Assert.Equal("桩中心距小于3倍桩径，请增大桩中心距！", Get<Label>(f, "label_zjby").Text);
             f.Dispose();
         }
 

@@ -67,6 +67,19 @@ namespace Tower_foundation.Tests
             }
             Assert.Equal("850  1000", File.ReadLines(dir + "OptiTw.txt").First());
             Assert.Equal("850", last);
+            // 109 writes only its column and base widths, and reads those two rows back.
+            using (new MessageBoxes())
+            using (var dialogs = new Dialogs())
+            {
+                Click(f, "岩石地面重力式基础ToolStripMenuItem_Click");
+                dialogs.Seen = r => { Get<ComboBox>(r, "comboBox_zlsdbmin").Text = "1300"; Click(r, "button1_Click"); };
+                Click(f, "button_yxfw_Click");
+                dialogs.Seen = r => { Get<RadioButton>(r, "radioButton_sc").Checked = true; last = Get<ComboBox>(r, "comboBox_zlsdbmin").Text; };
+                Click(f, "button_yxfw_Click");
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal("1300", last);
+            Click(f, "全掏挖基础隔壁碎石ToolStripMenuItem_Click");
             // With no file for the type yet, 上次值 says it cannot read one.
             File.Delete(dir + "OptiTw.txt");
             using (var boxes = new MessageBoxes())

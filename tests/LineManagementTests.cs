@@ -239,10 +239,20 @@ namespace Tower_foundation.Tests
             Assert.Equal(new object[] { "L2" }, Fill("select name from sqlite_master where name like 'L_'").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
             Assert.True(Directory.Exists(Path.Combine(dir, "L1")));
 
-            // A delete that fails shows its error instead of ending without a word.
-            Fill("drop table yhfw");
+            // With the folder ticked as well, the folder goes and so does every row, _xx tables too.
             Click(form, "frmDeleteLine_Load");
             Get<ComboBox>(form, "comboBox1").SelectedValue = "L2";
+            Get<CheckBox>(form, "checkBox1").Checked = true;
+            using (new Dialogs()) Click(form, "button1_Click");
+            foreach (var x in tables)
+                Assert.Empty(Fill("select " + x.c + " from " + x.t).Rows);
+            Assert.False(Directory.Exists(Path.Combine(dir, "L2")));
+
+            // A delete that fails shows its error instead of ending without a word.
+            NewLine("L3", dir);
+            Fill("drop table yhfw");
+            Click(form, "frmDeleteLine_Load");
+            Get<ComboBox>(form, "comboBox1").SelectedValue = "L3";
             using (var dialogs = new Dialogs())
             {
                 Click(form, "button1_Click");

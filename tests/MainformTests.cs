@@ -109,7 +109,7 @@ namespace Tower_foundation.Tests
             Fill("insert into line_tower(transmission_no,tower_no,tower_num,tower_bz) values(?,'ZM1-30','3','a''b')", line);
             Fill("insert into [" + line + "](tahao,taxing) values('1','ZM1')");
             Fill("insert into foundation_bsxzdssjc(towermessage_no,foundation_zlsjc,foundation_zzkd,transmission_no) values('1',0,'1600',?)", line);
-            Fill("insert into foundation_bszzxpdbjc(towermessage_no,foundation_zlsjc,foundation_dbsk,transmission_no) values('1',0,'1700',?)", line);
+            Fill("insert into foundation_bszzxpdbjc(towermessage_no,foundation_zlsjc,foundation_dbsk,transmission_no) values('1',NULL,'1700',?)", line);  // a yes/no field left empty
             return file;
         }
 

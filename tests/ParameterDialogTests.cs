@@ -322,7 +322,7 @@ namespace Tower_foundation.Tests
         {
             string dir = UseProgramCopy();
             BL.SAVE_QUIT = "保存";
-            string[] files = { "C_B5220.txt", "C_B4211.txt", "C_B5230.txt", "D_SETCAD.txt" };
+            string[] files = { "C_B5220.txt", "C_B4211.txt", "C_B5230.txt", "D_SETCAD.txt", "C_B3020.txt", "C_XcJg.txt" };
             string[] before = files.Select(n => File.ReadAllText(dir + n)).ToArray();
             using (var boxes = new MessageBoxes())
             {
@@ -330,7 +330,9 @@ namespace Tower_foundation.Tests
                 LoadEditSave<Frm_Sphzxs>("Frm_Sphzxs_Load", "Sphzxs_sure_Click", f => Grid(f, "dataGridView_Sphzxs").Rows[1].Cells[2].Value = null);
                 LoadEditSave<Frm_Czlxsh>("czlxsh_Load", "Czlxsh_sure_Click", f => Grid(f, "dataGridView_czlxsh").Rows.RemoveAt(20));
                 LoadEditSave<PadProtectionCapForm>("Frm_Dcbhm_Load", "Dcbhm_save_Click", f => Get<TextBox>(f, "Dcbhm_dcg1").Text = "");
-                Assert.Equal(files.Select(n => "保存" + n + "数据出错，请核对"), boxes.Texts);
+                LoadEditSave<RebarStrengthForm>("gjqdsj_Load", "okButton_Click", f => Grid(f, "dataGridView_Gjqdsj").Rows[1].Cells[0].Value = "HRB 335");
+                LoadEditSave<SteelStrengthForm>("gcqdsj_Load", "Gcqdsj_sure_Click", f => Grid(f, "dataGridView_Gcqdsj").Rows.RemoveAt(7));
+                Assert.Equal(files.Select(n => "保存" + n.Replace("XcJg", "XCJG") + "数据出错，请核对"), boxes.Texts);
             }
             Assert.Equal(before, files.Select(n => File.ReadAllText(dir + n)));
         }

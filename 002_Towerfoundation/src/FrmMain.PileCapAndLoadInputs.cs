@@ -235,11 +235,6 @@ namespace Tower_foundation {
             g.DrawLine(myPen, -NX_cenL, -NX_cenH, -NX_cenL, NX_cenH);
             g.DrawLine(myPen, NX_cenL, -NX_cenH, NX_cenL, NX_cenH);
 
-            // This spacing warning can be overwritten by the edge-distance message written later
-            // for the same pile count, so only the last message shown survives.
-            if (BL.Num_Pile != 1 && zzzxj / zj < 3f) {
-                label_zjby.Text = "桩中心距小于3倍桩径，请增大桩中心距！";
-            }
      
             if (BL.Num_Pile == 1) {//一承台桩
                 g.DrawEllipse(myPen, 0 - (int)(tuziD / 2), 0 - (int)(tuziD / 2), (int)tuziD, (int)tuziD);
@@ -491,6 +486,11 @@ namespace Tower_foundation {
                         label_zjby.Text = "边桩外侧到承台边缘距离不满足要求，请增大承台尺寸！";
                     }
                 }
+            }
+
+            // The spacing warning comes after the edge-distance messages, so it is the one shown.
+            if (BL.Num_Pile != 1 && zzzxj / zj < 3f) {
+                label_zjby.Text = "桩中心距小于3倍桩径，请增大桩中心距！";
             }
 
             // The pen and graphics are released here. The blue axis pen is not disposed in this

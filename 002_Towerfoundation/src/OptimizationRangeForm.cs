@@ -411,6 +411,19 @@ namespace Tower_foundation
                     comboBox_msmin.Text = stringsLine[0];
                     comboBox_msmax.Text = stringsLine[1];
                 }
+                else if (BL.jctypedat == "109")
+                {
+                    // 109 reads back the two rows button1_Click writes for it: column width, then
+                    // base width.
+                    string strTemp = objReader.ReadLine().Trim();
+                    stringsLine = Regex.Replace((strTemp).Trim(), "\\s+", ",").Split(new Char[] { ',' });
+                    comboBox_zlszzmin.Text = stringsLine[0];
+                    comboBox_zlszzmax.Text = stringsLine[1];
+                    strTemp = objReader.ReadLine().Trim();
+                    stringsLine = Regex.Replace((strTemp).Trim(), "\\s+", ",").Split(new Char[] { ',' });
+                    comboBox_zlsdbmin.Text = stringsLine[0];
+                    comboBox_zlsdbmax.Text = stringsLine[1];
+                }
                 else if (BL.TYPENAME == "台阶式基础" || BL.TYPENAME == "台阶式基础(钢管杆)" || BL.TYPENAME == "板式直柱基础" || BL.TYPENAME == "板式直柱基础(钢管杆)"
                     || BL.TYPENAME == "板式斜柱基础" || BL.TYPENAME == "板式斜柱地栓式基础" || BL.TYPENAME == "板式直柱下沉式基础" || BL.TYPENAME == "板式斜柱下沉式基础")
                 {

@@ -36,12 +36,13 @@ namespace Tower_foundation {
 
         /// <summary>
         /// A field of a line in a parameter file, whose fields are split at whitespace: an empty
-        /// one would let the next field take its place on reading, so it throws instead.
+        /// one would let the next field take its place on reading, and one with a space inside
+        /// would become two, so either throws instead.
         /// </summary>
         public static string Field(object value)
         {
-            string text = Convert.ToString(value);
-            if (text.Trim() == "") throw new FormatException();
+            string text = Convert.ToString(value).Trim();
+            if (text == "" || text.Split().Length > 1) throw new FormatException();
             return text;
         }
 

@@ -110,9 +110,9 @@ namespace Tower_foundation
             // Only the exact text "保存" writes the file; any other mode just closes the dialog.
             if (BL.SAVE_QUIT == "保存")
             {
-                // Opening the writer empties the file at once. Its default UTF-8 encoding matches
-                // the reader.
-                StreamWriter srReadFile = new StreamWriter(BL.ProgramPath + "C_B3020.txt");
+                // The text is made in memory and the file, UTF-8 as the reader takes it, is
+                // written only once it is complete.
+                StringWriter srReadFile = new StringWriter();
                 //保存
                 try
                 {
@@ -121,15 +121,16 @@ namespace Tower_foundation
                     srReadFile.WriteLine("4  6");
                     for (int j = 0; j < 4; j++)
                     {
-                        // Fields are joined by two spaces. An empty cell adds nothing, and a value
-                        // containing spaces splits into several fields on the next load.
-                        srReadFile.WriteLine(dataGridView_Gjqdsj.Rows[j].Cells[0].Value?.ToString() + "  " + dataGridView_Gjqdsj.Rows[j].Cells[1].Value?.ToString() + "  " +
-                                             dataGridView_Gjqdsj.Rows[j].Cells[2].Value?.ToString() + "  " + dataGridView_Gjqdsj.Rows[j].Cells[3].Value?.ToString() + "  " +
-                                             dataGridView_Gjqdsj.Rows[j].Cells[4].Value?.ToString() + "  " + dataGridView_Gjqdsj.Rows[j].Cells[5].Value?.ToString());
+                        // Fields are joined by two spaces. An empty cell, or one with a space
+                        // inside, is refused, since either would shift the fields on the next load.
+                        srReadFile.WriteLine(Public.Field(dataGridView_Gjqdsj.Rows[j].Cells[0].Value) + "  " + Public.Field(dataGridView_Gjqdsj.Rows[j].Cells[1].Value) + "  " +
+                                             Public.Field(dataGridView_Gjqdsj.Rows[j].Cells[2].Value) + "  " + Public.Field(dataGridView_Gjqdsj.Rows[j].Cells[3].Value) + "  " +
+                                             Public.Field(dataGridView_Gjqdsj.Rows[j].Cells[4].Value) + "  " + Public.Field(dataGridView_Gjqdsj.Rows[j].Cells[5].Value));
                     }
                     // The loader reads only as many lines as the header's row count, so this
                     // trailing description is never read back.
                     srReadFile.WriteLine("p14（表3.0.20）普通钢筋强度设计值和弹性模量");
+                    File.WriteAllText(BL.ProgramPath + "C_B3020.txt", srReadFile.ToString());
                 }
                 catch
                 {

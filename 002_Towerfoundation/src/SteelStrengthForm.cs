@@ -212,9 +212,9 @@ public class SteelStrengthForm : Form
     private void Gcqdsj_sure_Click(object sender, EventArgs e)
     {
 
-        // StreamWriter with no encoding argument writes UTF-8, which matches what the load step
-        // reads.
-        StreamWriter Readfile_Gcqdsj = new StreamWriter(BL.ProgramPath + "C_XcJg.txt");  //写文件
+        // The text is made in memory; the file, UTF-8 as the load step reads it, is written
+        // only once every row is made.
+        StringWriter Readfile_Gcqdsj = new StringWriter();  //写文件
 
 
         try
@@ -226,9 +226,10 @@ public class SteelStrengthForm : Form
             for (int i = 0; i < 8; i++)
             {
                 // Fields are joined with two spaces so the load step's whitespace collapse splits
-                // them back into five fields. A null cell is written as an empty string.
-                Readfile_Gcqdsj.WriteLine(dataGridView_Gcqdsj.Rows[i].Cells[0].Value?.ToString() + "  " + dataGridView_Gcqdsj.Rows[i].Cells[1].Value?.ToString() + "  " + dataGridView_Gcqdsj.Rows[i].Cells[2].Value?.ToString() + "  " + dataGridView_Gcqdsj.Rows[i].Cells[3].Value?.ToString() + "  " + dataGridView_Gcqdsj.Rows[i].Cells[4].Value?.ToString());
+                // them back into five fields. An empty cell, or one with a space inside, is refused.
+                Readfile_Gcqdsj.WriteLine(Public.Field(dataGridView_Gcqdsj.Rows[i].Cells[0].Value) + "  " + Public.Field(dataGridView_Gcqdsj.Rows[i].Cells[1].Value) + "  " + Public.Field(dataGridView_Gcqdsj.Rows[i].Cells[2].Value) + "  " + Public.Field(dataGridView_Gcqdsj.Rows[i].Cells[3].Value) + "  " + Public.Field(dataGridView_Gcqdsj.Rows[i].Cells[4].Value));
             }
+            File.WriteAllText(BL.ProgramPath + "C_XcJg.txt", Readfile_Gcqdsj.ToString());
 
         }
         catch

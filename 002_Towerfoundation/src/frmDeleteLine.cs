@@ -1255,6 +1255,17 @@ namespace Tower_foundation
                         cnn.Open();
                         odda.Fill(dt, "geological_zjc_line");
                         cnn.Close();
+                        // The seven _xx tables that the database-only branch clears go too.
+                        foreach (string xx in new[] { "tower_message_cs_xx", "tower_message_xx", "line_tower_xx", "line_geological_xx", "line_foundation_xx", "geological_trcs_line_xx", "geological_zjc_line_xx" })
+                        {
+                            sql = (Public.db ? " delete * from  " : " delete  from  ") + xx + (xx.StartsWith("tower_message") ? " where towermessage_line=?" : " where transmission_no=?");
+                            odda = new OleDbDataAdapter(sql, cnn);
+                            odda.SelectCommand.Parameters.AddWithValue("?", comboBox1.Text);
+                            dt = new DataSet();
+                            cnn.Open();
+                            odda.Fill(dt, xx);
+                            cnn.Close();
+                        }
 
                         if (Public.db)
                         {
